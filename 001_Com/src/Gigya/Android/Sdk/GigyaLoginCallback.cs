@@ -1,0 +1,6 @@
+using Android.Runtime;
+
+namespace Com.Gigya.Android.Sdk {
+	public partial class GigyaLoginCallback {
+	}
+}

@@ -1,0 +1,3 @@
+namespace FasterXml.Jackson.Core.Util
+{
+}

@@ -1,0 +1,12 @@
+using Newtonsoft.Json.Linq;
+using System.Text.Json.Serialization;
+
+namespace CyneTec.Models.Mutations
+{
+    /// <summary>
+    /// Declares no members of its own and carries only what BaseMutationModel defines.
+    /// </summary>
+    public class FscLogApplyModel : BaseMutationModel
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace CyneTec.Models.Mutations;
+/// <summary>
+/// No members of its own; all state comes from BaseMutationModel.
+/// </summary>
+public class ReferralCodeGenerateModel : BaseMutationModel
+{
+}

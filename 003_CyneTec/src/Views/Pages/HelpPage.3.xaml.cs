@@ -1,0 +1,7 @@
+using CyneTec.Views.Pages.BasePages;
+
+namespace CyneTec.Views.Pages;
+
+public partial class HelpPage : BasePage
+{
+}

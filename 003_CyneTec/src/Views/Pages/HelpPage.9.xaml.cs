@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using CommunityToolkit.Mvvm.Input;
+using GraphQL;
+using Sentry;
+using CyneTec.Enums;
+using CyneTec.Utils;
+using CyneTec.ViewModels;
+using CyneTec.Views.Pages.BasePages;
+
+namespace CyneTec.Views.Pages;
+
+public partial class HelpPage : BasePage
+{
+}

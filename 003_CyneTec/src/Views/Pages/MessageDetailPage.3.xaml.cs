@@ -1,0 +1,14 @@
+using CyneTec.Controls;
+using CyneTec.Models;
+using CyneTec.Utilities;
+using CyneTec.ViewModels;
+
+namespace CyneTec.Views.Pages;
+
+public partial class MessageDetailPage : BasePages.KeyboardStateHandleBasePage
+{
+	/// <summary>
+	/// Starts null despite its type; assign it before anything reads it.
+	/// </summary>
+	public MessageDetailViewModel MessageDetailViewModel { get; set; } = null!;
+}

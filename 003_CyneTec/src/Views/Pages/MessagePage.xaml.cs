@@ -1,0 +1,27 @@
+using CyneTec.Views.Pages.BasePages;
+using CyneTec.Views.Controls.MessageCollection;
+using Microsoft.Maui.Controls.Xaml;
+using Sharpnado.CollectionView;
+
+namespace CyneTec.Views.Pages;
+
+[XamlCompilation(XamlCompilationOptions.Compile)]
+public partial class MessagePage : BasePage
+{
+    private sealed partial class MessageItemTemplate
+    {
+        /// <summary>
+        /// Each call builds a new cell and view.
+        /// </summary>
+        internal object LoadDataTemplate()
+        {
+            var messageItemView = new MessageItemView();
+            var cell = new DraggableViewCell();
+            // Message cards must never be dragged or reordered, so dragging is switched off on
+            // each cell.
+            cell.SetValue(DraggableViewCell.IsDraggableProperty, false);
+            cell.View = messageItemView;
+            return cell;
+        }
+    }
+}

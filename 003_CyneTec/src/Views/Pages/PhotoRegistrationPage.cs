@@ -1,0 +1,10 @@
+using CyneTec.ViewModels;
+using CyneTec.Views.Controls.PrefectureList;
+using CyneTec.Views.Pages.BasePages;
+
+namespace CyneTec.Views.Pages;
+
+public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
+{
+
+}
