@@ -24,28 +24,12 @@ namespace Com.Belberix.Android.Cdp
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.belberix.android.cdp']/interface[@name='CDPClient']"
 	[Register ("com/belberix/android/cdp/CDPClient", "", "Com.Belberix.Android.Cdp.ICDPClientInvoker")]
-	public interface ICDPClient : IJavaObject {
-
-		/// <summary>
-		/// The result is delivered through p2, not as a return value. The list and dictionary are
-		/// marshaled to java.util.List and java.util.Map.
-		/// </summary>
-		[Register ("fetchUserSegments", "(Ljava/util/List;Ljava/util/Map;Lcom/belberix/android/cdp/FetchUserSegmentsCallback;)V", "GetFetchUserSegments_Ljava_util_List_Ljava_util_Map_Lcom_belberix_android_cdp_FetchUserSegmentsCallback_Handler:Com.Belberix.Android.Cdp.ICDPClientInvoker, ZenvaVik.Android")]
-		void FetchUserSegments (IList<string?>? p0, IDictionary<string?, string?>? p1, Com.Belberix.Android.Cdp.IFetchUserSegmentsCallback? p2);
+	public partial interface ICDPClient : IJavaObject {
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.belberix.android.cdp']/interface[@name='FetchUserSegmentsCallback']"
 	[Register ("com/belberix/android/cdp/FetchUserSegmentsCallback", "", "Com.Belberix.Android.Cdp.IFetchUserSegmentsCallbackInvoker")]
-	public interface IFetchUserSegmentsCallback : IJavaObject {
-
-		[Register ("onError", "(Ljava/lang/Exception;)V", "GetOnError_Ljava_lang_Exception_Handler:Com.Belberix.Android.Cdp.IFetchUserSegmentsCallbackInvoker, ZenvaVik.Android")]
-		void OnError (Java.Lang.Exception? p0);
-
-		/// <summary>
-		/// The nullable signature allows the profile list to be null.
-		/// </summary>
-		[Register ("onSuccess", "(Ljava/util/List;)V", "GetOnSuccess_Ljava_util_List_Handler:Com.Belberix.Android.Cdp.IFetchUserSegmentsCallbackInvoker, ZenvaVik.Android")]
-		void OnSuccess (IList<Com.Belberix.Android.Cdp.IProfile>? p0);
+	public partial interface IFetchUserSegmentsCallback : IJavaObject {
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.belberix.android.cdp']/interface[@name='Profile']"
@@ -82,7 +66,7 @@ namespace Com.Belberix.Android.Cdp
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.belberix.android.cdp']/interface[@name='Profile.Key']"
 	[Register ("com/belberix/android/cdp/Profile$Key", "", "Com.Belberix.Android.Cdp.IProfileKeyInvoker")]
-	public interface IProfileKey : IJavaObject {
+	public partial interface IProfileKey : IJavaObject {
 
 		string? Name {
 			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler:Com.Belberix.Android.Cdp.IProfileKeyInvoker, ZenvaVik.Android")]

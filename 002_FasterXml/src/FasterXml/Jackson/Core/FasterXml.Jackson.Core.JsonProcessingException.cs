@@ -102,7 +102,7 @@ namespace FasterXml.Jackson.Core {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_msg);
 				__args [1] = new JniArgumentValue (loc == null ? IntPtr.Zero : ((global::Java.Lang.Object) loc).Handle);
-				__args [2] = new JniArgumentValue (rootCause == null ? IntPtr.Zero : ((global::Java.Lang.Object) rootCause).Handle);
+				__args [2] = new JniArgumentValue (rootCause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) rootCause).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lcom/fasterxml/jackson/core/JsonLocation;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/fasterxml/jackson/core/JsonLocation;Ljava/lang/Throwable;)V", this, __args);
@@ -124,7 +124,7 @@ namespace FasterXml.Jackson.Core {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
-				__args [1] = new JniArgumentValue (rootCause == null ? IntPtr.Zero : ((global::Java.Lang.Object) rootCause).Handle);
+				__args [1] = new JniArgumentValue (rootCause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) rootCause).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -144,7 +144,7 @@ namespace FasterXml.Jackson.Core {
 			// This overload creates no Java string, so only the cause has to be kept reachable.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (rootCause == null ? IntPtr.Zero : ((global::Java.Lang.Object) rootCause).Handle);
+				__args [0] = new JniArgumentValue (rootCause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) rootCause).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);

@@ -82,7 +82,7 @@ namespace FasterXml.Jackson.Core {
 				__args [0] = new JniArgumentValue (native_msg);
 				__args [1] = new JniArgumentValue ((loc == null) ? IntPtr.Zero : ((global::Java.Lang.Object) loc).Handle);
 				// A null root is passed to Java as a null cause.
-				__args [2] = new JniArgumentValue ((root == null) ? IntPtr.Zero : ((global::Java.Lang.Object) root).Handle);
+				__args [2] = new JniArgumentValue ((root == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) root).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lcom/fasterxml/jackson/core/JsonLocation;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/fasterxml/jackson/core/JsonLocation;Ljava/lang/Throwable;)V", this, __args);

@@ -8,7 +8,7 @@ namespace FasterXml.Jackson.Core
     /// com/fasterxml/jackson/core/JsonParser
     /// </java-name>
     [global::Android.Runtime.Register("com/fasterxml/jackson/core/JsonParser", DoNotGenerateAcw=true)]
-    internal class JsonParserInvoker : global::FasterXml.Jackson.Core.JsonParser {
+    internal unsafe class JsonParserInvoker : global::FasterXml.Jackson.Core.JsonParser {
         /// <summary>
         /// Every call resolves its Java method through this table, which is keyed by the Java class
         /// name and this invoker type. Both must match the Register attribute on the class, or

@@ -98,7 +98,7 @@ namespace IO.Keen.Client.Java {
 			// Java keeps ownership of the incoming references, hence DoNotTransfer. The result
 			// goes back as a new local reference, which Java receives as the return value.
 			global::IO.Keen.Client.Java.FileEventStore __this = global::Java.Lang.Object.GetObject<global::IO.Keen.Client.Java.FileEventStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Java.Lang.Object? handle = Java.Lang.Object.GetObject<Java.Lang.Object> (native_handle, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object? handle = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_handle, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.Get (handle));
 		}
 #pragma warning restore 0169
@@ -207,7 +207,7 @@ namespace IO.Keen.Client.Java {
 		static void n_Remove_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_handle)
 		{
 			global::IO.Keen.Client.Java.FileEventStore __this = global::Java.Lang.Object.GetObject<global::IO.Keen.Client.Java.FileEventStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Java.Lang.Object? handle = Java.Lang.Object.GetObject<Java.Lang.Object> (native_handle, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object? handle = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_handle, JniHandleOwnership.DoNotTransfer);
 			// handle is whatever object Java passed, possibly null, and it is forwarded without
 			// checks.
 			__this.Remove (handle);

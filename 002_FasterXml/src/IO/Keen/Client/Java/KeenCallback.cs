@@ -118,7 +118,7 @@ namespace IO.Keen.Client.Java {
 				id_onFailure_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onFailure", "(Ljava/lang/Exception;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null exception is sent to Java as a null reference.
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onFailure_Ljava_lang_Exception_, __args);
 		}
 

@@ -62,7 +62,7 @@ namespace Com.Fasterxml.Jackson.JR.OB
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType
+        protected override System.Type ThresholdType
         {
             get { return _members.ManagedPeerType; }
         }
@@ -639,7 +639,7 @@ namespace Com.Fasterxml.Jackson.JR.OB
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override Type ThresholdType
+            protected override System.Type ThresholdType
             {
                 get { return _members.ManagedPeerType; }
             }

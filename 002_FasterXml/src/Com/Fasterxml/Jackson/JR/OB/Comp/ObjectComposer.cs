@@ -149,7 +149,7 @@ namespace Com.Fasterxml.Jackson.JR.OB.Comp {
 		// The third Register argument names the handler getter by string. Renaming
 		// Get_closeChildHandler without updating it breaks registration of overrides.
 		[Register ("_closeChild", "()V", "Get_closeChildHandler")]
-		protected virtual void _closeChild ()
+		protected virtual unsafe void _closeChild ()
 		{
 			// The call dispatches virtually only when this instance is exactly ObjectComposer. For
 			// a managed subclass it calls the Java implementation non-virtually. Without that, an

@@ -1,3 +1,0 @@
-namespace FasterXml.Jackson.Core.Util
-{
-}
