@@ -199,3 +199,14 @@ namespace Java.Util.Concurrent.Atomic
 		protected AtomicReference (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
+
+namespace Jvm
+{
+	/// <summary>java.lang.Exception, as thrown or reported by Java-side code.</summary>
+	[JavaClass ("java/lang/Exception")]
+	public partial class JException : JThrowable
+	{
+		public JException () {}
+		public JException (string? message) : base (message) {}
+	}
+}
