@@ -436,7 +436,7 @@ public abstract class GigyaPluginCallback : global::Java.Lang.Object {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaPluginCallback']/method[@name='onHide' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.ui.plugin.GigyaPluginEvent'] and parameter[2][@type='java.lang.String']]"
 	[global::Android.Runtime.Register ("onHide", "(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;Ljava/lang/String;)V", "GetOnHide_Lcom_gigya_android_sdk_ui_plugin_GigyaPluginEvent_Ljava_lang_String_Handler")]
-	public virtual unsafe void OnHide (global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaPluginEvent? p0, [global::Android.Runtime.StringDef (Type = "", Fields = new string[]{global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaPluginCallback.GigyaNotification, global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaPluginCallback.GigyaScreenSetLink})] string? p1)
+	public virtual unsafe void OnHide (global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaPluginEvent? p0, string? p1)
 	{
 		const string __id = "onHide.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;Ljava/lang/String;)V";
 		// The managed string is copied into a new JNI local reference. It has to be freed in the

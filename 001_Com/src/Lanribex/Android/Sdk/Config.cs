@@ -1,10 +1,11 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk {
+namespace Com.Gigya.Android.Sdk {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/Config", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/Config", DoNotGenerateAcw=true)]
 	public class Config : global::Java.Lang.Object {
 		/// <summary>
 		/// Resolves the JNI handle of the Java class through the shared peer-members cache, so the
@@ -57,8 +58,8 @@ namespace Com.Lanribex.Android.Sdk {
 		/// The JNI class name here must match the Register attribute on the class exactly. Member
 		/// lookups resolve against this name, so a mismatch makes every property fail at runtime.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/Config", typeof (Config));
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/constructor[@name='Config' and count(parameter)=0]"
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/Config", typeof (Config));
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/constructor[@name='Config' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe Config () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -110,7 +111,7 @@ namespace Com.Lanribex.Android.Sdk {
 		{
 			// DoNotTransfer leaves the reference with the calling Java frame. The wrapper must not
 			// free a reference it does not own.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.AccountCacheTime;
 		}
 
@@ -130,11 +131,11 @@ namespace Com.Lanribex.Android.Sdk {
 		[Obsolete]
 		static void n_SetAccountCacheTime_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.AccountCacheTime = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getAccountCacheTime' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getAccountCacheTime' and count(parameter)=0]"
 		public virtual unsafe int AccountCacheTime {
 			// "()I" is the JNI signature of a method with no arguments that returns a 32-bit int.
 			// An int reaches at most 2,147,483,647, unlike the long used by GmidRefreshTime.
@@ -180,7 +181,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static IntPtr n_GetApiDomain (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Java receives a new local reference to a freshly created Java string. The JNI caller
 			// owns and frees that reference, so it is not deleted here.
 			return JNIEnv.NewString (__this.ApiDomain);
@@ -196,14 +197,14 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetApiDomain_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The incoming Java string is only read into a managed string. Its reference stays
 			// owned by the Java caller.
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.ApiDomain = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getApiDomain' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getApiDomain' and count(parameter)=0]"
 		public virtual unsafe string? ApiDomain {
 			[Register ("getApiDomain", "()Ljava/lang/String;", "GetGetApiDomainHandler")]
 			get {
@@ -244,7 +245,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static IntPtr n_GetApiKey (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Same ownership rule as ApiDomain: the returned reference belongs to the Java caller.
 			return JNIEnv.NewString (__this.ApiKey);
 		}
@@ -259,12 +260,12 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetApiKey_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.ApiKey = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getApiKey' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getApiKey' and count(parameter)=0]"
 		public virtual unsafe string? ApiKey {
 			[Register ("getApiKey", "()Ljava/lang/String;", "GetGetApiKeyHandler")]
 			get {
@@ -302,7 +303,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static IntPtr n_GetCname (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Cname);
 		}
 
@@ -316,12 +317,12 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetCname_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Cname = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getCname' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getCname' and count(parameter)=0]"
 		public virtual unsafe string? Cname {
 			[Register ("getCname", "()Ljava/lang/String;", "GetGetCnameHandler")]
 			get {
@@ -359,7 +360,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static bool n_IsCnameEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.CnameEnabled;
 		}
 
@@ -373,11 +374,11 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetCnameEnabled_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.CnameEnabled = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='isCnameEnabled' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='isCnameEnabled' and count(parameter)=0]"
 		public virtual unsafe bool CnameEnabled {
 			// "Z" is the JNI code for a Java boolean. It maps to bool without any boxing or
 			// reference handling.
@@ -401,55 +402,55 @@ namespace Com.Lanribex.Android.Sdk {
 			}
 		}
 
-		static Delegate? cb_getLanribexAccountConfig_GetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_;
-		static Delegate GetGetLanribexAccountConfigHandler ()
+		static Delegate? cb_getGigyaAccountConfig_GetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_;
+		static Delegate GetGetGigyaAccountConfigHandler ()
 		{
-			if (cb_getLanribexAccountConfig_GetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_ is null)
-				cb_getLanribexAccountConfig_GetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetLanribexAccountConfig);
-			return cb_getLanribexAccountConfig_GetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_;
+			if (cb_getGigyaAccountConfig_GetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_ is null)
+				cb_getGigyaAccountConfig_GetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetGigyaAccountConfig);
+			return cb_getGigyaAccountConfig_GetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_;
 		}
 
-		static IntPtr n_GetLanribexAccountConfig (IntPtr jnienv, IntPtr native__this)
+		static IntPtr n_GetGigyaAccountConfig (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ToLocalJniHandle hands Java a new local reference to the peer's Java object. A null
 			// property returns a null reference to Java.
-			return JNIEnv.ToLocalJniHandle (__this.LanribexAccountConfig);
+			return JNIEnv.ToLocalJniHandle (__this.GigyaAccountConfig);
 		}
 
-		static Delegate? cb_setLanribexAccountConfig_SetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig__V;
-		static Delegate GetSetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_Handler ()
+		static Delegate? cb_setGigyaAccountConfig_SetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig__V;
+		static Delegate GetSetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_Handler ()
 		{
-			if (cb_setLanribexAccountConfig_SetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig__V is null)
-				cb_setLanribexAccountConfig_SetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_);
-			return cb_setLanribexAccountConfig_SetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig__V;
+			if (cb_setGigyaAccountConfig_SetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig__V is null)
+				cb_setGigyaAccountConfig_SetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_);
+			return cb_setGigyaAccountConfig_SetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig__V;
 		}
 
-		static void n_SetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Looks up or creates the managed wrapper for the incoming Java object without taking
 			// over its reference.
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.LanribexAccountConfig> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			__this.LanribexAccountConfig = p0;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.GigyaAccountConfig> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.GigyaAccountConfig = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getLanribexAccountConfig' and count(parameter)=0]"
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Account.LanribexAccountConfig? LanribexAccountConfig {
-			[Register ("getLanribexAccountConfig", "()Lcom/lanribex/android/sdk/account/LanribexAccountConfig;", "GetGetLanribexAccountConfigHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getGigyaAccountConfig' and count(parameter)=0]"
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Account.GigyaAccountConfig? GigyaAccountConfig {
+			[Register ("getGigyaAccountConfig", "()Lcom/gigya/android/sdk/account/GigyaAccountConfig;", "GetGetGigyaAccountConfigHandler")]
 			get {
-				const string __id = "getLanribexAccountConfig.()Lcom/lanribex/android/sdk/account/LanribexAccountConfig;";
+				const string __id = "getGigyaAccountConfig.()Lcom/gigya/android/sdk/account/GigyaAccountConfig;";
 				try {
 					// If a managed peer already exists for the returned Java object, GetObject
 					// returns that peer. Otherwise it makes a new wrapper, and the local reference
 					// is consumed either way.
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.LanribexAccountConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.GigyaAccountConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[Register ("setLanribexAccountConfig", "(Lcom/lanribex/android/sdk/account/LanribexAccountConfig;)V", "GetSetLanribexAccountConfig_Lcom_lanribex_android_sdk_account_LanribexAccountConfig_Handler")]
+			[Register ("setGigyaAccountConfig", "(Lcom/gigya/android/sdk/account/GigyaAccountConfig;)V", "GetSetGigyaAccountConfig_Lcom_gigya_android_sdk_account_GigyaAccountConfig_Handler")]
 			set {
-				const string __id = "setLanribexAccountConfig.(Lcom/lanribex/android/sdk/account/LanribexAccountConfig;)V";
+				const string __id = "setGigyaAccountConfig.(Lcom/gigya/android/sdk/account/GigyaAccountConfig;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Assigning null passes a null Java reference. Anything else passes the handle
@@ -475,7 +476,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static IntPtr n_GetGmid (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Gmid);
 		}
 
@@ -489,12 +490,12 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetGmid_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Gmid = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getGmid' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getGmid' and count(parameter)=0]"
 		public virtual unsafe string? Gmid {
 			[Register ("getGmid", "()Ljava/lang/String;", "GetGetGmidHandler")]
 			get {
@@ -532,7 +533,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static long n_GetGmidRefreshTime (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.GmidRefreshTime;
 		}
 
@@ -546,11 +547,11 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetGmidRefreshTime_J (IntPtr jnienv, IntPtr native__this, long p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.GmidRefreshTime = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getGmidRefreshTime' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getGmidRefreshTime' and count(parameter)=0]"
 		public virtual unsafe long GmidRefreshTime {
 			// "()J" returns a 64-bit long, with a range up to 9,223,372,036,854,775,807.
 			[Register ("getGmidRefreshTime", "()J", "GetGetGmidRefreshTimeHandler")]
@@ -586,7 +587,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static bool n_IsInterruptionsEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.InterruptionsEnabled;
 		}
 
@@ -600,11 +601,11 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetInterruptionsEnabled_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.InterruptionsEnabled = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='isInterruptionsEnabled' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='isInterruptionsEnabled' and count(parameter)=0]"
 		public virtual unsafe bool InterruptionsEnabled {
 			[Register ("isInterruptionsEnabled", "()Z", "GetIsInterruptionsEnabledHandler")]
 			get {
@@ -639,7 +640,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static bool n_IsSecureActivities (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.SecureActivities;
 		}
 
@@ -653,11 +654,11 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetSecureActivities_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SecureActivities = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='isSecureActivities' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='isSecureActivities' and count(parameter)=0]"
 		public virtual unsafe bool SecureActivities {
 			[Register ("isSecureActivities", "()Z", "GetIsSecureActivitiesHandler")]
 			get {
@@ -693,7 +694,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static IntPtr n_GetServerOffset (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a local reference to the Long object, or a null reference when the property
 			// is null.
 			return JNIEnv.ToLocalJniHandle (__this.ServerOffset);
@@ -709,14 +710,14 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetServerOffset_Ljava_lang_Long_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the incoming Long without taking ownership. Reading the number still needs a
 			// call on the wrapper.
 			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.ServerOffset = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getServerOffset' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getServerOffset' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Long? ServerOffset {
 			// The getter returns the Java Long wrapper, not a C# long. Callers have to unbox it
 			// and handle a null result themselves.
@@ -757,7 +758,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static int n_GetSessionVerificationInterval (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.SessionVerificationInterval;
 		}
 
@@ -771,11 +772,11 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetSessionVerificationInterval_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SessionVerificationInterval = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getSessionVerificationInterval' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getSessionVerificationInterval' and count(parameter)=0]"
 		public virtual unsafe int SessionVerificationInterval {
 			// Both the getter and setter signatures use "I", so values beyond the int range cannot
 			// be expressed through this property.
@@ -812,7 +813,7 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static IntPtr n_GetUcid (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Ucid);
 		}
 
@@ -826,12 +827,12 @@ namespace Com.Lanribex.Android.Sdk {
 
 		static void n_SetUcid_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Ucid = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getUcid' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getUcid' and count(parameter)=0]"
 		public virtual unsafe string? Ucid {
 			[Register ("getUcid", "()Ljava/lang/String;", "GetGetUcidHandler")]
 			get {
@@ -859,49 +860,49 @@ namespace Com.Lanribex.Android.Sdk {
 		/// Callback for getWebViewConfig, which returns a WebViewConfig from the ui package rather
 		/// than the account package.
 		/// </summary>
-		static Delegate? cb_getWebViewConfig_GetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_;
+		static Delegate? cb_getWebViewConfig_GetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_;
 		static Delegate GetGetWebViewConfigHandler ()
 		{
-			if (cb_getWebViewConfig_GetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_ is null)
-				cb_getWebViewConfig_GetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWebViewConfig);
-			return cb_getWebViewConfig_GetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_;
+			if (cb_getWebViewConfig_GetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_ is null)
+				cb_getWebViewConfig_GetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWebViewConfig);
+			return cb_getWebViewConfig_GetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_;
 		}
 
 		static IntPtr n_GetWebViewConfig (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// As with LanribexAccountConfig, the Java caller owns the reference returned here.
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// As with GigyaAccountConfig, the Java caller owns the reference returned here.
 			return JNIEnv.ToLocalJniHandle (__this.WebViewConfig);
 		}
 
-		static Delegate? cb_setWebViewConfig_SetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig__V;
-		static Delegate GetSetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_Handler ()
+		static Delegate? cb_setWebViewConfig_SetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig__V;
+		static Delegate GetSetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_Handler ()
 		{
-			if (cb_setWebViewConfig_SetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig__V is null)
-				cb_setWebViewConfig_SetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_);
-			return cb_setWebViewConfig_SetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig__V;
+			if (cb_setWebViewConfig_SetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig__V is null)
+				cb_setWebViewConfig_SetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_);
+			return cb_setWebViewConfig_SetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig__V;
 		}
 
-		static void n_SetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.WebViewConfig> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.WebViewConfig> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.WebViewConfig = p0;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='getWebViewConfig' and count(parameter)=0]"
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.UI.WebViewConfig? WebViewConfig {
-			[Register ("getWebViewConfig", "()Lcom/lanribex/android/sdk/ui/WebViewConfig;", "GetGetWebViewConfigHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='getWebViewConfig' and count(parameter)=0]"
+		public virtual unsafe global::Com.Gigya.Android.Sdk.UI.WebViewConfig? WebViewConfig {
+			[Register ("getWebViewConfig", "()Lcom/gigya/android/sdk/ui/WebViewConfig;", "GetGetWebViewConfigHandler")]
 			get {
-				const string __id = "getWebViewConfig.()Lcom/lanribex/android/sdk/ui/WebViewConfig;";
+				const string __id = "getWebViewConfig.()Lcom/gigya/android/sdk/ui/WebViewConfig;";
 				try {
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.WebViewConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.WebViewConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[Register ("setWebViewConfig", "(Lcom/lanribex/android/sdk/ui/WebViewConfig;)V", "GetSetWebViewConfig_Lcom_lanribex_android_sdk_ui_WebViewConfig_Handler")]
+			[Register ("setWebViewConfig", "(Lcom/gigya/android/sdk/ui/WebViewConfig;)V", "GetSetWebViewConfig_Lcom_gigya_android_sdk_ui_WebViewConfig_Handler")]
 			set {
-				const string __id = "setWebViewConfig.(Lcom/lanribex/android/sdk/ui/WebViewConfig;)V";
+				const string __id = "setWebViewConfig.(Lcom/gigya/android/sdk/ui/WebViewConfig;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Passes the wrapper's own handle. That handle stays owned by the wrapper and
@@ -918,29 +919,29 @@ namespace Com.Lanribex.Android.Sdk {
 		/// Four updateWith overloads share one Java name and are told apart only by their JNI
 		/// signatures. Each one needs its own cached delegate and handler.
 		/// </summary>
-		static Delegate? cb_updateWith_UpdateWith_Lcom_lanribex_android_sdk_Config__Lcom_lanribex_android_sdk_Config_;
-		static Delegate GetUpdateWith_Lcom_lanribex_android_sdk_Config_Handler ()
+		static Delegate? cb_updateWith_UpdateWith_Lcom_gigya_android_sdk_Config__Lcom_gigya_android_sdk_Config_;
+		static Delegate GetUpdateWith_Lcom_gigya_android_sdk_Config_Handler ()
 		{
-			if (cb_updateWith_UpdateWith_Lcom_lanribex_android_sdk_Config__Lcom_lanribex_android_sdk_Config_ is null)
-				cb_updateWith_UpdateWith_Lcom_lanribex_android_sdk_Config__Lcom_lanribex_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_UpdateWith_Lcom_lanribex_android_sdk_Config_);
-			return cb_updateWith_UpdateWith_Lcom_lanribex_android_sdk_Config__Lcom_lanribex_android_sdk_Config_;
+			if (cb_updateWith_UpdateWith_Lcom_gigya_android_sdk_Config__Lcom_gigya_android_sdk_Config_ is null)
+				cb_updateWith_UpdateWith_Lcom_gigya_android_sdk_Config__Lcom_gigya_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_UpdateWith_Lcom_gigya_android_sdk_Config_);
+			return cb_updateWith_UpdateWith_Lcom_gigya_android_sdk_Config__Lcom_gigya_android_sdk_Config_;
 		}
 
-		static IntPtr n_UpdateWith_Lcom_lanribex_android_sdk_Config_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_UpdateWith_Lcom_gigya_android_sdk_Config_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The C# result becomes a new local reference for the Java caller. If a C# override
 			// returns null, Java receives a null reference.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.UpdateWith (p0));
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.Config']]"
-		[Register ("updateWith", "(Lcom/lanribex/android/sdk/Config;)Lcom/lanribex/android/sdk/Config;", "GetUpdateWith_Lcom_lanribex_android_sdk_Config_Handler")]
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Config? UpdateWith (global::Com.Lanribex.Android.Sdk.Config? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.Config']]"
+		[Register ("updateWith", "(Lcom/gigya/android/sdk/Config;)Lcom/gigya/android/sdk/Config;", "GetUpdateWith_Lcom_gigya_android_sdk_Config_Handler")]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Config? UpdateWith (global::Com.Gigya.Android.Sdk.Config? p0)
 		{
-			const string __id = "updateWith.(Lcom/lanribex/android/sdk/Config;)Lcom/lanribex/android/sdk/Config;";
+			const string __id = "updateWith.(Lcom/gigya/android/sdk/Config;)Lcom/gigya/android/sdk/Config;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference. How updateWith reacts to
@@ -951,7 +952,7 @@ namespace Com.Lanribex.Android.Sdk {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// When Java returns this very object, GetObject resolves to the existing managed
 				// peer rather than building a second wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the argument's wrapper alive until Java has finished with its handle.
 				GC.KeepAlive (p0);
@@ -962,28 +963,28 @@ namespace Com.Lanribex.Android.Sdk {
 		/// Overload taking two strings. Both arguments are converted to Java strings and released
 		/// after the call.
 		/// </summary>
-		static Delegate? cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_;
+		static Delegate? cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_;
 		static Delegate GetUpdateWith_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
-			if (cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_ is null)
-				cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_UpdateWith_Ljava_lang_String_Ljava_lang_String_);
-			return cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_;
+			if (cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_ is null)
+				cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_UpdateWith_Ljava_lang_String_Ljava_lang_String_);
+			return cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_;
 		}
 
 		static IntPtr n_UpdateWith_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.UpdateWith (p0, p1));
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-		[Register ("updateWith", "(Ljava/lang/String;Ljava/lang/String;)Lcom/lanribex/android/sdk/Config;", "GetUpdateWith_Ljava_lang_String_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Config? UpdateWith (string? p0, string? p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("updateWith", "(Ljava/lang/String;Ljava/lang/String;)Lcom/gigya/android/sdk/Config;", "GetUpdateWith_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Config? UpdateWith (string? p0, string? p1)
 		{
-			const string __id = "updateWith.(Ljava/lang/String;Ljava/lang/String;)Lcom/lanribex/android/sdk/Config;";
+			const string __id = "updateWith.(Ljava/lang/String;Ljava/lang/String;)Lcom/gigya/android/sdk/Config;";
 			// Both Java strings are created before the try block, and both are freed in the
 			// finally clause below.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -995,7 +996,7 @@ namespace Com.Lanribex.Android.Sdk {
 				// The returned Config comes back as a local reference and is wrapped on the next
 				// line.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Releases both temporary Java strings, whether the call succeeded or threw.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -1007,12 +1008,12 @@ namespace Com.Lanribex.Android.Sdk {
 		/// Overload taking two strings and two ints. Its handler name carries "II" for the two int
 		/// parameters.
 		/// </summary>
-		static Delegate? cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_lanribex_android_sdk_Config_;
+		static Delegate? cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_gigya_android_sdk_Config_;
 		static Delegate GetUpdateWith_Ljava_lang_String_Ljava_lang_String_IIHandler ()
 		{
-			if (cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_lanribex_android_sdk_Config_ is null)
-				cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_lanribex_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLII_L) n_UpdateWith_Ljava_lang_String_Ljava_lang_String_II);
-			return cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_lanribex_android_sdk_Config_;
+			if (cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_gigya_android_sdk_Config_ is null)
+				cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_gigya_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLII_L) n_UpdateWith_Ljava_lang_String_Ljava_lang_String_II);
+			return cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_II_Lcom_gigya_android_sdk_Config_;
 		}
 
 		/// <summary>
@@ -1021,18 +1022,18 @@ namespace Com.Lanribex.Android.Sdk {
 		/// </summary>
 		static IntPtr n_UpdateWith_Ljava_lang_String_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, int p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.UpdateWith (p0, p1, p2, p3));
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
-		[Register ("updateWith", "(Ljava/lang/String;Ljava/lang/String;II)Lcom/lanribex/android/sdk/Config;", "GetUpdateWith_Ljava_lang_String_Ljava_lang_String_IIHandler")]
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Config? UpdateWith (string? p0, string? p1, int p2, int p3)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		[Register ("updateWith", "(Ljava/lang/String;Ljava/lang/String;II)Lcom/gigya/android/sdk/Config;", "GetUpdateWith_Ljava_lang_String_Ljava_lang_String_IIHandler")]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Config? UpdateWith (string? p0, string? p1, int p2, int p3)
 		{
-			const string __id = "updateWith.(Ljava/lang/String;Ljava/lang/String;II)Lcom/lanribex/android/sdk/Config;";
+			const string __id = "updateWith.(Ljava/lang/String;Ljava/lang/String;II)Lcom/gigya/android/sdk/Config;";
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
@@ -1044,7 +1045,7 @@ namespace Com.Lanribex.Android.Sdk {
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -1054,17 +1055,17 @@ namespace Com.Lanribex.Android.Sdk {
 		/// <summary>
 		/// Overload taking three strings, distinct from the two-string form only by its signature.
 		/// </summary>
-		static Delegate? cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_;
+		static Delegate? cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_;
 		static Delegate GetUpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
-			if (cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_ is null)
-				cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_);
-			return cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_lanribex_android_sdk_Config_;
+			if (cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_ is null)
+				cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_);
+			return cb_updateWith_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__Lcom_gigya_android_sdk_Config_;
 		}
 
 		static IntPtr n_UpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			var p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer)!;
@@ -1072,11 +1073,11 @@ namespace Com.Lanribex.Android.Sdk {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
-		[Register ("updateWith", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/lanribex/android/sdk/Config;", "GetUpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Config? UpdateWith (string? p0, string? p1, string? p2)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='Config']/method[@name='updateWith' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("updateWith", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/gigya/android/sdk/Config;", "GetUpdateWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Config? UpdateWith (string? p0, string? p1, string? p2)
 		{
-			const string __id = "updateWith.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/lanribex/android/sdk/Config;";
+			const string __id = "updateWith.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/gigya/android/sdk/Config;";
 			// Three temporary Java strings are created, one for each argument, and each is
 			// released in the finally clause.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -1090,7 +1091,7 @@ namespace Com.Lanribex.Android.Sdk {
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Deletes the three temporary references in the order they were made, so none
 				// remains after the call.

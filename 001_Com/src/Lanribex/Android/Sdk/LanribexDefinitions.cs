@@ -3,16 +3,16 @@ using System.CodeDom.Compiler;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk {
+namespace Com.Gigya.Android.Sdk {
 
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions", DoNotGenerateAcw=true)]
-	public partial class LanribexDefinitions : global::Java.Lang.Object {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions", DoNotGenerateAcw=true)]
+	public partial class GigyaDefinitions : global::Java.Lang.Object {
 		/// <summary>
 		/// Caches the JNI class and method lookups for the Java class named in the Register
 		/// attribute. The string must match that name character for character, or the first access
 		/// fails.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions", typeof (LanribexDefinitions));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions", typeof (GigyaDefinitions));
 
 		/// <summary>
 		/// Hides the base class_ref so code in this class gets the handle of its own Java class.
@@ -51,12 +51,12 @@ namespace Com.Lanribex.Android.Sdk {
 		/// Used by the runtime to wrap an existing Java object. transfer says whether the new
 		/// wrapper takes over the given reference or only borrows it.
 		/// </summary>
-		protected LanribexDefinitions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected GigyaDefinitions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions']/constructor[@name='LanribexDefinitions' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions']/constructor[@name='GigyaDefinitions' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public unsafe LanribexDefinitions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GigyaDefinitions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer may already be attached, for example when Java created the object first and
 			// the runtime is building its managed side. Continuing would make a second Java object
@@ -65,7 +65,7 @@ namespace Com.Lanribex.Android.Sdk {
 				return;
 
 			try {
-				// Passing the runtime type, not LanribexDefinitions, lets a managed subclass be
+				// Passing the runtime type, not GigyaDefinitions, lets a managed subclass be
 				// created as its own Java class. The local reference returned here is only valid
 				// in the current JNI frame.
 				JniObjectReference peerReference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
@@ -83,13 +83,13 @@ namespace Com.Lanribex.Android.Sdk {
 
 		#region Nested classes.
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$AccountIncludes", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$AccountIncludes", DoNotGenerateAcw=true)]
 		public partial class AccountIncludes : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the AccountIncludes Java class. The nested class name uses a dollar
 			/// sign, as JNI requires for inner classes.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$AccountIncludes", typeof (AccountIncludes));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$AccountIncludes", typeof (AccountIncludes));
 
 			/// <summary>
 			/// Hides the outer class's class_ref with the handle of AccountIncludes.
@@ -127,7 +127,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected AccountIncludes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountIncludes']/constructor[@name='LanribexDefinitions.AccountIncludes' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountIncludes']/constructor[@name='GigyaDefinitions.AccountIncludes' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe AccountIncludes () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -218,22 +218,22 @@ namespace Com.Lanribex.Android.Sdk {
 			[global::Android.Runtime.Register ("USER_INFO")]
 			public const string UserInfo = (string) "userInfo";
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountIncludes']/interface[@name='LanribexDefinitions.AccountIncludes.Includes']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$AccountIncludes$Includes", DoNotGenerateAcw=true)]
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountIncludes']/interface[@name='GigyaDefinitions.AccountIncludes.Includes']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$AccountIncludes$Includes", DoNotGenerateAcw=true)]
 			internal class IIncludesInvoker : global::Java.Lang.Object, IIncludes {
 				/// <summary>
 				/// Wraps a Java object that implements the Includes annotation interface when no
 				/// managed class for it is known. The member table is keyed to the interface name
 				/// in the Register attribute and has to match it exactly.
 				/// </summary>
-				static readonly JniPeerMembers _members_com_lanribex_android_sdk_LanribexDefinitions_AccountIncludes_Includes = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$AccountIncludes$Includes", typeof (IIncludesInvoker));
+				static readonly JniPeerMembers _members_com_gigya_android_sdk_GigyaDefinitions_AccountIncludes_Includes = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$AccountIncludes$Includes", typeof (IIncludesInvoker));
 
 				/// <summary>
 				/// Hides the base reference with the handle of the Includes interface class.
 				/// </summary>
 				static new IntPtr java_class_ref {
 					get {
-						return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountIncludes_Includes.JniPeerType.PeerReference.Handle;
+						return _members_com_gigya_android_sdk_GigyaDefinitions_AccountIncludes_Includes.JniPeerType.PeerReference.Handle;
 					}
 				}
 
@@ -348,14 +348,14 @@ namespace Com.Lanribex.Android.Sdk {
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 					// Inherited lookups on an invoker resolve against the Includes interface.
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountIncludes_Includes; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_AccountIncludes_Includes; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override IntPtr ThresholdClass {
 					// Dispatch checks compare against the interface class.
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountIncludes_Includes.JniPeerType.PeerReference.Handle; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_AccountIncludes_Includes.JniPeerType.PeerReference.Handle; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -363,7 +363,7 @@ namespace Com.Lanribex.Android.Sdk {
 				protected override global::System.Type ThresholdType {
 					// The managed type the dispatch check compares against; for this invoker it is
 					// the invoker itself.
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountIncludes_Includes.ManagedPeerType; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_AccountIncludes_Includes.ManagedPeerType; }
 				}
 
 				/// <summary>
@@ -380,7 +380,7 @@ namespace Com.Lanribex.Android.Sdk {
 				/// </summary>
 				static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IIncludesInvoker));
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountIncludes']/interface[@name='LanribexDefinitions.AccountIncludes.Includes']/method[@name='annotationType' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountIncludes']/interface[@name='GigyaDefinitions.AccountIncludes.Includes']/method[@name='annotationType' and count(parameter)=0]"
 				public unsafe global::Java.Lang.Class AnnotationType ()
 				{
 					// The call returns a local reference. TransferLocalRef makes the new Class
@@ -388,7 +388,7 @@ namespace Com.Lanribex.Android.Sdk {
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountIncludes']/interface[@name='LanribexDefinitions.AccountIncludes.Includes']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountIncludes']/interface[@name='GigyaDefinitions.AccountIncludes.Includes']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 				public unsafe bool Equals (global::Java.Lang.Object? obj)
 				{
 					// The id is the Java method name and its JNI signature joined by a dot. Both
@@ -414,7 +414,7 @@ namespace Com.Lanribex.Android.Sdk {
 					}
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountIncludes']/interface[@name='LanribexDefinitions.AccountIncludes.Includes']/method[@name='hashCode' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountIncludes']/interface[@name='GigyaDefinitions.AccountIncludes.Includes']/method[@name='hashCode' and count(parameter)=0]"
 				public unsafe int GetHashCode ()
 				{
 					const string __id = "hashCode.()I";
@@ -423,7 +423,7 @@ namespace Com.Lanribex.Android.Sdk {
 					return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountIncludes']/interface[@name='LanribexDefinitions.AccountIncludes.Includes']/method[@name='toString' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountIncludes']/interface[@name='GigyaDefinitions.AccountIncludes.Includes']/method[@name='toString' and count(parameter)=0]"
 				public unsafe string? ToString ()
 				{
 					const string __id = "toString.()Ljava/lang/String;";
@@ -441,12 +441,12 @@ namespace Com.Lanribex.Android.Sdk {
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$AccountProfileExtraFields", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$AccountProfileExtraFields", DoNotGenerateAcw=true)]
 		public partial class AccountProfileExtraFields : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the AccountProfileExtraFields Java class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$AccountProfileExtraFields", typeof (AccountProfileExtraFields));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$AccountProfileExtraFields", typeof (AccountProfileExtraFields));
 
 			/// <summary>
 			/// Hides the outer handle with this nested class's own.
@@ -482,7 +482,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected AccountProfileExtraFields (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountProfileExtraFields']/constructor[@name='LanribexDefinitions.AccountProfileExtraFields' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountProfileExtraFields']/constructor[@name='GigyaDefinitions.AccountProfileExtraFields' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe AccountProfileExtraFields () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -601,18 +601,18 @@ namespace Com.Lanribex.Android.Sdk {
 			[global::Android.Runtime.Register ("WORK")]
 			public const string Work = (string) "work";
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountProfileExtraFields']/interface[@name='LanribexDefinitions.AccountProfileExtraFields.ProfileExtraFields']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$AccountProfileExtraFields$ProfileExtraFields", DoNotGenerateAcw=true)]
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountProfileExtraFields']/interface[@name='GigyaDefinitions.AccountProfileExtraFields.ProfileExtraFields']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$AccountProfileExtraFields$ProfileExtraFields", DoNotGenerateAcw=true)]
 			internal class IProfileExtraFieldsInvoker : global::Java.Lang.Object, IProfileExtraFields {
 				/// <summary>
 				/// Invoker for Java objects that implement the ProfileExtraFields annotation
 				/// interface. The name string must match the Register attribute.
 				/// </summary>
-				static readonly JniPeerMembers _members_com_lanribex_android_sdk_LanribexDefinitions_AccountProfileExtraFields_ProfileExtraFields = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$AccountProfileExtraFields$ProfileExtraFields", typeof (IProfileExtraFieldsInvoker));
+				static readonly JniPeerMembers _members_com_gigya_android_sdk_GigyaDefinitions_AccountProfileExtraFields_ProfileExtraFields = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$AccountProfileExtraFields$ProfileExtraFields", typeof (IProfileExtraFieldsInvoker));
 
 				static new IntPtr java_class_ref {
 					get {
-						return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountProfileExtraFields_ProfileExtraFields.JniPeerType.PeerReference.Handle;
+						return _members_com_gigya_android_sdk_GigyaDefinitions_AccountProfileExtraFields_ProfileExtraFields.JniPeerType.PeerReference.Handle;
 					}
 				}
 
@@ -690,19 +690,19 @@ namespace Com.Lanribex.Android.Sdk {
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountProfileExtraFields_ProfileExtraFields; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_AccountProfileExtraFields_ProfileExtraFields; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override IntPtr ThresholdClass {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountProfileExtraFields_ProfileExtraFields.JniPeerType.PeerReference.Handle; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_AccountProfileExtraFields_ProfileExtraFields.JniPeerType.PeerReference.Handle; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override global::System.Type ThresholdType {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_AccountProfileExtraFields_ProfileExtraFields.ManagedPeerType; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_AccountProfileExtraFields_ProfileExtraFields.ManagedPeerType; }
 				}
 
 				/// <summary>
@@ -718,14 +718,14 @@ namespace Com.Lanribex.Android.Sdk {
 				/// </summary>
 				static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IProfileExtraFieldsInvoker));
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountProfileExtraFields']/interface[@name='LanribexDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='annotationType' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountProfileExtraFields']/interface[@name='GigyaDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='annotationType' and count(parameter)=0]"
 				public unsafe global::Java.Lang.Class AnnotationType ()
 				{
 					// The returned reference is owned by the new wrapper through TransferLocalRef.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountProfileExtraFields']/interface[@name='LanribexDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountProfileExtraFields']/interface[@name='GigyaDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 				public unsafe bool Equals (global::Java.Lang.Object? obj)
 				{
 					const string __id = "equals.(Ljava/lang/Object;)Z";
@@ -741,14 +741,14 @@ namespace Com.Lanribex.Android.Sdk {
 					}
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountProfileExtraFields']/interface[@name='LanribexDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='hashCode' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountProfileExtraFields']/interface[@name='GigyaDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='hashCode' and count(parameter)=0]"
 				public unsafe int GetHashCode ()
 				{
 					const string __id = "hashCode.()I";
 					return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.AccountProfileExtraFields']/interface[@name='LanribexDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='toString' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.AccountProfileExtraFields']/interface[@name='GigyaDefinitions.AccountProfileExtraFields.ProfileExtraFields']/method[@name='toString' and count(parameter)=0]"
 				public unsafe string? ToString ()
 				{
 					const string __id = "toString.()Ljava/lang/String;";
@@ -764,13 +764,13 @@ namespace Com.Lanribex.Android.Sdk {
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$API", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$API", DoNotGenerateAcw=true)]
 		public class API : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the API Java class. Unlike most classes here, API is not partial,
 			/// so no other file can add members to it.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$API", typeof (API));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$API", typeof (API));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -803,7 +803,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected API (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.API']/constructor[@name='LanribexDefinitions.API' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.API']/constructor[@name='GigyaDefinitions.API' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe API () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -914,12 +914,12 @@ namespace Com.Lanribex.Android.Sdk {
 			public const string ApiVerifyLogin = (string) "accounts.verifyLogin";
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$Broadcasts", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$Broadcasts", DoNotGenerateAcw=true)]
 		public class Broadcasts : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the Broadcasts Java class, which is also not partial.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$Broadcasts", typeof (Broadcasts));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$Broadcasts", typeof (Broadcasts));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -952,7 +952,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected Broadcasts (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Broadcasts']/constructor[@name='LanribexDefinitions.Broadcasts' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Broadcasts']/constructor[@name='GigyaDefinitions.Broadcasts' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Broadcasts () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -988,12 +988,12 @@ namespace Com.Lanribex.Android.Sdk {
 			public const string IntentActionSessionInvalid = (string) "intent_action_session_invalid";
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$Plugin", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$Plugin", DoNotGenerateAcw=true)]
 		public partial class Plugin : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the Plugin Java class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$Plugin", typeof (Plugin));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$Plugin", typeof (Plugin));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -1026,7 +1026,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected Plugin (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Plugin']/constructor[@name='LanribexDefinitions.Plugin' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Plugin']/constructor[@name='GigyaDefinitions.Plugin' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Plugin () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -1052,18 +1052,18 @@ namespace Com.Lanribex.Android.Sdk {
 			[global::Android.Runtime.Register ("FINISHED")]
 			public const string Finished = (string) "finished";
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Plugin']/interface[@name='LanribexDefinitions.Plugin.PluginReason']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$Plugin$PluginReason", DoNotGenerateAcw=true)]
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Plugin']/interface[@name='GigyaDefinitions.Plugin.PluginReason']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$Plugin$PluginReason", DoNotGenerateAcw=true)]
 			internal class IPluginReasonInvoker : global::Java.Lang.Object, IPluginReason {
 				/// <summary>
 				/// Invoker for Java objects that implement the PluginReason annotation interface.
 				/// The name string must match the Register attribute.
 				/// </summary>
-				static readonly JniPeerMembers _members_com_lanribex_android_sdk_LanribexDefinitions_Plugin_PluginReason = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$Plugin$PluginReason", typeof (IPluginReasonInvoker));
+				static readonly JniPeerMembers _members_com_gigya_android_sdk_GigyaDefinitions_Plugin_PluginReason = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$Plugin$PluginReason", typeof (IPluginReasonInvoker));
 
 				static new IntPtr java_class_ref {
 					get {
-						return _members_com_lanribex_android_sdk_LanribexDefinitions_Plugin_PluginReason.JniPeerType.PeerReference.Handle;
+						return _members_com_gigya_android_sdk_GigyaDefinitions_Plugin_PluginReason.JniPeerType.PeerReference.Handle;
 					}
 				}
 
@@ -1141,19 +1141,19 @@ namespace Com.Lanribex.Android.Sdk {
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_Plugin_PluginReason; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_Plugin_PluginReason; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override IntPtr ThresholdClass {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_Plugin_PluginReason.JniPeerType.PeerReference.Handle; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_Plugin_PluginReason.JniPeerType.PeerReference.Handle; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override global::System.Type ThresholdType {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_Plugin_PluginReason.ManagedPeerType; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_Plugin_PluginReason.ManagedPeerType; }
 				}
 
 				public IPluginReasonInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
@@ -1165,14 +1165,14 @@ namespace Com.Lanribex.Android.Sdk {
 				/// </summary>
 				static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IPluginReasonInvoker));
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Plugin']/interface[@name='LanribexDefinitions.Plugin.PluginReason']/method[@name='annotationType' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Plugin']/interface[@name='GigyaDefinitions.Plugin.PluginReason']/method[@name='annotationType' and count(parameter)=0]"
 				public unsafe global::Java.Lang.Class AnnotationType ()
 				{
 					// The new wrapper owns the returned local reference.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Plugin']/interface[@name='LanribexDefinitions.Plugin.PluginReason']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Plugin']/interface[@name='GigyaDefinitions.Plugin.PluginReason']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 				public unsafe bool Equals (global::Java.Lang.Object? obj)
 				{
 					const string __id = "equals.(Ljava/lang/Object;)Z";
@@ -1188,14 +1188,14 @@ namespace Com.Lanribex.Android.Sdk {
 					}
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Plugin']/interface[@name='LanribexDefinitions.Plugin.PluginReason']/method[@name='hashCode' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Plugin']/interface[@name='GigyaDefinitions.Plugin.PluginReason']/method[@name='hashCode' and count(parameter)=0]"
 				public unsafe int GetHashCode ()
 				{
 					const string __id = "hashCode.()I";
 					return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Plugin']/interface[@name='LanribexDefinitions.Plugin.PluginReason']/method[@name='toString' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Plugin']/interface[@name='GigyaDefinitions.Plugin.PluginReason']/method[@name='toString' and count(parameter)=0]"
 				public unsafe string? ToString ()
 				{
 					const string __id = "toString.()Ljava/lang/String;";
@@ -1211,12 +1211,12 @@ namespace Com.Lanribex.Android.Sdk {
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$Providers", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$Providers", DoNotGenerateAcw=true)]
 		public partial class Providers : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the Providers Java class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$Providers", typeof (Providers));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$Providers", typeof (Providers));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -1249,7 +1249,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected Providers (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Providers']/constructor[@name='LanribexDefinitions.Providers' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Providers']/constructor[@name='GigyaDefinitions.Providers' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Providers () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -1377,18 +1377,18 @@ namespace Com.Lanribex.Android.Sdk {
 			[global::Android.Runtime.Register ("YAHOO_JAPAN")]
 			public const string YahooJapan = (string) "yahoojapan";
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Providers']/interface[@name='LanribexDefinitions.Providers.SocialProvider']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$Providers$SocialProvider", DoNotGenerateAcw=true)]
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Providers']/interface[@name='GigyaDefinitions.Providers.SocialProvider']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$Providers$SocialProvider", DoNotGenerateAcw=true)]
 			internal class ISocialProviderInvoker : global::Java.Lang.Object, ISocialProvider {
 				/// <summary>
 				/// Invoker for Java objects that implement the SocialProvider annotation interface.
 				/// The name string must match the Register attribute.
 				/// </summary>
-				static readonly JniPeerMembers _members_com_lanribex_android_sdk_LanribexDefinitions_Providers_SocialProvider = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$Providers$SocialProvider", typeof (ISocialProviderInvoker));
+				static readonly JniPeerMembers _members_com_gigya_android_sdk_GigyaDefinitions_Providers_SocialProvider = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$Providers$SocialProvider", typeof (ISocialProviderInvoker));
 
 				static new IntPtr java_class_ref {
 					get {
-						return _members_com_lanribex_android_sdk_LanribexDefinitions_Providers_SocialProvider.JniPeerType.PeerReference.Handle;
+						return _members_com_gigya_android_sdk_GigyaDefinitions_Providers_SocialProvider.JniPeerType.PeerReference.Handle;
 					}
 				}
 
@@ -1465,19 +1465,19 @@ namespace Com.Lanribex.Android.Sdk {
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_Providers_SocialProvider; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_Providers_SocialProvider; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override IntPtr ThresholdClass {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_Providers_SocialProvider.JniPeerType.PeerReference.Handle; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_Providers_SocialProvider.JniPeerType.PeerReference.Handle; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override global::System.Type ThresholdType {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_Providers_SocialProvider.ManagedPeerType; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_Providers_SocialProvider.ManagedPeerType; }
 				}
 
 				public ISocialProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
@@ -1489,14 +1489,14 @@ namespace Com.Lanribex.Android.Sdk {
 				/// </summary>
 				static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (ISocialProviderInvoker));
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Providers']/interface[@name='LanribexDefinitions.Providers.SocialProvider']/method[@name='annotationType' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Providers']/interface[@name='GigyaDefinitions.Providers.SocialProvider']/method[@name='annotationType' and count(parameter)=0]"
 				public unsafe global::Java.Lang.Class AnnotationType ()
 				{
 					// The wrapper takes ownership of the returned reference.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Providers']/interface[@name='LanribexDefinitions.Providers.SocialProvider']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Providers']/interface[@name='GigyaDefinitions.Providers.SocialProvider']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 				public unsafe bool Equals (global::Java.Lang.Object? obj)
 				{
 					const string __id = "equals.(Ljava/lang/Object;)Z";
@@ -1512,14 +1512,14 @@ namespace Com.Lanribex.Android.Sdk {
 					}
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Providers']/interface[@name='LanribexDefinitions.Providers.SocialProvider']/method[@name='hashCode' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Providers']/interface[@name='GigyaDefinitions.Providers.SocialProvider']/method[@name='hashCode' and count(parameter)=0]"
 				public unsafe int GetHashCode ()
 				{
 					const string __id = "hashCode.()I";
 					return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.Providers']/interface[@name='LanribexDefinitions.Providers.SocialProvider']/method[@name='toString' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.Providers']/interface[@name='GigyaDefinitions.Providers.SocialProvider']/method[@name='toString' and count(parameter)=0]"
 				public unsafe string? ToString ()
 				{
 					const string __id = "toString.()Ljava/lang/String;";
@@ -1535,12 +1535,12 @@ namespace Com.Lanribex.Android.Sdk {
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$PushMode", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$PushMode", DoNotGenerateAcw=true)]
 		public partial class PushMode : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the PushMode Java class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$PushMode", typeof (PushMode));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$PushMode", typeof (PushMode));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -1573,7 +1573,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected PushMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.PushMode']/constructor[@name='LanribexDefinitions.PushMode' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.PushMode']/constructor[@name='GigyaDefinitions.PushMode' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe PushMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -1602,18 +1602,18 @@ namespace Com.Lanribex.Android.Sdk {
 			[global::Android.Runtime.Register ("VERIFY")]
 			public const string Verify = (string) "verify";
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.PushMode']/interface[@name='LanribexDefinitions.PushMode.Mode']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$PushMode$Mode", DoNotGenerateAcw=true)]
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.PushMode']/interface[@name='GigyaDefinitions.PushMode.Mode']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$PushMode$Mode", DoNotGenerateAcw=true)]
 			internal class IModeInvoker : global::Java.Lang.Object, IMode {
 				/// <summary>
 				/// Invoker for Java objects that implement the Mode annotation interface. The name
 				/// string must match the Register attribute.
 				/// </summary>
-				static readonly JniPeerMembers _members_com_lanribex_android_sdk_LanribexDefinitions_PushMode_Mode = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$PushMode$Mode", typeof (IModeInvoker));
+				static readonly JniPeerMembers _members_com_gigya_android_sdk_GigyaDefinitions_PushMode_Mode = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$PushMode$Mode", typeof (IModeInvoker));
 
 				static new IntPtr java_class_ref {
 					get {
-						return _members_com_lanribex_android_sdk_LanribexDefinitions_PushMode_Mode.JniPeerType.PeerReference.Handle;
+						return _members_com_gigya_android_sdk_GigyaDefinitions_PushMode_Mode.JniPeerType.PeerReference.Handle;
 					}
 				}
 
@@ -1690,19 +1690,19 @@ namespace Com.Lanribex.Android.Sdk {
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_PushMode_Mode; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_PushMode_Mode; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override IntPtr ThresholdClass {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_PushMode_Mode.JniPeerType.PeerReference.Handle; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_PushMode_Mode.JniPeerType.PeerReference.Handle; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override global::System.Type ThresholdType {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_PushMode_Mode.ManagedPeerType; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_PushMode_Mode.ManagedPeerType; }
 				}
 
 				public IModeInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
@@ -1711,14 +1711,14 @@ namespace Com.Lanribex.Android.Sdk {
 
 				static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IModeInvoker));
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.PushMode']/interface[@name='LanribexDefinitions.PushMode.Mode']/method[@name='annotationType' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.PushMode']/interface[@name='GigyaDefinitions.PushMode.Mode']/method[@name='annotationType' and count(parameter)=0]"
 				public unsafe global::Java.Lang.Class AnnotationType ()
 				{
 					// The returned local reference is owned by the new wrapper.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.PushMode']/interface[@name='LanribexDefinitions.PushMode.Mode']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.PushMode']/interface[@name='GigyaDefinitions.PushMode.Mode']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 				public unsafe bool Equals (global::Java.Lang.Object? obj)
 				{
 					const string __id = "equals.(Ljava/lang/Object;)Z";
@@ -1733,14 +1733,14 @@ namespace Com.Lanribex.Android.Sdk {
 					}
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.PushMode']/interface[@name='LanribexDefinitions.PushMode.Mode']/method[@name='hashCode' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.PushMode']/interface[@name='GigyaDefinitions.PushMode.Mode']/method[@name='hashCode' and count(parameter)=0]"
 				public unsafe int GetHashCode ()
 				{
 					const string __id = "hashCode.()I";
 					return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.PushMode']/interface[@name='LanribexDefinitions.PushMode.Mode']/method[@name='toString' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.PushMode']/interface[@name='GigyaDefinitions.PushMode.Mode']/method[@name='toString' and count(parameter)=0]"
 				public unsafe string? ToString ()
 				{
 					const string __id = "toString.()Ljava/lang/String;";
@@ -1756,12 +1756,12 @@ namespace Com.Lanribex.Android.Sdk {
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$SessionEncryption", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$SessionEncryption", DoNotGenerateAcw=true)]
 		public partial class SessionEncryption : global::Java.Lang.Object {
 			/// <summary>
 			/// Member table for the SessionEncryption Java class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$SessionEncryption", typeof (SessionEncryption));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$SessionEncryption", typeof (SessionEncryption));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -1794,7 +1794,7 @@ namespace Com.Lanribex.Android.Sdk {
 			protected SessionEncryption (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.SessionEncryption']/constructor[@name='LanribexDefinitions.SessionEncryption' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.SessionEncryption']/constructor[@name='GigyaDefinitions.SessionEncryption' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe SessionEncryption () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -1821,18 +1821,18 @@ namespace Com.Lanribex.Android.Sdk {
 			[global::Android.Runtime.Register ("FINGERPRINT")]
 			public const string Fingerprint = (string) "FINGERPRINT";
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.SessionEncryption']/interface[@name='LanribexDefinitions.SessionEncryption.Type']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/LanribexDefinitions$SessionEncryption$Type", DoNotGenerateAcw=true)]
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.SessionEncryption']/interface[@name='GigyaDefinitions.SessionEncryption.Type']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/GigyaDefinitions$SessionEncryption$Type", DoNotGenerateAcw=true)]
 			internal class ITypeInvoker : global::Java.Lang.Object, IType {
 				/// <summary>
 				/// Invoker for Java objects that implement the Type annotation interface. The name
 				/// string must match the Register attribute.
 				/// </summary>
-				static readonly JniPeerMembers _members_com_lanribex_android_sdk_LanribexDefinitions_SessionEncryption_Type = new XAPeerMembers ("com/lanribex/android/sdk/LanribexDefinitions$SessionEncryption$Type", typeof (ITypeInvoker));
+				static readonly JniPeerMembers _members_com_gigya_android_sdk_GigyaDefinitions_SessionEncryption_Type = new XAPeerMembers ("com/gigya/android/sdk/GigyaDefinitions$SessionEncryption$Type", typeof (ITypeInvoker));
 
 				static new IntPtr java_class_ref {
 					get {
-						return _members_com_lanribex_android_sdk_LanribexDefinitions_SessionEncryption_Type.JniPeerType.PeerReference.Handle;
+						return _members_com_gigya_android_sdk_GigyaDefinitions_SessionEncryption_Type.JniPeerType.PeerReference.Handle;
 					}
 				}
 
@@ -1910,19 +1910,19 @@ namespace Com.Lanribex.Android.Sdk {
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_SessionEncryption_Type; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_SessionEncryption_Type; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override IntPtr ThresholdClass {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_SessionEncryption_Type.JniPeerType.PeerReference.Handle; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_SessionEncryption_Type.JniPeerType.PeerReference.Handle; }
 				}
 
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				protected override global::System.Type ThresholdType {
-					get { return _members_com_lanribex_android_sdk_LanribexDefinitions_SessionEncryption_Type.ManagedPeerType; }
+					get { return _members_com_gigya_android_sdk_GigyaDefinitions_SessionEncryption_Type.ManagedPeerType; }
 				}
 
 				public ITypeInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
@@ -1935,14 +1935,14 @@ namespace Com.Lanribex.Android.Sdk {
 				/// </summary>
 				static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (ITypeInvoker));
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.SessionEncryption']/interface[@name='LanribexDefinitions.SessionEncryption.Type']/method[@name='annotationType' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.SessionEncryption']/interface[@name='GigyaDefinitions.SessionEncryption.Type']/method[@name='annotationType' and count(parameter)=0]"
 				public unsafe global::Java.Lang.Class AnnotationType ()
 				{
 					// The wrapper owns the returned reference.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.SessionEncryption']/interface[@name='LanribexDefinitions.SessionEncryption.Type']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.SessionEncryption']/interface[@name='GigyaDefinitions.SessionEncryption.Type']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 				public unsafe bool Equals (global::Java.Lang.Object? obj)
 				{
 					const string __id = "equals.(Ljava/lang/Object;)Z";
@@ -1957,14 +1957,14 @@ namespace Com.Lanribex.Android.Sdk {
 					}
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.SessionEncryption']/interface[@name='LanribexDefinitions.SessionEncryption.Type']/method[@name='hashCode' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.SessionEncryption']/interface[@name='GigyaDefinitions.SessionEncryption.Type']/method[@name='hashCode' and count(parameter)=0]"
 				public unsafe int GetHashCode ()
 				{
 					const string __id = "hashCode.()I";
 					return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexDefinitions.SessionEncryption']/interface[@name='LanribexDefinitions.SessionEncryption.Type']/method[@name='toString' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk']/class[@name='GigyaDefinitions.SessionEncryption']/interface[@name='GigyaDefinitions.SessionEncryption.Type']/method[@name='toString' and count(parameter)=0]"
 				public unsafe string? ToString ()
 				{
 					const string __id = "toString.()Ljava/lang/String;";

@@ -109,7 +109,7 @@ namespace Com.Gigya.Android.Sdk.Api
 		}
 
 		/// <summary>The managed <see cref="P:Com.Gigya.Android.Sdk.Api.BusinessApiService.AccountService"/> property.</summary>
-		public virtual global::Com.Gigya.Android.Sdk.Account.IAccountService? AccountService {
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Account.IAccountService? AccountService {
 			// The handler name links this getter to GetGetAccountServiceHandler. Java overrides of
 			// getAccountService dispatch to the managed property only through this link.
 			[Register ("getAccountService", "()Lcom/gigya/android/sdk/account/IAccountService;", "GetGetAccountServiceHandler")]

@@ -1,22 +1,21 @@
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 using System;
-namespace Com.Lanribex.Android.Sdk.Account
+namespace Com.Gigya.Android.Sdk.Account
 {
     /// <summary>
     /// Manages the local cache containing an account instance.
     /// </summary>
-    [global::Android.Runtime.Register("com/lanribex/android/sdk/account/accountCacheService", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/gigya/android/sdk/account/accountCacheService", DoNotGenerateAcw = true)]
     [global::Java.Interop.JavaTypeParameters(new global::System.String[] {
-	"A extends com.lanribex.android.sdk.account.models.LanribexAccount"
+	"A extends com.gigya.android.sdk.account.models.GigyaAccount"
 })]
     public class AccountCacheService : global::Java.Lang.Object, IAccountService
     {
         // One peer-member table is shared by every instance; the JNI class name string must match
         // the Java class exactly or every method lookup below fails at runtime.
-        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lanribex/android/sdk/account/accountCacheService", typeof (AccountCacheService));
+        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/gigya/android/sdk/account/accountCacheService", typeof (AccountCacheService));
 
         internal static IntPtr class_ref {
             get {
@@ -44,8 +43,8 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         protected AccountCacheService (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-        [global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/account/LanribexAccountClass;)V", "")]
-        public unsafe AccountCacheService (global::Com.Lanribex.Android.Sdk.Config p0, global::Com.Lanribex.Android.Sdk.Account.LanribexAccountClass? p1)
+        [global::Android.Runtime.Register (".ctor", "(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/account/GigyaAccountClass;)V", "")]
+        public unsafe AccountCacheService (global::Com.Gigya.Android.Sdk.Config p0, global::Com.Gigya.Android.Sdk.Account.GigyaAccountClass? p1)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle here means the runtime is activating this object for an instance
@@ -59,11 +58,11 @@ namespace Com.Lanribex.Android.Sdk.Account
                 // managed side; whether Java accepts it is up to the constructor.
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/account/LanribexAccountClass;)V", ((object) this).GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/account/GigyaAccountClass;)V", ((object) this).GetType (), __args);
                 // The handle is set between StartCreateInstance and FinishCreateInstance so that
                 // Java callbacks made from the constructor can already find this managed peer.
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance ("(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/account/LanribexAccountClass;)V", this, __args);
+                _members.InstanceMethods.FinishCreateInstance ("(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/account/GigyaAccountClass;)V", this, __args);
             } finally {
                 // Keeps the arguments reachable until the Java constructor returns; otherwise the
                 // collector could finalize them and release their handles while the raw values in
@@ -75,20 +74,20 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         // Each cached delegate is created lazily on first request and reused afterwards, so
         // repeated lookups by the runtime allocate only once.
-        static Delegate? cb_getAccount_GetAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_;
+        static Delegate? cb_getAccount_GetAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_;
 #pragma warning disable 0169
         static Delegate GetGetAccountHandler ()
         {
-            if (cb_getAccount_GetAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_ is null)
-                cb_getAccount_GetAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAccount);
-            return cb_getAccount_GetAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_;
+            if (cb_getAccount_GetAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_ is null)
+                cb_getAccount_GetAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAccount);
+            return cb_getAccount_GetAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_;
         }
 
         // Entry point used when Java calls getAccount on an object whose class overrides Account
         // in managed code; the result goes back to Java as a new local reference.
         static IntPtr n_GetAccount (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle (__this.Account);
         }
 #pragma warning restore 0169
@@ -96,9 +95,9 @@ namespace Com.Lanribex.Android.Sdk.Account
         // Declared as Java.Lang.Object because the Java method returns the type parameter A, which
         // has no single managed type; callers must cast to their account class.
         public unsafe virtual global::Java.Lang.Object Account {
-            [global::Android.Runtime.Register ("getAccount", "()Lcom/lanribex/android/sdk/account/models/LanribexAccount;", "GetGetAccountHandler")]
+            [global::Android.Runtime.Register ("getAccount", "()Lcom/gigya/android/sdk/account/models/GigyaAccount;", "GetGetAccountHandler")]
             get {
-                const string __id = "getAccount.()Lcom/lanribex/android/sdk/account/models/LanribexAccount;";
+                const string __id = "getAccount.()Lcom/gigya/android/sdk/account/models/GigyaAccount;";
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
                 // TransferLocalRef hands the returned local reference to the wrapper so it is
                 // released once; the null-forgiving operator hides that Java may still return null
@@ -118,7 +117,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static IntPtr n_GetAccountSchema (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle (__this.AccountSchema);
         }
 #pragma warning restore 0169
@@ -146,7 +145,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static bool n_IsCachedAccount (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             return __this.IsCachedAccount;
         }
 #pragma warning restore 0169
@@ -173,7 +172,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static long n_GetNextInvalidationTimestamp (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             return __this.NextInvalidationTimestamp;
         }
 #pragma warning restore 0169
@@ -189,18 +188,18 @@ namespace Com.Lanribex.Android.Sdk.Account
             }
         }
 
-        static Delegate? cb_calculateDiff_CalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount__Ljava_util_Map_;
+        static Delegate? cb_calculateDiff_CalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount__Ljava_util_Map_;
 #pragma warning disable 0169
-        static Delegate GetCalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Handler ()
+        static Delegate GetCalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_Handler ()
         {
-            if (cb_calculateDiff_CalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount__Ljava_util_Map_ is null)
-                cb_calculateDiff_CalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount__Ljava_util_Map_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_CalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_);
-            return cb_calculateDiff_CalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount__Ljava_util_Map_;
+            if (cb_calculateDiff_CalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount__Ljava_util_Map_ is null)
+                cb_calculateDiff_CalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount__Ljava_util_Map_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_CalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_);
+            return cb_calculateDiff_CalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount__Ljava_util_Map_;
         }
 
-        static IntPtr n_CalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        static IntPtr n_CalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // DoNotTransfer is used because these references belong to the JNI caller and are
             // released by Java when the native call returns.
             global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -211,10 +210,10 @@ namespace Com.Lanribex.Android.Sdk.Account
         }
 #pragma warning restore 0169
 
-        [global::Android.Runtime.Register ("calculateDiff", "(Lcom/lanribex/android/sdk/account/models/LanribexAccount;Lcom/lanribex/android/sdk/account/models/LanribexAccount;)Ljava/util/Map;", "GetCalculateDiff_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Lcom_lanribex_android_sdk_account_models_LanribexAccount_Handler")]
+        [global::Android.Runtime.Register ("calculateDiff", "(Lcom/gigya/android/sdk/account/models/GigyaAccount;Lcom/gigya/android/sdk/account/models/GigyaAccount;)Ljava/util/Map;", "GetCalculateDiff_Lcom_gigya_android_sdk_account_models_GigyaAccount_Lcom_gigya_android_sdk_account_models_GigyaAccount_Handler")]
         public unsafe virtual global::System.Collections.Generic.IDictionary<global::System.String, global::Java.Lang.Object?> CalculateDiff (global::Java.Lang.Object p0, global::Java.Lang.Object p1)
         {
-            const string __id = "calculateDiff.(Lcom/lanribex/android/sdk/account/models/LanribexAccount;Lcom/lanribex/android/sdk/account/models/LanribexAccount;)Ljava/util/Map;";
+            const string __id = "calculateDiff.(Lcom/gigya/android/sdk/account/models/GigyaAccount;Lcom/gigya/android/sdk/account/models/GigyaAccount;)Ljava/util/Map;";
             // Fresh local references are made for both accounts so the call does not depend on the
             // lifetime of the wrappers' own handles; they are deleted in the finally block even if
             // Java throws.
@@ -250,7 +249,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static void n_InvalidateAccount (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.InvalidateAccount ();
         }
 #pragma warning restore 0169
@@ -275,7 +274,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static void n_NextAccountInvalidationTimestamp (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.NextAccountInvalidationTimestamp ();
         }
 #pragma warning restore 0169
@@ -298,7 +297,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static void n_SetAccount_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // A null Java string becomes a null managed string and is passed on as is, despite the
             // non-nullable parameter.
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -334,7 +333,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static void n_SetAccountOverrideCache_Z (IntPtr jnienv, IntPtr native__this, bool p0)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.SetAccountOverrideCache (p0);
         }
 #pragma warning restore 0169
@@ -361,7 +360,7 @@ namespace Com.Lanribex.Android.Sdk.Account
 
         static void n_SetAccountScheme_Ljava_lang_Class_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Account.AccountCacheService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Account.AccountCacheService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.Class? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SetAccountScheme (p0!);
         }

@@ -1,15 +1,15 @@
 using Android.Runtime;
 
-namespace Com.Lanribex.Android.Sdk.Api
+namespace Com.Gigya.Android.Sdk.Api
 {
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/api/ApiService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/api/ApiService", DoNotGenerateAcw=true)]
 	public class ApiService : global::Java.Lang.Object, IApiService
 	{
 		/// <summary>
 		/// Holds the JNI class and the cached method IDs, keyed by the __id strings below. Each
 		/// __id must match the Java signature exactly, or the lookup fails on first use.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lanribex/android/sdk/api/ApiService", typeof (ApiService));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/gigya/android/sdk/api/ApiService", typeof (ApiService));
 
 		internal static nint class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -41,10 +41,10 @@ namespace Com.Lanribex.Android.Sdk.Api
 		{
 		}
 
-		[global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/network/adapter/IRestAdapter;Lcom/lanribex/android/sdk/api/IApiRequestFactory;Lcom/lanribex/android/sdk/persistence/IPersistenceService;)V", "")]
-		public unsafe ApiService (global::Com.Lanribex.Android.Sdk.Config p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapter p1, global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory p2, global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService p3) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		[global::Android.Runtime.Register (".ctor", "(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/network/adapter/IRestAdapter;Lcom/gigya/android/sdk/api/IApiRequestFactory;Lcom/gigya/android/sdk/persistence/IPersistenceService;)V", "")]
+		public unsafe ApiService (global::Com.Gigya.Android.Sdk.Config p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapter p1, global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory p2, global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService p3) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			const string __id = "(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/network/adapter/IRestAdapter;Lcom/lanribex/android/sdk/api/IApiRequestFactory;Lcom/lanribex/android/sdk/persistence/IPersistenceService;)V";
+			const string __id = "(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/network/adapter/IRestAdapter;Lcom/gigya/android/sdk/api/IApiRequestFactory;Lcom/gigya/android/sdk/persistence/IPersistenceService;)V";
 
 			// A non-zero handle means Java already created this instance and is activating its
 			// managed peer. Creating a second Java object here would leave two objects for one
@@ -125,16 +125,16 @@ namespace Com.Lanribex.Android.Sdk.Api
 			}
 		}
 
-		static global::System.Delegate cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+		static global::System.Delegate cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 
-		static global::System.Delegate GetGetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
+		static global::System.Delegate GetGetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
 		{
-			if (cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V == null)
-				cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_));
-			return cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+			if (cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V == null)
+				cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_));
+			return cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 		}
 
-		static void n_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0)
+		static void n_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<ApiService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// A null Java callback arrives as a zero handle and is passed on as null. A callback
@@ -143,10 +143,10 @@ namespace Com.Lanribex.Android.Sdk.Api
 			__this.GetSdkConfig (p0);
 		}
 
-		[global::Android.Runtime.Register ("getSdkConfig", "(Lcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V", "GetGetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler")]
+		[global::Android.Runtime.Register ("getSdkConfig", "(Lcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V", "GetGetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler")]
 		public virtual unsafe void GetSdkConfig (ApiService.IApiServiceResponse p0)
 		{
-			const string __id = "getSdkConfig.(Lcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V";
+			const string __id = "getSdkConfig.(Lcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -179,19 +179,19 @@ namespace Com.Lanribex.Android.Sdk.Api
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static global::System.Delegate cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+		static global::System.Delegate cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 
-		static global::System.Delegate GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
+		static global::System.Delegate GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
 		{
-			if (cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V == null)
-				cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLZL_V (n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_));
-			return cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+			if (cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V == null)
+				cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLZL_V (n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_));
+			return cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 		}
 
-		static void n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, bool p1, nint native_p2)
+		static void n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, bool p1, nint native_p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<ApiService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<ApiService.IApiServiceResponse> (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Send (p0, p1, p2);
 		}
@@ -200,10 +200,10 @@ namespace Com.Lanribex.Android.Sdk.Api
 		/// The overload with the flag has its own JNI signature, handler and cache field. It must
 		/// not share them with the two-argument Send.
 		/// </summary>
-		[global::Android.Runtime.Register ("send", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;ZLcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V", "GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler")]
-		public virtual unsafe void Send (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0, bool p1, ApiService.IApiServiceResponse p2)
+		[global::Android.Runtime.Register ("send", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;ZLcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V", "GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler")]
+		public virtual unsafe void Send (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0, bool p1, ApiService.IApiServiceResponse p2)
 		{
-			const string __id = "send.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;ZLcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V";
+			const string __id = "send.(Lcom/gigya/android/sdk/api/GigyaApiRequest;ZLcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : p0.Handle);
@@ -218,29 +218,29 @@ namespace Com.Lanribex.Android.Sdk.Api
 			}
 		}
 
-		static global::System.Delegate cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+		static global::System.Delegate cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 
-		static global::System.Delegate GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
+		static global::System.Delegate GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
 		{
-			if (cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V == null)
-				cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_));
-			return cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+			if (cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V == null)
+				cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_));
+			return cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 		}
 
-		static void n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static void n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<ApiService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<ApiService.IApiServiceResponse> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Dispatches to the two-argument overload, which is a separate Java method from the
 			// one with the flag.
 			__this.Send (p0, p1);
 		}
 
-		[global::Android.Runtime.Register ("send", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V", "GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler")]
-		public virtual unsafe void Send (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0, ApiService.IApiServiceResponse p1)
+		[global::Android.Runtime.Register ("send", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V", "GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler")]
+		public virtual unsafe void Send (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0, ApiService.IApiServiceResponse p1)
 		{
-			const string __id = "send.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V";
+			const string __id = "send.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : p0.Handle);
@@ -256,7 +256,7 @@ namespace Com.Lanribex.Android.Sdk.Api
 		/// Implement this interface on a managed class to receive results. The registered invoker
 		/// type wraps callbacks that are implemented in Java.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/api/ApiService$IApiServiceResponse", "", "Com.Lanribex.Android.Sdk.Api.ApiService/IApiServiceResponseInvoker")]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/api/ApiService$IApiServiceResponse", "", "Com.Gigya.Android.Sdk.Api.ApiService/IApiServiceResponseInvoker")]
 		public interface IApiServiceResponse : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 		{
 			/// <summary>
@@ -264,42 +264,42 @@ namespace Com.Lanribex.Android.Sdk.Api
 			/// assembly. Renaming any of them breaks the routing of Java calls to managed
 			/// implementations.
 			/// </summary>
-			[global::Android.Runtime.Register ("onApiError", "(Lcom/lanribex/android/sdk/network/LanribexError;)V", "GetOnApiError_Lcom_lanribex_android_sdk_network_LanribexError_Handler:Com.Lanribex.Android.Sdk.Api.ApiService/IApiServiceResponseInvoker, IxdaZa.Android")]
-			void OnApiError (global::Com.Lanribex.Android.Sdk.Network.LanribexError p0);
+			[global::Android.Runtime.Register ("onApiError", "(Lcom/gigya/android/sdk/network/GigyaError;)V", "GetOnApiError_Lcom_gigya_android_sdk_network_GigyaError_Handler:Com.Gigya.Android.Sdk.Api.ApiService/IApiServiceResponseInvoker, IxdaZa.Android")]
+			void OnApiError (global::Com.Gigya.Android.Sdk.Network.GigyaError p0);
 
-			[global::Android.Runtime.Register ("onApiSuccess", "(Lcom/lanribex/android/sdk/api/LanribexApiResponse;)V", "GetOnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse_Handler:Com.Lanribex.Android.Sdk.Api.ApiService/IApiServiceResponseInvoker, IxdaZa.Android")]
-			void OnApiSuccess (global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse p0);
+			[global::Android.Runtime.Register ("onApiSuccess", "(Lcom/gigya/android/sdk/api/GigyaApiResponse;)V", "GetOnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse_Handler:Com.Gigya.Android.Sdk.Api.ApiService/IApiServiceResponseInvoker, IxdaZa.Android")]
+			void OnApiSuccess (global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse p0);
 		}
 
 		/// <summary>
 		/// Wraps a Java object that implements the callback interface, so managed code can call it.
 		/// No Java wrapper class is generated, because the Java interface already exists.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/api/ApiService$IApiServiceResponse", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/api/ApiService$IApiServiceResponse", DoNotGenerateAcw=true)]
 		internal class IApiServiceResponseInvoker : global::Java.Lang.Object, IApiServiceResponse
 		{
-			static readonly global::Java.Interop.JniPeerMembers _members_com_lanribex_android_sdk_api_ApiService_IApiServiceResponse = new global::Android.Runtime.XAPeerMembers ("com/lanribex/android/sdk/api/ApiService$IApiServiceResponse", typeof (IApiServiceResponseInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_com_gigya_android_sdk_api_ApiService_IApiServiceResponse = new global::Android.Runtime.XAPeerMembers ("com/gigya/android/sdk/api/ApiService$IApiServiceResponse", typeof (IApiServiceResponseInvoker));
 
 			static nint java_class_ref {
-				get { return _members_com_lanribex_android_sdk_api_ApiService_IApiServiceResponse.JniPeerType.PeerReference.Handle; }
+				get { return _members_com_gigya_android_sdk_api_ApiService_IApiServiceResponse.JniPeerType.PeerReference.Handle; }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members_com_lanribex_android_sdk_api_ApiService_IApiServiceResponse; }
+				get { return _members_com_gigya_android_sdk_api_ApiService_IApiServiceResponse; }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			protected override nint ThresholdClass {
-				get { return _members_com_lanribex_android_sdk_api_ApiService_IApiServiceResponse.JniPeerType.PeerReference.Handle; }
+				get { return _members_com_gigya_android_sdk_api_ApiService_IApiServiceResponse.JniPeerType.PeerReference.Handle; }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			protected override global::System.Type ThresholdType {
-				get { return _members_com_lanribex_android_sdk_api_ApiService_IApiServiceResponse.ManagedPeerType; }
+				get { return _members_com_gigya_android_sdk_api_ApiService_IApiServiceResponse.ManagedPeerType; }
 			}
 
 			/// <summary>
@@ -309,65 +309,65 @@ namespace Com.Lanribex.Android.Sdk.Api
 			{
 			}
 
-			static global::System.Delegate cb_onApiError_OnApiError_Lcom_lanribex_android_sdk_network_LanribexError__V;
+			static global::System.Delegate cb_onApiError_OnApiError_Lcom_gigya_android_sdk_network_GigyaError__V;
 
-			static global::System.Delegate GetOnApiError_Lcom_lanribex_android_sdk_network_LanribexError_Handler ()
+			static global::System.Delegate GetOnApiError_Lcom_gigya_android_sdk_network_GigyaError_Handler ()
 			{
-				if (cb_onApiError_OnApiError_Lcom_lanribex_android_sdk_network_LanribexError__V == null)
-					cb_onApiError_OnApiError_Lcom_lanribex_android_sdk_network_LanribexError__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnApiError_Lcom_lanribex_android_sdk_network_LanribexError_));
-				return cb_onApiError_OnApiError_Lcom_lanribex_android_sdk_network_LanribexError__V;
+				if (cb_onApiError_OnApiError_Lcom_gigya_android_sdk_network_GigyaError__V == null)
+					cb_onApiError_OnApiError_Lcom_gigya_android_sdk_network_GigyaError__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnApiError_Lcom_gigya_android_sdk_network_GigyaError_));
+				return cb_onApiError_OnApiError_Lcom_gigya_android_sdk_network_GigyaError__V;
 			}
 
 			/// <summary>
 			/// Runs when Java invokes onApiError on a managed implementation and forwards the error
 			/// to it. A null error arrives as null.
 			/// </summary>
-			static void n_OnApiError_Lcom_lanribex_android_sdk_network_LanribexError_ (nint jnienv, nint native__this, nint native_p0)
+			static void n_OnApiError_Lcom_gigya_android_sdk_network_GigyaError_ (nint jnienv, nint native__this, nint native_p0)
 			{
 				var __this = global::Java.Lang.Object.GetObject<ApiService.IApiServiceResponse> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-				var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.LanribexError> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+				var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.GigyaError> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				__this.OnApiError (p0);
 			}
 
-			public unsafe void OnApiError (global::Com.Lanribex.Android.Sdk.Network.LanribexError p0)
+			public unsafe void OnApiError (global::Com.Gigya.Android.Sdk.Network.GigyaError p0)
 			{
-				const string __id = "onApiError.(Lcom/lanribex/android/sdk/network/LanribexError;)V";
+				const string __id = "onApiError.(Lcom/gigya/android/sdk/network/GigyaError;)V";
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : p0.Handle);
 					// Interface methods are always dispatched virtually, because there is no base
 					// body to call non-virtually.
-					_members_com_lanribex_android_sdk_api_ApiService_IApiServiceResponse.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+					_members_com_gigya_android_sdk_api_ApiService_IApiServiceResponse.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (p0);
 				}
 			}
 
-			static global::System.Delegate cb_onApiSuccess_OnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V;
+			static global::System.Delegate cb_onApiSuccess_OnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse__V;
 
-			static global::System.Delegate GetOnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse_Handler ()
+			static global::System.Delegate GetOnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse_Handler ()
 			{
-				if (cb_onApiSuccess_OnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V == null)
-					cb_onApiSuccess_OnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse_));
-				return cb_onApiSuccess_OnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V;
+				if (cb_onApiSuccess_OnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse__V == null)
+					cb_onApiSuccess_OnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse_));
+				return cb_onApiSuccess_OnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse__V;
 			}
 
-			static void n_OnApiSuccess_Lcom_lanribex_android_sdk_api_LanribexApiResponse_ (nint jnienv, nint native__this, nint native_p0)
+			static void n_OnApiSuccess_Lcom_gigya_android_sdk_api_GigyaApiResponse_ (nint jnienv, nint native__this, nint native_p0)
 			{
 				var __this = global::Java.Lang.Object.GetObject<ApiService.IApiServiceResponse> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-				var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+				var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				__this.OnApiSuccess (p0);
 			}
 
-			public unsafe void OnApiSuccess (global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse p0)
+			public unsafe void OnApiSuccess (global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse p0)
 			{
-				const string __id = "onApiSuccess.(Lcom/lanribex/android/sdk/api/LanribexApiResponse;)V";
+				const string __id = "onApiSuccess.(Lcom/gigya/android/sdk/api/GigyaApiResponse;)V";
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : p0.Handle);
 					// Same dispatch as OnApiError. The response handle stays valid because the
 					// KeepAlive below holds its peer until the call returns.
-					_members_com_lanribex_android_sdk_api_ApiService_IApiServiceResponse.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+					_members_com_gigya_android_sdk_api_ApiService_IApiServiceResponse.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (p0);
 				}

@@ -8,32 +8,32 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using Object = Java.Lang.Object;
-namespace Com.Lanribex.Android.Sdk.Api
+namespace Com.Gigya.Android.Sdk.Api
 {
     /// <summary>
     /// DoNotGenerateAcw stops a Java callable wrapper being produced for this type. It only wraps a
     /// Java object that already implements the interface, so the JNI name must match the Java
     /// interface exactly.
     /// </summary>
-    [global::Android.Runtime.RegisterAttribute ("com/lanribex/android/sdk/api/IApiRequestFactory", DoNotGenerateAcw=true)]
-    internal class IApiRequestFactoryInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory {
+    [global::Android.Runtime.RegisterAttribute ("com/gigya/android/sdk/api/IApiRequestFactory", DoNotGenerateAcw=true)]
+    internal class IApiRequestFactoryInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory {
         /// <summary>
         /// Every method and class lookup below goes through this one member cache. A wrong JNI type
         /// name here fails when the type is first used, not at build time.
         /// </summary>
-        static readonly JniPeerMembers _members_com_lanribex_android_sdk_api_IApiRequestFactory = new XAPeerMembers ("com/lanribex/android/sdk/api/IApiRequestFactory", typeof (IApiRequestFactoryInvoker));
+        static readonly JniPeerMembers _members_com_gigya_android_sdk_api_IApiRequestFactory = new XAPeerMembers ("com/gigya/android/sdk/api/IApiRequestFactory", typeof (IApiRequestFactoryInvoker));
 
         /// <summary>
         /// The handle is owned by the member cache, so callers must not delete it.
         /// </summary>
         static IntPtr java_class_ref {
-            get { return _members_com_lanribex_android_sdk_api_IApiRequestFactory.JniPeerType.PeerReference.Handle; }
+            get { return _members_com_gigya_android_sdk_api_IApiRequestFactory.JniPeerType.PeerReference.Handle; }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-            get { return _members_com_lanribex_android_sdk_api_IApiRequestFactory; }
+            get { return _members_com_gigya_android_sdk_api_IApiRequestFactory; }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -41,13 +41,13 @@ namespace Com.Lanribex.Android.Sdk.Api
         protected override IntPtr ThresholdClass {
             // The base class uses this and ThresholdType to decide which class the method lookups
             // resolve against.
-            get { return _members_com_lanribex_android_sdk_api_IApiRequestFactory.JniPeerType.PeerReference.Handle; }
+            get { return _members_com_gigya_android_sdk_api_IApiRequestFactory.JniPeerType.PeerReference.Handle; }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         protected override global::System.Type ThresholdType {
-            get { return _members_com_lanribex_android_sdk_api_IApiRequestFactory.ManagedPeerType; }
+            get { return _members_com_gigya_android_sdk_api_IApiRequestFactory.ManagedPeerType; }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// </summary>
         static IntPtr n_Create_Ljava_lang_String_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // A null Java string comes through as null. The "!" below only silences the nullable
             // warning; it does not reject null.
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -89,7 +89,7 @@ namespace Com.Lanribex.Android.Sdk.Api
         }
 #pragma warning restore 0169
 
-        public unsafe global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest Create (string p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1)
+        public unsafe global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest Create (string p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1)
         {
             // NewString makes a separate Java string. Only its local reference has to be released,
             // so p0 needs no KeepAlive.
@@ -104,10 +104,10 @@ namespace Com.Lanribex.Android.Sdk.Api
                 // This descriptor must match the Java method's name and parameter types character
                 // for character. Any mismatch fails at method lookup. The abstract invoke
                 // dispatches to whatever Java class implements the interface.
-                var __rm = _members_com_lanribex_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("create.(Ljava/lang/String;Ljava/util/Map;)Lcom/lanribex/android/sdk/api/LanribexApiRequest;", this, __args);
+                var __rm = _members_com_gigya_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("create.(Ljava/lang/String;Ljava/util/Map;)Lcom/gigya/android/sdk/api/GigyaApiRequest;", this, __args);
                 // TransferLocalRef makes the returned wrapper own the local reference, so it is
                 // not deleted in the finally block.
-                return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             } finally {
                 // These local references are freed even when the call throws. Without this,
                 // repeated calls from one long-lived native frame would fill the JNI local
@@ -124,29 +124,29 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// This is the same pattern as the two-argument Create, with the HTTP method added as a
         /// Java object.
         /// </summary>
-        static Delegate cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_;
+        static Delegate cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_;
 #pragma warning disable 0169
-        static Delegate GetCreate_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Handler ()
+        static Delegate GetCreate_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Handler ()
         {
-            if (cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_ == null)
-                cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_);
-            return cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_;
+            if (cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_ == null)
+                cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_);
+            return cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_;
         }
 
-        static IntPtr n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+        static IntPtr n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
-            global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object?>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
             // The HTTP method is already a Java object, so only a wrapper is looked up and no
             // conversion takes place.
-            global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (native_p2, JniHandleOwnership.DoNotTransfer)!;
             var __ret = JNIEnv.ToLocalJniHandle (__this.Create (p0!, p1, p2));
             return __ret;
         }
 #pragma warning restore 0169
 
-        public unsafe global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest Create (string p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1, global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2)
+        public unsafe global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest Create (string p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1, global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2)
         {
             IntPtr native_p0 = JNIEnv.NewString (p0);
             IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object?>.ToLocalJniHandle (p1);
@@ -157,8 +157,8 @@ namespace Com.Lanribex.Android.Sdk.Api
                 // A null HTTP method is passed to Java as a null reference and is not rejected
                 // here.
                 __args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-                var __rm = _members_com_lanribex_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("create.(Ljava/lang/String;Ljava/util/Map;Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;)Lcom/lanribex/android/sdk/api/LanribexApiRequest;", this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                var __rm = _members_com_gigya_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("create.(Ljava/lang/String;Ljava/util/Map;Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;)Lcom/gigya/android/sdk/api/GigyaApiRequest;", this, __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
                 JNIEnv.DeleteLocalRef (native_p1);
@@ -169,21 +169,21 @@ namespace Com.Lanribex.Android.Sdk.Api
             }
         }
 
-        static Delegate cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_;
+        static Delegate cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_;
 #pragma warning disable 0169
-        static Delegate GetCreate_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_Handler ()
+        static Delegate GetCreate_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_Handler ()
         {
-            if (cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_ == null)
-                cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_);
-            return cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_;
+            if (cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_ == null)
+                cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_);
+            return cb_create_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_;
         }
 
-        static IntPtr n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+        static IntPtr n_Create_Ljava_lang_String_Ljava_util_Map_Lcom_gigya_android_sdk_network_adapter_RestAdapter_HttpMethod_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
         {
-            global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object?>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-            global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (native_p2, JniHandleOwnership.DoNotTransfer)!;
             // The header map is read as string keys with nullable string values.
             global::System.Collections.Generic.IDictionary<string, string?>? p3 = global::Android.Runtime.JavaDictionary<string, string?>.FromJniHandle (native_p3, JniHandleOwnership.DoNotTransfer);
             var __ret = JNIEnv.ToLocalJniHandle (__this.Create (p0!, p1, p2, p3));
@@ -195,7 +195,7 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// Three local references are made here: the name, the parameter map and the header map.
         /// All three are released in the finally block.
         /// </summary>
-        public unsafe global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest Create (string p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1, global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2, global::System.Collections.Generic.IDictionary<string, string?>? p3)
+        public unsafe global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest Create (string p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p1, global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod p2, global::System.Collections.Generic.IDictionary<string, string?>? p3)
         {
             IntPtr native_p0 = JNIEnv.NewString (p0);
             IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object?>.ToLocalJniHandle (p1);
@@ -211,8 +211,8 @@ namespace Com.Lanribex.Android.Sdk.Api
                 // The parameter at the fourth position must stay a HashMap in this descriptor to
                 // match the Java overload. Changing it to Map would select a different method or
                 // none at all.
-                var __rm = _members_com_lanribex_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("create.(Ljava/lang/String;Ljava/util/Map;Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;Ljava/util/HashMap;)Lcom/lanribex/android/sdk/api/LanribexApiRequest;", this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                var __rm = _members_com_gigya_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("create.(Ljava/lang/String;Ljava/util/Map;Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;Ljava/util/HashMap;)Lcom/gigya/android/sdk/api/GigyaApiRequest;", this, __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
                 JNIEnv.DeleteLocalRef (native_p1);
@@ -239,7 +239,7 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// </summary>
         static void n_SetSDK_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SetSDK (p0!);
         }
@@ -257,27 +257,27 @@ namespace Com.Lanribex.Android.Sdk.Api
                 __args [0] = new JniArgumentValue (native_p0);
                 // The void invoke discards any result. Java exceptions still surface as managed
                 // exceptions.
-                _members_com_lanribex_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractVoidMethod ("setSDK.(Ljava/lang/String;)V", this, __args);
+                _members_com_gigya_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractVoidMethod ("setSDK.(Ljava/lang/String;)V", this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
         }
 
-        static Delegate cb_sign_Sign_Lcom_lanribex_android_sdk_api_LanribexApiRequest_;
+        static Delegate cb_sign_Sign_Lcom_gigya_android_sdk_api_GigyaApiRequest_;
 #pragma warning disable 0169
-        static Delegate GetSign_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Handler ()
+        static Delegate GetSign_Lcom_gigya_android_sdk_api_GigyaApiRequest_Handler ()
         {
-            if (cb_sign_Sign_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ == null)
-                cb_sign_Sign_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Sign_Lcom_lanribex_android_sdk_api_LanribexApiRequest_);
-            return cb_sign_Sign_Lcom_lanribex_android_sdk_api_LanribexApiRequest_;
+            if (cb_sign_Sign_Lcom_gigya_android_sdk_api_GigyaApiRequest_ == null)
+                cb_sign_Sign_Lcom_gigya_android_sdk_api_GigyaApiRequest_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Sign_Lcom_gigya_android_sdk_api_GigyaApiRequest_);
+            return cb_sign_Sign_Lcom_gigya_android_sdk_api_GigyaApiRequest_;
         }
 
-        static IntPtr n_Sign_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static IntPtr n_Sign_Lcom_gigya_android_sdk_api_GigyaApiRequest_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The request is wrapped without ownership, because the reference belongs to the Java
             // caller.
-            global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             var __ret = JNIEnv.ToLocalJniHandle (__this.Sign (p0));
             return __ret;
         }
@@ -287,34 +287,34 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// The request already has a Java handle, so no local reference is created and the finally
         /// block only keeps p0 alive.
         /// </summary>
-        public unsafe global::Com.Lanribex.Android.Sdk.Api.LanribexApiHttpRequest Sign (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0)
+        public unsafe global::Com.Gigya.Android.Sdk.Api.GigyaApiHttpRequest Sign (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0)
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null request reaches Java as a null reference. Whether that is accepted is up
                 // to the Java implementation.
                 __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                var __rm = _members_com_lanribex_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("sign.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;)Lcom/lanribex/android/sdk/api/LanribexApiHttpRequest;", this, __args);
+                var __rm = _members_com_gigya_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("sign.(Lcom/gigya/android/sdk/api/GigyaApiRequest;)Lcom/gigya/android/sdk/api/GigyaApiHttpRequest;", this, __args);
                 // The returned HTTP request owns its local reference.
-                return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiHttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiHttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             } finally {
                 GC.KeepAlive (p0);
             }
         }
 
-        static Delegate cb_unsigned_Unsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_;
+        static Delegate cb_unsigned_Unsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_;
 #pragma warning disable 0169
-        static Delegate GetUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Handler ()
+        static Delegate GetUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Handler ()
         {
-            if (cb_unsigned_Unsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ == null)
-                cb_unsigned_Unsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Unsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_);
-            return cb_unsigned_Unsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_;
+            if (cb_unsigned_Unsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_ == null)
+                cb_unsigned_Unsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Unsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_);
+            return cb_unsigned_Unsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_;
         }
 
-        static IntPtr n_Unsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static IntPtr n_Unsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             var __ret = JNIEnv.ToLocalJniHandle (__this.Unsigned (p0));
             return __ret;
         }
@@ -324,13 +324,13 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// This mirrors Sign exactly but calls the Java "unsigned" method. Both return the same
         /// HTTP request type, so callers can swap one for the other.
         /// </summary>
-        public unsafe global::Com.Lanribex.Android.Sdk.Api.LanribexApiHttpRequest Unsigned (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0)
+        public unsafe global::Com.Gigya.Android.Sdk.Api.GigyaApiHttpRequest Unsigned (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0)
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                var __rm = _members_com_lanribex_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("unsigned.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;)Lcom/lanribex/android/sdk/api/LanribexApiHttpRequest;", this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiHttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                var __rm = _members_com_gigya_android_sdk_api_IApiRequestFactory.InstanceMethods.InvokeAbstractObjectMethod ("unsigned.(Lcom/gigya/android/sdk/api/GigyaApiRequest;)Lcom/gigya/android/sdk/api/GigyaApiHttpRequest;", this, __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiHttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             } finally {
                 GC.KeepAlive (p0);
             }

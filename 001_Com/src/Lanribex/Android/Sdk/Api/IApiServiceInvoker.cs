@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Api {
+namespace Com.Gigya.Android.Sdk.Api {
 	/// <summary>
 	/// DoNotGenerateAcw stops a Java wrapper class being generated, so this type only wraps Java
 	/// objects that already implement the interface. The Java name must match the one given to
 	/// _members.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/api/IApiService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/api/IApiService", DoNotGenerateAcw=true)]
 	internal class IApiServiceInvoker : global::Java.Lang.Object, IApiService {
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace Com.Lanribex.Android.Sdk.Api {
 		/// </summary>
 		static void n_Cancel_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A null Java string arrives as null. The ! only silences the nullable warning, so
 			// implementations of Cancel must accept null.
@@ -56,31 +56,31 @@ namespace Com.Lanribex.Android.Sdk.Api {
 			}
 		}
 
-		static Delegate? cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+		static Delegate? cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 #pragma warning disable 0169
-		static Delegate GetGetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
+		static Delegate GetGetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
 		{
-			if (cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V is null)
-				cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_);
-			return cb_getSdkConfig_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+			if (cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V is null)
+				cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_);
+			return cb_getSdkConfig_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 		}
 
-		static void n_GetSdkConfig_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0)
+		static void n_GetSdkConfig_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.ApiService.IApiServiceResponse> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.ApiService.IApiServiceResponse> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.GetSdkConfig (p0);
 		}
 #pragma warning restore 0169
 
-		public unsafe void GetSdkConfig (global::Com.Lanribex.Android.Sdk.Api.ApiService.IApiServiceResponse? p0)
+		public unsafe void GetSdkConfig (global::Com.Gigya.Android.Sdk.Api.ApiService.IApiServiceResponse? p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null callback is passed to Java as null. The cast throws InvalidCastException
 				// if an implementation does not derive from Java.Lang.Object.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("getSdkConfig.(Lcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("getSdkConfig.(Lcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V", this, __args);
 			} finally {
 				// Keeps the managed peer reachable until the JNI call returns, so its handle stays
 				// valid for the whole call.
@@ -99,7 +99,7 @@ namespace Com.Lanribex.Android.Sdk.Api {
 
 		static void n_Release (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Release ();
 		}
 #pragma warning restore 0169
@@ -110,29 +110,29 @@ namespace Com.Lanribex.Android.Sdk.Api {
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("release.()V", this, null);
 		}
 
-		static Delegate? cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+		static Delegate? cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 #pragma warning disable 0169
-		static Delegate GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
+		static Delegate GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
 		{
-			if (cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V is null)
-				cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZL_V) n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_);
-			return cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+			if (cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V is null)
+				cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZL_V) n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_);
+			return cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 		}
 
 		/// <summary>
 		/// The Z in the signature is the Java boolean that p1 carries. This is the only thing that
 		/// tells this overload apart from the two-argument Send.
 		/// </summary>
-		static void n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, bool p1, nint native_p2)
+		static void n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, bool p1, nint native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p2 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.ApiService.IApiServiceResponse> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.ApiService.IApiServiceResponse> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			__this.Send (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
-		public unsafe void Send (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, bool p1, global::Com.Lanribex.Android.Sdk.Api.ApiService.IApiServiceResponse? p2)
+		public unsafe void Send (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, bool p1, global::Com.Gigya.Android.Sdk.Api.ApiService.IApiServiceResponse? p2)
 		{
 			try {
 				// Three slots in the order of the descriptor: request, flag, callback.
@@ -140,7 +140,7 @@ namespace Com.Lanribex.Android.Sdk.Api {
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("send.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;ZLcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("send.(Lcom/gigya/android/sdk/api/GigyaApiRequest;ZLcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V", this, __args);
 			} finally {
 				// Both references are kept alive until Java has received their handles.
 				GC.KeepAlive (p0);
@@ -148,31 +148,31 @@ namespace Com.Lanribex.Android.Sdk.Api {
 			}
 		}
 
-		static Delegate? cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+		static Delegate? cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 #pragma warning disable 0169
-		static Delegate GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
+		static Delegate GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_Handler ()
 		{
-			if (cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V is null)
-				cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_);
-			return cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse__V;
+			if (cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V is null)
+				cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_);
+			return cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse__V;
 		}
 
-		static void n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static void n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_api_ApiService_IApiServiceResponse_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.ApiService.IApiServiceResponse> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.ApiService.IApiServiceResponse> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.Send (p0, p1);
 		}
 #pragma warning restore 0169
 
-		public unsafe void Send (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Api.ApiService.IApiServiceResponse? p1)
+		public unsafe void Send (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Api.ApiService.IApiServiceResponse? p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("send.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/api/ApiService$IApiServiceResponse;)V", this, __args);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("send.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/api/ApiService$IApiServiceResponse;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -182,7 +182,7 @@ namespace Com.Lanribex.Android.Sdk.Api {
 		/// Bound to the Java interface name; every InvokeAbstractVoidMethod call in this class
 		/// resolves its methods against it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/api/IApiService", typeof (IApiServiceInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/api/IApiService", typeof (IApiServiceInvoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }

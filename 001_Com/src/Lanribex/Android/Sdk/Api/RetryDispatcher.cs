@@ -1,23 +1,23 @@
-using Com.Lanribex.Android.Sdk.Api;
-using Com.Lanribex.Android.Sdk.Network.Adapter;
-using Com.Lanribex.Android.Sdk.Network;
+using Com.Gigya.Android.Sdk.Api;
+using Com.Gigya.Android.Sdk.Network.Adapter;
+using Com.Gigya.Android.Sdk.Network;
 using System;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Api
+namespace Com.Gigya.Android.Sdk.Api
 {
     /// <summary>
     /// No Java wrapper class is generated for this type because the Java class comes from the bound
     /// library. Managed subclasses still get their own generated wrapper.
     /// </summary>
-    [global::Android.Runtime.Register("com/lanribex/android/sdk/api/RetryDispatcher", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/gigya/android/sdk/api/RetryDispatcher", DoNotGenerateAcw = true)]
     public class RetryDispatcher : Java.Lang.Object
     {
         /// <summary>
         /// The class name here must match the Register attribute; method lookups by JNI signature
         /// resolve against this class.
         /// </summary>
-        static readonly JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/lanribex/android/sdk/api/RetryDispatcher", typeof(RetryDispatcher));
+        static readonly JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/gigya/android/sdk/api/RetryDispatcher", typeof(RetryDispatcher));
 
         static Delegate cb_dispatch_Dispatch_V;
 
@@ -109,19 +109,19 @@ namespace Com.Lanribex.Android.Sdk.Api
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, null);
         }
 
-        [global::Android.Runtime.Register("com/lanribex/android/sdk/api/RetryDispatcher$Builder", DoNotGenerateAcw = true)]
+        [global::Android.Runtime.Register("com/gigya/android/sdk/api/RetryDispatcher$Builder", DoNotGenerateAcw = true)]
         public class Builder : Java.Lang.Object
         {
-            static readonly JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/lanribex/android/sdk/api/RetryDispatcher$Builder", typeof(Builder));
+            static readonly JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/gigya/android/sdk/api/RetryDispatcher$Builder", typeof(Builder));
 
             /// <summary>
             /// There is one cached callback delegate per overridable builder method, each created
             /// on first use by its Get…Handler method.
             /// </summary>
-            static Delegate cb_errorCode_ErrorCode_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_;
-            static Delegate cb_handler_Handler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_lanribex_android_sdk_api_RetryDispatcher_;
-            static Delegate cb_request_Request_Lcom_lanribex_android_sdk_api_LanribexApiRequest__Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_;
-            static Delegate cb_tries_Tries_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_;
+            static Delegate cb_errorCode_ErrorCode_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_;
+            static Delegate cb_handler_Handler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_gigya_android_sdk_api_RetryDispatcher_;
+            static Delegate cb_request_Request_Lcom_gigya_android_sdk_api_GigyaApiRequest__Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_;
+            static Delegate cb_tries_Tries_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_;
 
             internal static IntPtr class_ref
             {
@@ -157,10 +157,10 @@ namespace Com.Lanribex.Android.Sdk.Api
             /// The adapter and the request factory are fixed at construction. Request, error code,
             /// tries and handler are set afterwards through the chained calls.
             /// </summary>
-            [global::Android.Runtime.Register(".ctor", "(Lcom/lanribex/android/sdk/network/adapter/IRestAdapter;Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", "")]
+            [global::Android.Runtime.Register(".ctor", "(Lcom/gigya/android/sdk/network/adapter/IRestAdapter;Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", "")]
             public unsafe Builder(IRestAdapter p0, IApiRequestFactory p1) : base(IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
-                const string __id = "(Lcom/lanribex/android/sdk/network/adapter/IRestAdapter;Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V";
+                const string __id = "(Lcom/gigya/android/sdk/network/adapter/IRestAdapter;Lcom/gigya/android/sdk/api/IApiRequestFactory;)V";
 
                 if (Handle != IntPtr.Zero)
                     return;
@@ -189,9 +189,9 @@ namespace Com.Lanribex.Android.Sdk.Api
 
             static Delegate GetErrorCode_IHandler()
             {
-                if (cb_errorCode_ErrorCode_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_ == null)
-                    cb_errorCode_ErrorCode_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPI_L(n_ErrorCode_I));
-                return cb_errorCode_ErrorCode_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_;
+                if (cb_errorCode_ErrorCode_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_ == null)
+                    cb_errorCode_ErrorCode_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPI_L(n_ErrorCode_I));
+                return cb_errorCode_ErrorCode_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_;
             }
 
             static IntPtr n_ErrorCode_I(IntPtr jnienv, IntPtr native__this, int p0)
@@ -202,10 +202,10 @@ namespace Com.Lanribex.Android.Sdk.Api
                 return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ErrorCode(p0));
             }
 
-            [global::Android.Runtime.Register("errorCode", "(I)Lcom/lanribex/android/sdk/api/RetryDispatcher$Builder;", "GetErrorCode_IHandler")]
+            [global::Android.Runtime.Register("errorCode", "(I)Lcom/gigya/android/sdk/api/RetryDispatcher$Builder;", "GetErrorCode_IHandler")]
             public virtual unsafe RetryDispatcher.Builder ErrorCode(int p0)
             {
-                const string __id = "errorCode.(I)Lcom/lanribex/android/sdk/api/RetryDispatcher$Builder;";
+                const string __id = "errorCode.(I)Lcom/gigya/android/sdk/api/RetryDispatcher$Builder;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 // Primitive ints are passed by value, so unlike the object-taking methods nothing
                 // needs to be kept alive.
@@ -216,14 +216,14 @@ namespace Com.Lanribex.Android.Sdk.Api
                 return Java.Lang.Object.GetObject<RetryDispatcher.Builder>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
 
-            static Delegate GetHandler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler_Handler()
+            static Delegate GetHandler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler_Handler()
             {
-                if (cb_handler_Handler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_lanribex_android_sdk_api_RetryDispatcher_ == null)
-                    cb_handler_Handler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_lanribex_android_sdk_api_RetryDispatcher_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_L(n_Handler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler_));
-                return cb_handler_Handler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_lanribex_android_sdk_api_RetryDispatcher_;
+                if (cb_handler_Handler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_gigya_android_sdk_api_RetryDispatcher_ == null)
+                    cb_handler_Handler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_gigya_android_sdk_api_RetryDispatcher_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_L(n_Handler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler_));
+                return cb_handler_Handler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler__Lcom_gigya_android_sdk_api_RetryDispatcher_;
             }
 
-            static IntPtr n_Handler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            static IntPtr n_Handler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 var __this = Java.Lang.Object.GetObject<Builder>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
                 var p0 = Java.Lang.Object.GetObject<RetryDispatcher.IRetryHandler>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -234,10 +234,10 @@ namespace Com.Lanribex.Android.Sdk.Api
             /// This is the only builder method that returns a RetryDispatcher instead of a Builder,
             /// so it ends the chain and the result is what Dispatch is called on.
             /// </summary>
-            [global::Android.Runtime.Register("handler", "(Lcom/lanribex/android/sdk/api/RetryDispatcher$IRetryHandler;)Lcom/lanribex/android/sdk/api/RetryDispatcher;", "GetHandler_Lcom_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler_Handler")]
+            [global::Android.Runtime.Register("handler", "(Lcom/gigya/android/sdk/api/RetryDispatcher$IRetryHandler;)Lcom/gigya/android/sdk/api/RetryDispatcher;", "GetHandler_Lcom_gigya_android_sdk_api_RetryDispatcher_IRetryHandler_Handler")]
             public virtual unsafe RetryDispatcher Handler(RetryDispatcher.IRetryHandler p0)
             {
-                const string __id = "handler.(Lcom/lanribex/android/sdk/api/RetryDispatcher$IRetryHandler;)Lcom/lanribex/android/sdk/api/RetryDispatcher;";
+                const string __id = "handler.(Lcom/gigya/android/sdk/api/RetryDispatcher$IRetryHandler;)Lcom/gigya/android/sdk/api/RetryDispatcher;";
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
@@ -251,28 +251,28 @@ namespace Com.Lanribex.Android.Sdk.Api
                 }
             }
 
-            static Delegate GetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Handler()
+            static Delegate GetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_Handler()
             {
-                if (cb_request_Request_Lcom_lanribex_android_sdk_api_LanribexApiRequest__Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_ == null)
-                    cb_request_Request_Lcom_lanribex_android_sdk_api_LanribexApiRequest__Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_L(n_Request_Lcom_lanribex_android_sdk_api_LanribexApiRequest_));
-                return cb_request_Request_Lcom_lanribex_android_sdk_api_LanribexApiRequest__Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_;
+                if (cb_request_Request_Lcom_gigya_android_sdk_api_GigyaApiRequest__Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_ == null)
+                    cb_request_Request_Lcom_gigya_android_sdk_api_GigyaApiRequest__Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_L(n_Request_Lcom_gigya_android_sdk_api_GigyaApiRequest_));
+                return cb_request_Request_Lcom_gigya_android_sdk_api_GigyaApiRequest__Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_;
             }
 
-            static IntPtr n_Request_Lcom_lanribex_android_sdk_api_LanribexApiRequest_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            static IntPtr n_Request_Lcom_gigya_android_sdk_api_GigyaApiRequest_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 var __this = Java.Lang.Object.GetObject<Builder>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-                var p0 = Java.Lang.Object.GetObject<LanribexApiRequest>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+                var p0 = Java.Lang.Object.GetObject<GigyaApiRequest>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
                 return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.Request(p0));
             }
 
-            [global::Android.Runtime.Register("request", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;)Lcom/lanribex/android/sdk/api/RetryDispatcher$Builder;", "GetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Handler")]
-            public virtual unsafe RetryDispatcher.Builder Request(LanribexApiRequest p0)
+            [global::Android.Runtime.Register("request", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;)Lcom/gigya/android/sdk/api/RetryDispatcher$Builder;", "GetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_Handler")]
+            public virtual unsafe RetryDispatcher.Builder Request(GigyaApiRequest p0)
             {
-                const string __id = "request.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;)Lcom/lanribex/android/sdk/api/RetryDispatcher$Builder;";
+                const string __id = "request.(Lcom/gigya/android/sdk/api/GigyaApiRequest;)Lcom/gigya/android/sdk/api/RetryDispatcher$Builder;";
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                    // LanribexApiRequest is a bound class, so its Handle is read directly without
+                    // GigyaApiRequest is a bound class, so its Handle is read directly without
                     // a cast. A null request is passed as a Java null.
                     __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
@@ -286,9 +286,9 @@ namespace Com.Lanribex.Android.Sdk.Api
 
             static Delegate GetTries_IHandler()
             {
-                if (cb_tries_Tries_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_ == null)
-                    cb_tries_Tries_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPI_L(n_Tries_I));
-                return cb_tries_Tries_I_Lcom_lanribex_android_sdk_api_RetryDispatcher_Builder_;
+                if (cb_tries_Tries_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_ == null)
+                    cb_tries_Tries_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPI_L(n_Tries_I));
+                return cb_tries_Tries_I_Lcom_gigya_android_sdk_api_RetryDispatcher_Builder_;
             }
 
             static IntPtr n_Tries_I(IntPtr jnienv, IntPtr native__this, int p0)
@@ -297,10 +297,10 @@ namespace Com.Lanribex.Android.Sdk.Api
                 return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.Tries(p0));
             }
 
-            [global::Android.Runtime.Register("tries", "(I)Lcom/lanribex/android/sdk/api/RetryDispatcher$Builder;", "GetTries_IHandler")]
+            [global::Android.Runtime.Register("tries", "(I)Lcom/gigya/android/sdk/api/RetryDispatcher$Builder;", "GetTries_IHandler")]
             public virtual unsafe RetryDispatcher.Builder Tries(int p0)
             {
-                const string __id = "tries.(I)Lcom/lanribex/android/sdk/api/RetryDispatcher$Builder;";
+                const string __id = "tries.(I)Lcom/gigya/android/sdk/api/RetryDispatcher$Builder;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(p0);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
@@ -312,7 +312,7 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// The third value names the invoker type used to wrap Java objects that implement this
         /// interface when no managed implementation exists for them.
         /// </summary>
-        [global::Android.Runtime.Register("com/lanribex/android/sdk/api/RetryDispatcher$IRetryHandler", "", "Com.Lanribex.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker")]
+        [global::Android.Runtime.Register("com/gigya/android/sdk/api/RetryDispatcher$IRetryHandler", "", "Com.Gigya.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker")]
         public interface IRetryHandler : global::Android.Runtime.IJavaObject, IDisposable, IJavaPeerable
         {
             /// <summary>
@@ -320,17 +320,17 @@ namespace Com.Lanribex.Android.Sdk.Api
             /// assembly name, so renaming either breaks the routing of Java calls to managed
             /// implementations.
             /// </summary>
-            [global::Android.Runtime.Register("onCompleteWithError", "(Lcom/lanribex/android/sdk/network/LanribexError;)V", "GetOnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError_Handler:Com.Lanribex.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker, IxdaZa.Android")]
-            void OnCompleteWithError(LanribexError p0);
+            [global::Android.Runtime.Register("onCompleteWithError", "(Lcom/gigya/android/sdk/network/GigyaError;)V", "GetOnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError_Handler:Com.Gigya.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker, IxdaZa.Android")]
+            void OnCompleteWithError(GigyaError p0);
 
-            [global::Android.Runtime.Register("onCompleteWithResponse", "(Lcom/lanribex/android/sdk/api/LanribexApiResponse;)V", "GetOnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_Handler:Com.Lanribex.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker, IxdaZa.Android")]
-            void OnCompleteWithResponse(LanribexApiResponse p0);
+            [global::Android.Runtime.Register("onCompleteWithResponse", "(Lcom/gigya/android/sdk/api/GigyaApiResponse;)V", "GetOnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_Handler:Com.Gigya.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker, IxdaZa.Android")]
+            void OnCompleteWithResponse(GigyaApiResponse p0);
 
             /// <summary>
             /// The string passed to this callback may be null. Implementations receive it already
             /// converted to a .NET string.
             /// </summary>
-            [global::Android.Runtime.Register("onUpdateDate", "(Ljava/lang/String;)V", "GetOnUpdateDate_Ljava_lang_String_Handler:Com.Lanribex.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker, IxdaZa.Android")]
+            [global::Android.Runtime.Register("onUpdateDate", "(Ljava/lang/String;)V", "GetOnUpdateDate_Ljava_lang_String_Handler:Com.Gigya.Android.Sdk.Api.RetryDispatcher/IRetryHandlerInvoker, IxdaZa.Android")]
             void OnUpdateDate(string p0);
         }
 
@@ -338,39 +338,39 @@ namespace Com.Lanribex.Android.Sdk.Api
         /// This wraps a handler implemented in Java so managed code can call it, and it routes
         /// calls made from Java to managed implementations through the static n_ methods.
         /// </summary>
-        [global::Android.Runtime.Register("com/lanribex/android/sdk/api/RetryDispatcher$IRetryHandler", DoNotGenerateAcw = true)]
+        [global::Android.Runtime.Register("com/gigya/android/sdk/api/RetryDispatcher$IRetryHandler", DoNotGenerateAcw = true)]
         internal class IRetryHandlerInvoker : Java.Lang.Object, IRetryHandler
         {
-            static readonly JniPeerMembers _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler = new global::Android.Runtime.XAPeerMembers("com/lanribex/android/sdk/api/RetryDispatcher$IRetryHandler", typeof(IRetryHandlerInvoker));
+            static readonly JniPeerMembers _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler = new global::Android.Runtime.XAPeerMembers("com/gigya/android/sdk/api/RetryDispatcher$IRetryHandler", typeof(IRetryHandlerInvoker));
 
-            static Delegate cb_onCompleteWithError_OnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError__V;
-            static Delegate cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V;
+            static Delegate cb_onCompleteWithError_OnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError__V;
+            static Delegate cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V;
             static Delegate cb_onUpdateDate_OnUpdateDate_Ljava_lang_String__V;
 
             static IntPtr java_class_ref
             {
-                get { return _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler.JniPeerType.PeerReference.Handle; }
+                get { return _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler.JniPeerType.PeerReference.Handle; }
             }
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public override JniPeerMembers JniPeerMembers
             {
-                get { return _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler; }
+                get { return _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler; }
             }
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected override IntPtr ThresholdClass
             {
-                get { return _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler.JniPeerType.PeerReference.Handle; }
+                get { return _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler.JniPeerType.PeerReference.Handle; }
             }
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             protected override Type ThresholdType
             {
-                get { return _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler.ManagedPeerType; }
+                get { return _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler.ManagedPeerType; }
             }
 
             /// <summary>
@@ -381,32 +381,32 @@ namespace Com.Lanribex.Android.Sdk.Api
             {
             }
 
-            static Delegate GetOnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError_Handler()
+            static Delegate GetOnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError_Handler()
             {
-                if (cb_onCompleteWithError_OnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError__V == null)
-                    cb_onCompleteWithError_OnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_OnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError_));
-                return cb_onCompleteWithError_OnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError__V;
+                if (cb_onCompleteWithError_OnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError__V == null)
+                    cb_onCompleteWithError_OnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_OnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError_));
+                return cb_onCompleteWithError_OnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError__V;
             }
 
-            static void n_OnCompleteWithError_Lcom_lanribex_android_sdk_network_LanribexError_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            static void n_OnCompleteWithError_Lcom_gigya_android_sdk_network_GigyaError_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 // Java calls resolve to the managed object that implements the interface, which
                 // may be a user class and not this invoker.
                 var __this = Java.Lang.Object.GetObject<IRetryHandler>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-                var p0 = Java.Lang.Object.GetObject<LanribexError>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+                var p0 = Java.Lang.Object.GetObject<GigyaError>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
                 __this.OnCompleteWithError(p0);
             }
 
-            public unsafe void OnCompleteWithError(LanribexError p0)
+            public unsafe void OnCompleteWithError(GigyaError p0)
             {
-                const string __id = "onCompleteWithError.(Lcom/lanribex/android/sdk/network/LanribexError;)V";
+                const string __id = "onCompleteWithError.(Lcom/gigya/android/sdk/network/GigyaError;)V";
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                     // Abstract dispatch is used because the wrapped object only implements the
                     // Java interface, so there is no base implementation to call non-virtually.
-                    _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
+                    _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
                 }
                 finally
                 {
@@ -414,28 +414,28 @@ namespace Com.Lanribex.Android.Sdk.Api
                 }
             }
 
-            static Delegate GetOnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_Handler()
+            static Delegate GetOnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_Handler()
             {
-                if (cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V == null)
-                    cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_OnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_));
-                return cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V;
+                if (cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V == null)
+                    cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_OnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_));
+                return cb_onCompleteWithResponse_OnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V;
             }
 
-            static void n_OnCompleteWithResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            static void n_OnCompleteWithResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 var __this = Java.Lang.Object.GetObject<IRetryHandler>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-                var p0 = Java.Lang.Object.GetObject<LanribexApiResponse>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+                var p0 = Java.Lang.Object.GetObject<GigyaApiResponse>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
                 __this.OnCompleteWithResponse(p0);
             }
 
-            public unsafe void OnCompleteWithResponse(LanribexApiResponse p0)
+            public unsafe void OnCompleteWithResponse(GigyaApiResponse p0)
             {
-                const string __id = "onCompleteWithResponse.(Lcom/lanribex/android/sdk/api/LanribexApiResponse;)V";
+                const string __id = "onCompleteWithResponse.(Lcom/gigya/android/sdk/api/GigyaApiResponse;)V";
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
-                    _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
+                    _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
                 }
                 finally
                 {
@@ -470,7 +470,7 @@ namespace Com.Lanribex.Android.Sdk.Api
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_p0);
-                    _members_com_lanribex_android_sdk_api_RetryDispatcher_IRetryHandler.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
+                    _members_com_gigya_android_sdk_api_RetryDispatcher_IRetryHandler.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
                 }
                 finally
                 {

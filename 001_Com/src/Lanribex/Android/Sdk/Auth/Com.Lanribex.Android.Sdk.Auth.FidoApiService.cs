@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Auth
+namespace Com.Gigya.Android.Sdk.Auth
 {
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/auth/FidoApiService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/auth/FidoApiService", DoNotGenerateAcw=true)]
 	public class FidoApiService : global::Java.Lang.Object {
 
 		internal static new nint class_ref {
@@ -13,7 +13,7 @@ namespace Com.Lanribex.Android.Sdk.Auth
 			}
 		}
 
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/auth/FidoApiService", typeof (FidoApiService));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/auth/FidoApiService", typeof (FidoApiService));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -56,30 +56,30 @@ namespace Com.Lanribex.Android.Sdk.Auth
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes", DoNotGenerateAcw=true)]
 		public sealed class FidoApiServiceCodes : global::Java.Lang.Enum {
 
 			[global::Android.Runtime.Register ("REQUEST_CODE_INVALID")]
-			public static global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes RequestCodeInvalid {
+			public static global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes RequestCodeInvalid {
 				get {
 					// Every read fetches the static field again; GetObject may hand back an
 					// existing managed peer for the same constant, so compare codes with Equals or
 					// Code() rather than by reference.
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (_members.StaticFields.GetObjectValue ("REQUEST_CODE_INVALID.Lcom/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (_members.StaticFields.GetObjectValue ("REQUEST_CODE_INVALID.Lcom/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[global::Android.Runtime.Register ("REQUEST_CODE_REGISTER")]
-			public static global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes RequestCodeRegister {
+			public static global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes RequestCodeRegister {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (_members.StaticFields.GetObjectValue ("REQUEST_CODE_REGISTER.Lcom/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (_members.StaticFields.GetObjectValue ("REQUEST_CODE_REGISTER.Lcom/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[global::Android.Runtime.Register ("REQUEST_CODE_SIGN")]
-			public static global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes RequestCodeSign {
+			public static global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes RequestCodeSign {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (_members.StaticFields.GetObjectValue ("REQUEST_CODE_SIGN.Lcom/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (_members.StaticFields.GetObjectValue ("REQUEST_CODE_SIGN.Lcom/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -89,7 +89,7 @@ namespace Com.Lanribex.Android.Sdk.Auth
 				}
 			}
 
-			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes", typeof (FidoApiServiceCodes));
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes", typeof (FidoApiServiceCodes));
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -123,8 +123,8 @@ namespace Com.Lanribex.Android.Sdk.Auth
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("code.()I", this, null);
 			}
 
-			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", "")]
-			public static unsafe global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes ValueOf (string p0)
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", "")]
+			public static unsafe global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes ValueOf (string p0)
 			{
 				// The managed string is copied into a new Java string whose local reference is
 				// owned here and must be released in the finally block, even when valueOf throws.
@@ -132,21 +132,21 @@ namespace Com.Lanribex.Android.Sdk.Auth
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", __args);
 					// The null-forgiving operator reflects that valueOf either returns a constant
 					// or throws; it never yields null for a name it accepts.
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
-			[global::Android.Runtime.Register ("values", "()[Lcom/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", "")]
-			public static unsafe global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes[] Values ()
+			[global::Android.Runtime.Register ("values", "()[Lcom/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", "")]
+			public static unsafe global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes[] Values ()
 			{
 				// Each call builds a fresh managed array from the Java array and releases the
 				// returned local reference; the elements keep Java declaration order.
-				return (global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/lanribex/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Lanribex.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes));
+				return (global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/gigya/android/sdk/auth/FidoApiService$FidoApiServiceCodes;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Gigya.Android.Sdk.Auth.FidoApiService.FidoApiServiceCodes));
 			}
 		}
 	}

@@ -5,11 +5,11 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Encryption {
+namespace Com.Gigya.Android.Sdk.Encryption {
 	/// <summary>
 	/// Wraps a Java RuntimeException subclass, so Java code can throw it without declaring it.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/lanribex/android/sdk/encryption/EncryptionException", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/gigya/android/sdk/encryption/EncryptionException", DoNotGenerateAcw=true)]
 	public class EncryptionException : global::Java.Lang.RuntimeException {
 
 		internal static new IntPtr class_ref {
@@ -43,7 +43,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
 		public unsafe EncryptionException (string? p0, global::Java.Lang.Throwable? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			// The message becomes a JNI local string before the call. The finally block deletes it
@@ -53,7 +53,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				// A null cause is passed as a null JNI reference rather than dereferenced.
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -65,6 +65,6 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 			}
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/encryption/EncryptionException", typeof (EncryptionException));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/encryption/EncryptionException", typeof (EncryptionException));
 	}
 }

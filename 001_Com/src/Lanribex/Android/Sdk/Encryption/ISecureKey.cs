@@ -1,10 +1,10 @@
 using Android.Runtime;
 
 
-namespace Com.Lanribex.Android.Sdk.Encryption
+namespace Com.Gigya.Android.Sdk.Encryption
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.android.sdk.encryption']/interface[@name='ISecureKey']"
-	[Register ("com/lanribex/android/sdk/encryption/ISecureKey", "", "Com.Lanribex.Android.Sdk.Encryption.ISecureKeyInvoker")]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gigya.android.sdk.encryption']/interface[@name='ISecureKey']"
+	[Register ("com/gigya/android/sdk/encryption/ISecureKey", "", "Com.Gigya.Android.Sdk.Encryption.ISecureKeyInvoker")]
 	public partial interface ISecureKey : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
@@ -15,8 +15,8 @@ namespace Com.Lanribex.Android.Sdk.Encryption
 		/// method exactly, or the call fails at runtime.
 		/// </summary>
 		string Alias {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getAlias' and count(parameter)=0]"
-			[Register ("getAlias", "()Ljava/lang/String;", "GetGetAliasHandler:Com.Lanribex.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getAlias' and count(parameter)=0]"
+			[Register ("getAlias", "()Ljava/lang/String;", "GetGetAliasHandler:Com.Gigya.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
 			get;
 		}
 
@@ -26,8 +26,8 @@ namespace Com.Lanribex.Android.Sdk.Encryption
 		/// GetDecryptionCipher.
 		/// </summary>
 		global::Javax.Crypto.ISecretKey? Key {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getKey' and count(parameter)=0]"
-			[Register ("getKey", "()Ljavax/crypto/SecretKey;", "GetGetKeyHandler:Com.Lanribex.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getKey' and count(parameter)=0]"
+			[Register ("getKey", "()Ljavax/crypto/SecretKey;", "GetGetKeyHandler:Com.Gigya.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
 			get;
 		}
 
@@ -36,17 +36,17 @@ namespace Com.Lanribex.Android.Sdk.Encryption
 		/// string.
 		/// </summary>
 		string Transformation {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getTransformation' and count(parameter)=0]"
-			[Register ("getTransformation", "()Ljava/lang/String;", "GetGetTransformationHandler:Com.Lanribex.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getTransformation' and count(parameter)=0]"
+			[Register ("getTransformation", "()Ljava/lang/String;", "GetGetTransformationHandler:Com.Gigya.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
 			get;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getDecryptionCipher' and count(parameter)=1 and parameter[1][@type='java.security.Key']]"
-		[Register ("getDecryptionCipher", "(Ljava/security/Key;)Ljavax/crypto/Cipher;", "GetGetDecryptionCipher_Ljava_security_Key_Handler:Com.Lanribex.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getDecryptionCipher' and count(parameter)=1 and parameter[1][@type='java.security.Key']]"
+		[Register ("getDecryptionCipher", "(Ljava/security/Key;)Ljavax/crypto/Cipher;", "GetGetDecryptionCipher_Ljava_security_Key_Handler:Com.Gigya.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
 		global::Javax.Crypto.Cipher? GetDecryptionCipher (global::Java.Security.IKey? p0);
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getEncryptionCipher' and count(parameter)=1 and parameter[1][@type='java.security.Key']]"
-		[Register ("getEncryptionCipher", "(Ljava/security/Key;)Ljavax/crypto/Cipher;", "GetGetEncryptionCipher_Ljava_security_Key_Handler:Com.Lanribex.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.encryption']/interface[@name='ISecureKey']/method[@name='getEncryptionCipher' and count(parameter)=1 and parameter[1][@type='java.security.Key']]"
+		[Register ("getEncryptionCipher", "(Ljava/security/Key;)Ljavax/crypto/Cipher;", "GetGetEncryptionCipher_Ljava_security_Key_Handler:Com.Gigya.Android.Sdk.Encryption.ISecureKeyInvoker, IxdaZa.Android")]
 		global::Javax.Crypto.Cipher? GetEncryptionCipher (global::Java.Security.IKey? p0);
 
 	}

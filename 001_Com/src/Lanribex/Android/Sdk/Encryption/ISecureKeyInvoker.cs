@@ -5,43 +5,43 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Encryption {
+namespace Com.Gigya.Android.Sdk.Encryption {
 
 	/// <summary>
 	/// Invoker for a Java object that implements the interface and has no managed peer. Every
 	/// member forwards to the Java implementation through JNI.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/lanribex/android/sdk/encryption/ISecureKey", DoNotGenerateAcw=true)]
-	internal class ISecureKeyInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey {
+	[global::Android.Runtime.RegisterAttribute ("com/gigya/android/sdk/encryption/ISecureKey", DoNotGenerateAcw=true)]
+	internal class ISecureKeyInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Encryption.ISecureKey {
 
 		/// <summary>
 		/// Keyed by the interface's JNI name. typeof(ISecureKeyInvoker) ties activated instances to
 		/// this invoker type.
 		/// </summary>
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_encryption_ISecureKey = new XAPeerMembers ("com/lanribex/android/sdk/encryption/ISecureKey", typeof (ISecureKeyInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_encryption_ISecureKey = new XAPeerMembers ("com/gigya/android/sdk/encryption/ISecureKey", typeof (ISecureKeyInvoker));
 
 		static IntPtr java_class_ref {
 			get {
-				return _members_com_lanribex_android_sdk_encryption_ISecureKey.JniPeerType.PeerReference.Handle;
+				return _members_com_gigya_android_sdk_encryption_ISecureKey.JniPeerType.PeerReference.Handle;
 			}
 		}
 
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_encryption_ISecureKey; }
+			get { return _members_com_gigya_android_sdk_encryption_ISecureKey; }
 		}
 
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_encryption_ISecureKey.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_encryption_ISecureKey.JniPeerType.PeerReference.Handle; }
 		}
 
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_encryption_ISecureKey.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_encryption_ISecureKey.ManagedPeerType; }
 		}
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 		/// </summary>
 		static IntPtr n_GetAlias (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Alias);
 		}
 
@@ -75,7 +75,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 				const string __id = "getAlias.()Ljava/lang/String;";
 				// Interface methods have no body to call non-virtually. An abstract invocation
 				// dispatches to whatever the Java object implements.
-				var __rm = _members_com_lanribex_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -90,7 +90,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 
 		static IntPtr n_GetKey (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a new local reference that the JVM releases when the native call returns.
 			return JNIEnv.ToLocalJniHandle (__this.Key);
 		}
@@ -98,7 +98,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 		public unsafe global::Javax.Crypto.ISecretKey? Key {
 			get {
 				const string __id = "getKey.()Ljavax/crypto/SecretKey;";
-				var __rm = _members_com_lanribex_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// TransferLocalRef makes the wrapper take over the returned local reference, so it
 				// is not leaked.
 				return global::Java.Lang.Object.GetObject<global::Javax.Crypto.ISecretKey> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -115,14 +115,14 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 
 		static IntPtr n_GetTransformation (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Transformation);
 		}
 
 		public unsafe string? Transformation {
 			get {
 				const string __id = "getTransformation.()Ljava/lang/String;";
-				var __rm = _members_com_lanribex_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -142,7 +142,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 		/// </summary>
 		static IntPtr n_GetDecryptionCipher_Ljava_security_Key_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Security.IKey? p0 = global::Java.Lang.Object.GetObject<global::Java.Security.IKey> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetDecryptionCipher (p0));
 		}
@@ -158,7 +158,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 
 		static IntPtr n_GetEncryptionCipher_Ljava_security_Key_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Encryption.ISecureKey __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Encryption.ISecureKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Security.IKey? p0 = global::Java.Lang.Object.GetObject<global::Java.Security.IKey> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetEncryptionCipher (p0));
 		}
@@ -176,7 +176,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 				// Only the raw handle goes to JNI, so p0 must stay alive until the finally block
 				// runs.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members_com_lanribex_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				var __rm = _members_com_gigya_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Javax.Crypto.Cipher> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
@@ -191,7 +191,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 				// Same marshalling as GetDecryptionCipher. Only the method id differs, and that id
 				// must match the Java signature exactly.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members_com_lanribex_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				var __rm = _members_com_gigya_android_sdk_encryption_ISecureKey.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Javax.Crypto.Cipher> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);

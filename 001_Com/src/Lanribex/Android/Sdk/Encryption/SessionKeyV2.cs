@@ -5,12 +5,12 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Encryption {
+namespace Com.Gigya.Android.Sdk.Encryption {
 	/// <summary>
 	/// Binds the Java SessionKeyV2 class. DoNotGenerateAcw is used because the Java type already
 	/// exists.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/lanribex/android/sdk/encryption/SessionKeyV2", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/gigya/android/sdk/encryption/SessionKeyV2", DoNotGenerateAcw=true)]
 	public class SessionKeyV2 : global::Java.Lang.Object {
 		/// <summary>
 		/// Each read makes a fresh static JNI call. No value is cached on the managed side, so
@@ -81,7 +81,7 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 		/// </summary>
 		static IntPtr n_GetKey (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Encryption.SessionKeyV2 __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Encryption.SessionKeyV2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Encryption.SessionKeyV2 __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Encryption.SessionKeyV2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Key);
 		}
 
@@ -98,6 +98,6 @@ namespace Com.Lanribex.Android.Sdk.Encryption {
 		/// <summary>
 		/// The name must match the Register string, or the isUsed and getKey lookups fail.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/encryption/SessionKeyV2", typeof (SessionKeyV2));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/encryption/SessionKeyV2", typeof (SessionKeyV2));
 	}
 }

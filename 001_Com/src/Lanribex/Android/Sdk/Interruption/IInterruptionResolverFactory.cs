@@ -1,10 +1,10 @@
 using Android.Runtime;
 
 
-namespace Com.Lanribex.Android.Sdk.Interruption
+namespace Com.Gigya.Android.Sdk.Interruption
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']"
-	[Register ("com/lanribex/android/sdk/interruption/IInterruptionResolverFactory", "", "Com.Lanribex.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker")]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gigya.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']"
+	[Register ("com/gigya/android/sdk/interruption/IInterruptionResolverFactory", "", "Com.Gigya.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker")]
 	public partial interface IInterruptionResolverFactory : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
@@ -15,17 +15,17 @@ namespace Com.Lanribex.Android.Sdk.Interruption
 		/// in the .NET binding.
 		/// </summary>
 		bool Enabled {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']/method[@name='isEnabled' and count(parameter)=0]"
-			[Register ("isEnabled", "()Z", "GetIsEnabledHandler:Com.Lanribex.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker, IxdaZa.Android")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']/method[@name='isEnabled' and count(parameter)=0]"
+			[Register ("isEnabled", "()Z", "GetIsEnabledHandler:Com.Gigya.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker, IxdaZa.Android")]
 			get;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']/method[@name='setEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register ("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Lanribex.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker, IxdaZa.Android")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']/method[@name='setEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Gigya.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker, IxdaZa.Android")]
 			set;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']/method[@name='resolve' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiResponse'] and parameter[2][@type='com.lanribex.android.sdk.LanribexLoginCallback']]"
-		[Register ("resolve", "(Lcom/lanribex/android/sdk/api/LanribexApiResponse;Lcom/lanribex/android/sdk/LanribexLoginCallback;)V", "GetResolve_Lcom_lanribex_android_sdk_api_LanribexApiResponse_Lcom_lanribex_android_sdk_LanribexLoginCallback_Handler:Com.Lanribex.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker, IxdaZa.Android")]
-		void Resolve (global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse? p0, global::Com.Lanribex.Android.Sdk.LanribexLoginCallback p1);
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.interruption']/interface[@name='IInterruptionResolverFactory']/method[@name='resolve' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiResponse'] and parameter[2][@type='com.gigya.android.sdk.GigyaLoginCallback']]"
+		[Register ("resolve", "(Lcom/gigya/android/sdk/api/GigyaApiResponse;Lcom/gigya/android/sdk/GigyaLoginCallback;)V", "GetResolve_Lcom_gigya_android_sdk_api_GigyaApiResponse_Lcom_gigya_android_sdk_GigyaLoginCallback_Handler:Com.Gigya.Android.Sdk.Interruption.IInterruptionResolverFactoryInvoker, IxdaZa.Android")]
+		void Resolve (global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse? p0, global::Com.Gigya.Android.Sdk.GigyaLoginCallback p1);
 
 	}
 }

@@ -1,10 +1,10 @@
 using Android.Runtime;
 
 
-namespace Com.Lanribex.Android.Sdk.Interruption
+namespace Com.Gigya.Android.Sdk.Interruption
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.android.sdk.interruption']/interface[@name='IPendingRegistrationResolver']"
-	[Register ("com/lanribex/android/sdk/interruption/IPendingRegistrationResolver", "", "Com.Lanribex.Android.Sdk.Interruption.IPendingRegistrationResolverInvoker")]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gigya.android.sdk.interruption']/interface[@name='IPendingRegistrationResolver']"
+	[Register ("com/gigya/android/sdk/interruption/IPendingRegistrationResolver", "", "Com.Gigya.Android.Sdk.Interruption.IPendingRegistrationResolverInvoker")]
 	public partial interface IPendingRegistrationResolver : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
@@ -14,13 +14,13 @@ namespace Com.Lanribex.Android.Sdk.Interruption
 		/// nullable map of Java objects.
 		/// </summary>
 		string RegToken {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.interruption']/interface[@name='IPendingRegistrationResolver']/method[@name='getRegToken' and count(parameter)=0]"
-			[Register ("getRegToken", "()Ljava/lang/String;", "GetGetRegTokenHandler:Com.Lanribex.Android.Sdk.Interruption.IPendingRegistrationResolverInvoker, IxdaZa.Android")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.interruption']/interface[@name='IPendingRegistrationResolver']/method[@name='getRegToken' and count(parameter)=0]"
+			[Register ("getRegToken", "()Ljava/lang/String;", "GetGetRegTokenHandler:Com.Gigya.Android.Sdk.Interruption.IPendingRegistrationResolverInvoker, IxdaZa.Android")]
 			get;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.interruption']/interface[@name='IPendingRegistrationResolver']/method[@name='setAccount' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
-		[Register ("setAccount", "(Ljava/util/Map;)V", "GetSetAccount_Ljava_util_Map_Handler:Com.Lanribex.Android.Sdk.Interruption.IPendingRegistrationResolverInvoker, IxdaZa.Android")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.interruption']/interface[@name='IPendingRegistrationResolver']/method[@name='setAccount' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
+		[Register ("setAccount", "(Ljava/util/Map;)V", "GetSetAccount_Ljava_util_Map_Handler:Com.Gigya.Android.Sdk.Interruption.IPendingRegistrationResolverInvoker, IxdaZa.Android")]
 		void SetAccount (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? p0);
 
 	}

@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Persistence {
+namespace Com.Gigya.Android.Sdk.Persistence {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/persistence/PersistenceService", DoNotGenerateAcw=true)]
-	public partial class PersistenceService : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/persistence/PersistenceService", DoNotGenerateAcw=true)]
+	public partial class PersistenceService : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService {
 		/// <summary>
 		/// Managed peer of the SDK's Java PersistenceService. DoNotGenerateAcw means no Java
 		/// wrapper class is emitted for this type, because the Java class already exists in the
@@ -78,7 +78,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 		/// </summary>
 		protected PersistenceService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/constructor[@name='PersistenceService' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/constructor[@name='PersistenceService' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public unsafe PersistenceService (global::Android.Content.Context? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -131,7 +131,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 			// References handed to a native callback belong to the calling Java frame and are
 			// freed when it returns. DoNotTransfer keeps the wrapper from taking ownership of
 			// them.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The new local reference becomes the Java return value, and the Java caller owns it.
 			// A null CoreVersion yields IntPtr.Zero, which Java sees as null.
 			return JNIEnv.NewString (__this.CoreVersion);
@@ -149,7 +149,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetCoreVersion_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.CoreVersion = p0;
 		}
@@ -202,7 +202,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetGmid (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Gmid);
 		}
 #pragma warning restore 0169
@@ -218,7 +218,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetGmid_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Gmid = p0;
 		}
@@ -262,7 +262,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static long n_GetGmidRefreshTime (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A primitive return needs no conversion or reference handling, unlike the string
 			// callbacks.
 			return __this.GmidRefreshTime;
@@ -280,7 +280,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetGmidRefreshTime_J (IntPtr jnienv, IntPtr native__this, long p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.GmidRefreshTime = p0;
 		}
 #pragma warning restore 0169
@@ -318,7 +318,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static bool n_IsSessionAvailable (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsSessionAvailable;
 		}
 #pragma warning restore 0169
@@ -348,7 +348,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetPassKeys (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.PassKeys);
 		}
 #pragma warning restore 0169
@@ -378,7 +378,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetPrefs (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ToLocalJniHandle gives the Java caller a new local reference to the wrapped object.
 			// A null Prefs becomes Java null.
 			return JNIEnv.ToLocalJniHandle (__this.Prefs);
@@ -412,7 +412,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetPushToken (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The same ownership rules hold as for the CoreVersion callback: the incoming
 			// references stay with Java, and the returned string is a new local reference.
 			return JNIEnv.NewString (__this.PushToken);
@@ -430,7 +430,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetPushToken_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.PushToken = p0;
 		}
@@ -472,7 +472,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetSession (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Session);
 		}
 #pragma warning restore 0169
@@ -488,7 +488,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetSession_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Session = p0;
 		}
@@ -530,7 +530,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetSessionEncryptionType (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.SessionEncryptionType);
 		}
 #pragma warning restore 0169
@@ -546,7 +546,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetSessionEncryptionType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SessionEncryptionType = p0;
 		}
@@ -588,7 +588,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static long n_GetSessionExpiration (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.SessionExpiration;
 		}
 #pragma warning restore 0169
@@ -604,7 +604,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetSessionExpiration_J (IntPtr jnienv, IntPtr native__this, long p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SessionExpiration = p0;
 		}
 #pragma warning restore 0169
@@ -641,7 +641,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetSocialProviders (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Whatever ICollection an override returns is turned into a Java Set handle for the
 			// caller. A null collection becomes Java null.
 			return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (__this.SocialProviders);
@@ -675,7 +675,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetUcid (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Ucid);
 		}
 #pragma warning restore 0169
@@ -691,7 +691,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetUcid_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Ucid = p0;
 		}
@@ -733,14 +733,14 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_Add_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.Add (p0, p1);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='add' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='add' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
 		[Register ("add", "(Ljava/lang/String;Ljava/lang/Object;)V", "GetAdd_Ljava_lang_String_Ljava_lang_Object_Handler")]
 		public virtual unsafe void Add (string? p0, global::Java.Lang.Object? p1)
 		{
@@ -774,13 +774,13 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_AddSocialProvider_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.AddSocialProvider (p0);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='addSocialProvider' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='addSocialProvider' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("addSocialProvider", "(Ljava/lang/String;)V", "GetAddSocialProvider_Ljava_lang_String_Handler")]
 		public virtual unsafe void AddSocialProvider (string? p0)
 		{
@@ -808,12 +808,12 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_ClearPassKeys (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ClearPassKeys ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='clearPassKeys' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='clearPassKeys' and count(parameter)=0]"
 		[Register ("clearPassKeys", "()V", "GetClearPassKeysHandler")]
 		public virtual unsafe void ClearPassKeys ()
 		{
@@ -835,7 +835,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetLong_Ljava_lang_String_Ljava_lang_Long_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// The returned Long becomes a new local reference owned by the Java caller. A null
@@ -844,7 +844,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='getLong' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Long']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='getLong' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Long']]"
 		[Register ("getLong", "(Ljava/lang/String;Ljava/lang/Long;)Ljava/lang/Long;", "GetGetLong_Ljava_lang_String_Ljava_lang_Long_Handler")]
 		public virtual unsafe global::Java.Lang.Long? GetLong (string? p0, global::Java.Lang.Long? p1)
 		{
@@ -878,7 +878,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetString_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// Both Java arguments are read into managed strings before the override runs. Its
@@ -887,7 +887,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='getString' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='getString' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register ("getString", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetGetString_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe string? GetString (string? p0, string? p1)
 		{
@@ -921,12 +921,12 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_RemoveLegacySession (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveLegacySession ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='removeLegacySession' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='removeLegacySession' and count(parameter)=0]"
 		[Register ("removeLegacySession", "()V", "GetRemoveLegacySessionHandler")]
 		public virtual unsafe void RemoveLegacySession ()
 		{
@@ -948,12 +948,12 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_RemoveSession (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveSession ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='removeSession' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='removeSession' and count(parameter)=0]"
 		[Register ("removeSession", "()V", "GetRemoveSessionHandler")]
 		public virtual unsafe void RemoveSession ()
 		{
@@ -975,12 +975,12 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_RemoveSocialProviders (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveSocialProviders ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='removeSocialProviders' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='removeSocialProviders' and count(parameter)=0]"
 		[Register ("removeSocialProviders", "()V", "GetRemoveSocialProvidersHandler")]
 		public virtual unsafe void RemoveSocialProviders ()
 		{
@@ -1002,13 +1002,13 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SavePassKeys_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.PersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SavePassKeys (p0);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='savePassKeys' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.persistence']/class[@name='PersistenceService']/method[@name='savePassKeys' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("savePassKeys", "(Ljava/lang/String;)V", "GetSavePassKeys_Ljava_lang_String_Handler")]
 		public virtual unsafe void SavePassKeys (string? p0)
 		{
@@ -1031,6 +1031,6 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 		/// call, property, method and callback in this class resolves its Java method IDs through
 		/// this single shared instance.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/persistence/PersistenceService", typeof (PersistenceService));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/persistence/PersistenceService", typeof (PersistenceService));
 	}
 }

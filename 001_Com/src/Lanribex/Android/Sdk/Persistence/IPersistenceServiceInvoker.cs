@@ -5,15 +5,15 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Persistence {
+namespace Com.Gigya.Android.Sdk.Persistence {
 	/// <summary>
 	/// Wraps a Java object that implements IPersistenceService, so managed code can call it through
 	/// the C# interface. DoNotGenerateAcw is set because no Java-side class is produced for this
 	/// wrapper; it only points at existing Java instances. The registered JNI name must match the
 	/// one passed to _members.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/lanribex/android/sdk/persistence/IPersistenceService", DoNotGenerateAcw=true)]
-	internal class IPersistenceServiceInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService {
+	[global::Android.Runtime.RegisterAttribute ("com/gigya/android/sdk/persistence/IPersistenceService", DoNotGenerateAcw=true)]
+	internal class IPersistenceServiceInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService {
 		static Delegate? cb_getCoreVersion_GetCoreVersion_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 			// DoNotTransfer because the JNI caller owns native__this for the duration of the
 			// callback. Taking ownership here would release a reference Java still expects to be
 			// valid. The ! assumes a managed peer always exists for the object Java called on.
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// NewString hands back a new local reference, which becomes the return value. It is
 			// not deleted here, because Java must still receive it when the callback returns.
 			return JNIEnv.NewString (__this.CoreVersion);
@@ -53,7 +53,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetCoreVersion_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The incoming string reference also stays owned by the caller. It is only read, so it
 			// is not deleted here.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -102,7 +102,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetGmid (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Gmid);
 		}
 #pragma warning restore 0169
@@ -118,7 +118,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetGmid_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Gmid = p0!;
 		}
@@ -155,7 +155,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 		/// </summary>
 		static long n_GetGmidRefreshTime (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.GmidRefreshTime;
 		}
 #pragma warning restore 0169
@@ -171,7 +171,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetGmidRefreshTime_J (IntPtr jnienv, IntPtr native__this, long p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A primitive argument has no reference to release, unlike the string setters.
 			__this.GmidRefreshTime = p0;
 		}
@@ -202,7 +202,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static bool n_IsSessionAvailable (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The bool is returned as a JNI boolean, with no reference handling.
 			return __this.IsSessionAvailable;
 		}
@@ -229,7 +229,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetPassKeys (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.PassKeys);
 		}
 #pragma warning restore 0169
@@ -255,7 +255,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetPushToken (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.PushToken);
 		}
 #pragma warning restore 0169
@@ -271,7 +271,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetPushToken_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PushToken = p0!;
 		}
@@ -304,7 +304,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetSession (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Session);
 		}
 #pragma warning restore 0169
@@ -320,7 +320,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetSession_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Session = p0!;
 		}
@@ -353,7 +353,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetSessionEncryptionType (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.SessionEncryptionType);
 		}
 #pragma warning restore 0169
@@ -369,7 +369,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetSessionEncryptionType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SessionEncryptionType = p0!;
 		}
@@ -402,7 +402,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static long n_GetSessionExpiration (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.SessionExpiration;
 		}
 #pragma warning restore 0169
@@ -418,7 +418,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetSessionExpiration_J (IntPtr jnienv, IntPtr native__this, long p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SessionExpiration = p0;
 		}
 #pragma warning restore 0169
@@ -445,7 +445,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetSocialProviders (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Converts whatever collection the implementation returns into a local reference to a
 			// java.util.Set, which becomes the return value for Java.
 			return JavaSet<string>.ToLocalJniHandle (__this.SocialProviders);
@@ -475,7 +475,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetUcid (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Ucid);
 		}
 #pragma warning restore 0169
@@ -491,7 +491,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SetUcid_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Ucid = p0!;
 		}
@@ -524,7 +524,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_Add_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// The ! operators only silence nullable warnings. Java may pass null for the key or
@@ -564,7 +564,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_AddSocialProvider_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A null provider name from Java reaches the managed AddSocialProvider unchanged.
 			__this.AddSocialProvider (p0!);
@@ -596,7 +596,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_ClearPassKeys (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ClearPassKeys ();
 		}
 #pragma warning restore 0169
@@ -618,7 +618,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetLong_Ljava_lang_String_Ljava_lang_Long_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Long? p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// p1 may be null when Java passes no default, and GetLong's own parameter is nullable,
@@ -662,7 +662,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static IntPtr n_GetString_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetString (p0!, p1!));
@@ -700,7 +700,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_RemoveLegacySession (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveLegacySession ();
 		}
 #pragma warning restore 0169
@@ -723,7 +723,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_RemoveSession (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveSession ();
 		}
 #pragma warning restore 0169
@@ -744,7 +744,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_RemoveSocialProviders (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveSocialProviders ();
 		}
 #pragma warning restore 0169
@@ -765,7 +765,7 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 
 		static void n_SavePassKeys_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A null from Java reaches the managed SavePassKeys despite the !.
 			__this.SavePassKeys (p0!);
@@ -830,6 +830,6 @@ namespace Com.Lanribex.Android.Sdk.Persistence {
 		/// The JNI type name here must match the RegisterAttribute string above. Every method
 		/// lookup below is resolved against this class.
 		/// </summary>
-		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/lanribex/android/sdk/persistence/IPersistenceService", typeof (IPersistenceServiceInvoker));
+		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/gigya/android/sdk/persistence/IPersistenceService", typeof (IPersistenceServiceInvoker));
 	}
 }

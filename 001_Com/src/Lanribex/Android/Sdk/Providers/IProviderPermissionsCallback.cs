@@ -3,40 +3,40 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Providers {
+namespace Com.Gigya.Android.Sdk.Providers {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.android.sdk.providers']/interface[@name='IProviderPermissionsCallback']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/providers/IProviderPermissionsCallback", DoNotGenerateAcw=true)]
-	internal class IProviderPermissionsCallbackInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Providers.IProviderPermissionsCallback {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gigya.android.sdk.providers']/interface[@name='IProviderPermissionsCallback']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/providers/IProviderPermissionsCallback", DoNotGenerateAcw=true)]
+	internal class IProviderPermissionsCallbackInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Providers.IProviderPermissionsCallback {
 		/// <summary>
 		/// Forwards permission-request outcomes to a Java callback: granted, declined with a list,
 		/// cancelled, failed with a message, or no access. Method names and signatures must match
 		/// the Java interface exactly.
 		/// </summary>
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback = new XAPeerMembers ("com/lanribex/android/sdk/providers/IProviderPermissionsCallback", typeof (IProviderPermissionsCallbackInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_providers_IProviderPermissionsCallback = new XAPeerMembers ("com/gigya/android/sdk/providers/IProviderPermissionsCallback", typeof (IProviderPermissionsCallbackInvoker));
 
 		static IntPtr java_class_ref {
 			get {
-				return _members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.JniPeerType.PeerReference.Handle;
+				return _members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.JniPeerType.PeerReference.Handle;
 			}
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback; }
+			get { return _members_com_gigya_android_sdk_providers_IProviderPermissionsCallback; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.ManagedPeerType; }
 		}
 
 		/// <summary>
@@ -66,14 +66,14 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 		/// </summary>
 		static void n_Cancelled (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Cancelled ();
 		}
 #pragma warning restore 0169
 
 		public unsafe void Cancelled ()
 		{
-			_members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("cancelled.()V", this, null);
+			_members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("cancelled.()V", this, null);
 		}
 
 		static Delegate? cb_declined_Declined_Ljava_util_List_;
@@ -87,7 +87,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static void n_Declined_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The list handle is wrapped without taking ownership; a null handle yields a null
 			// list.
 			global::System.Collections.Generic.IList<string>? p0 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -103,7 +103,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				_members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("declined.(Ljava/util/List;)V", this, __args);
+				_members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("declined.(Ljava/util/List;)V", this, __args);
 			} finally {
 				// Keeps the managed list alive until declined returns, so it is not collected
 				// while the Java call runs.
@@ -123,7 +123,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static void n_Failed_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null message from Java becomes a null string.
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Failed (p0);
@@ -137,7 +137,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				_members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("failed.(Ljava/lang/String;)V", this, __args);
+				_members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("failed.(Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -154,7 +154,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static void n_Granted (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Granted ();
 		}
 #pragma warning restore 0169
@@ -162,7 +162,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 		public unsafe void Granted ()
 		{
 			// Granted takes no arguments, so no argument buffer is passed.
-			_members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("granted.()V", this, null);
+			_members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("granted.()V", this, null);
 		}
 
 		static Delegate? cb_noAccess_NoAccess_V;
@@ -176,14 +176,14 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static void n_NoAccess (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.IProviderPermissionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.NoAccess ();
 		}
 #pragma warning restore 0169
 
 		public unsafe void NoAccess ()
 		{
-			_members_com_lanribex_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("noAccess.()V", this, null);
+			_members_com_gigya_android_sdk_providers_IProviderPermissionsCallback.InstanceMethods.InvokeAbstractVoidMethod ("noAccess.()V", this, null);
 		}
 
 	}

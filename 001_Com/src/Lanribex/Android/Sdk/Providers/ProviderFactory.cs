@@ -2,17 +2,17 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Providers {
+namespace Com.Gigya.Android.Sdk.Providers {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.providers']/class[@name='ProviderFactory']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/providers/ProviderFactory", DoNotGenerateAcw=true)]
-	public class ProviderFactory : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Providers.IProviderFactory {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.providers']/class[@name='ProviderFactory']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/providers/ProviderFactory", DoNotGenerateAcw=true)]
+	public class ProviderFactory : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Providers.IProviderFactory {
 
 		/// <summary>
 		/// The JNI class name must match the Register attribute on this class. Every field and
 		/// method lookup below is resolved against it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/providers/ProviderFactory", typeof (ProviderFactory));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/providers/ProviderFactory", typeof (ProviderFactory));
 
 		/// <summary>
 		/// This hides the base class member and gives the raw handle of the Java class.
@@ -49,10 +49,10 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 		/// </summary>
 		protected ProviderFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Register (".ctor", "(Lcom/lanribex/android/sdk/containers/IoCContainer;Landroid/content/Context;Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/persistence/IPersistenceService;)V", "")]
-		public unsafe ProviderFactory (global::Com.Lanribex.Android.Sdk.Containers.IoCContainer? p0, global::Android.Content.Context? p1, global::Com.Lanribex.Android.Sdk.Config? p2, global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService? p3) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		[Register (".ctor", "(Lcom/gigya/android/sdk/containers/IoCContainer;Landroid/content/Context;Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/persistence/IPersistenceService;)V", "")]
+		public unsafe ProviderFactory (global::Com.Gigya.Android.Sdk.Containers.IoCContainer? p0, global::Android.Content.Context? p1, global::Com.Gigya.Android.Sdk.Config? p2, global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService? p3) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			const string __id = "(Lcom/lanribex/android/sdk/containers/IoCContainer;Landroid/content/Context;Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/persistence/IPersistenceService;)V";
+			const string __id = "(Lcom/gigya/android/sdk/containers/IoCContainer;Landroid/content/Context;Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/persistence/IPersistenceService;)V";
 
 			// If this object already has a Java handle, construction ends here, so a second Java
 			// instance is never created and bound to it.
@@ -105,7 +105,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 		{
 			// DoNotTransfer is used because these references belong to the calling Java frame. The
 			// wrapper must not free them.
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var __ret = __this.GetProviderWrapper (p0);
 			// Java gets a new local reference to the result. A null result is returned as a null
@@ -114,8 +114,8 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 		}
 #pragma warning restore 0169
 
-		[Register ("getProviderWrapper", "(Ljava/lang/String;)Lcom/lanribex/android/sdk/providers/external/ProviderWrapper;", "GetGetProviderWrapper_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Providers.External.ProviderWrapper? GetProviderWrapper (string? p0)
+		[Register ("getProviderWrapper", "(Ljava/lang/String;)Lcom/gigya/android/sdk/providers/external/ProviderWrapper;", "GetGetProviderWrapper_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Providers.External.ProviderWrapper? GetProviderWrapper (string? p0)
 		{
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
@@ -123,10 +123,10 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 				__args [0] = new JniArgumentValue (native_p0);
 				// The "name.signature" key must match the Java method exactly. A mismatch is only
 				// found when the call runs.
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getProviderWrapper.(Ljava/lang/String;)Lcom/lanribex/android/sdk/providers/external/ProviderWrapper;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getProviderWrapper.(Ljava/lang/String;)Lcom/gigya/android/sdk/providers/external/ProviderWrapper;", this, __args);
 				// TransferLocalRef makes the wrapper own and free the returned local reference. A
 				// null result gives null.
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ProviderWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ProviderWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The string's local reference is released even if the Java method throws. This
 				// keeps the local reference table from filling up on repeated calls.
@@ -134,7 +134,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.providers']/class[@name='ProviderFactory']/field[@name='externalProviderPath']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.providers']/class[@name='ProviderFactory']/field[@name='externalProviderPath']"
 		[Register ("externalProviderPath")]
 		public string? ExternalProviderPath {
 			get {
@@ -168,7 +168,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static bool n_IsExternalProvider_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A boolean result needs no handle conversion and is returned to Java as it is.
 			bool __ret = __this.IsExternalProvider (p0);
@@ -200,7 +200,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static void n_LogoutFromUsedSocialProviders (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.LogoutFromUsedSocialProviders ();
 		}
 #pragma warning restore 0169
@@ -212,29 +212,29 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("logoutFromUsedSocialProviders.()V", this, null);
 		}
 		
-		static Delegate cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_;
+		static Delegate cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_;
 #pragma warning disable 0169
-		static Delegate GetProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_Handler ()
+		static Delegate GetProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_Handler ()
 		{
-			if (cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_ == null)
-				cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_ProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_);
-			return cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_;
+			if (cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_ == null)
+				cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_ProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_);
+			return cb_providerFor_ProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_;
 		}
 
-		static IntPtr n_ProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_ProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The callback handle is mapped back to its managed wrapper. It is null when Java
 			// passed null.
-			global::Com.Lanribex.Android.Sdk.Providers.Provider.IProviderCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.Provider.IProviderCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Gigya.Android.Sdk.Providers.Provider.IProviderCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.Provider.IProviderCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			var __ret = __this.ProviderFor (p0, p1);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		[Register ("providerFor", "(Ljava/lang/String;Lcom/lanribex/android/sdk/providers/provider/ProviderCallback;)Lcom/lanribex/android/sdk/providers/provider/Provider;", "GetProviderFor_Ljava_lang_String_Lcom_lanribex_android_sdk_providers_provider_ProviderCallback_Handler")]
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Providers.Provider.Provider? ProviderFor (string? p0, global::Com.Lanribex.Android.Sdk.Providers.Provider.IProviderCallback? p1)
+		[Register ("providerFor", "(Ljava/lang/String;Lcom/gigya/android/sdk/providers/provider/ProviderCallback;)Lcom/gigya/android/sdk/providers/provider/Provider;", "GetProviderFor_Ljava_lang_String_Lcom_gigya_android_sdk_providers_provider_ProviderCallback_Handler")]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Providers.Provider.Provider? ProviderFor (string? p0, global::Com.Gigya.Android.Sdk.Providers.Provider.IProviderCallback? p1)
 		{
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
@@ -243,8 +243,8 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 				// The cast means any IProviderCallback passed here must also derive from
 				// Java.Lang.Object. Otherwise it throws InvalidCastException before the call.
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("providerFor.(Ljava/lang/String;Lcom/lanribex/android/sdk/providers/provider/ProviderCallback;)Lcom/lanribex/android/sdk/providers/provider/Provider;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.Provider.Provider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("providerFor.(Ljava/lang/String;Lcom/gigya/android/sdk/providers/provider/ProviderCallback;)Lcom/gigya/android/sdk/providers/provider/Provider;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.Provider.Provider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				// Only the callback's handle was passed, so the callback must stay reachable until
@@ -264,7 +264,7 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static void n_SetExternalProvidersPath_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetExternalProvidersPath (p0);
 		}
@@ -294,22 +294,22 @@ namespace Com.Lanribex.Android.Sdk.Providers {
 
 		static IntPtr n_UsedProviderFor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Providers.ProviderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var __ret = __this.UsedProviderFor (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		[Register ("usedProviderFor", "(Ljava/lang/String;)Lcom/lanribex/android/sdk/providers/provider/Provider;", "GetUsedProviderFor_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Providers.Provider.Provider? UsedProviderFor (string? p0)
+		[Register ("usedProviderFor", "(Ljava/lang/String;)Lcom/gigya/android/sdk/providers/provider/Provider;", "GetUsedProviderFor_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Providers.Provider.Provider? UsedProviderFor (string? p0)
 		{
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("usedProviderFor.(Ljava/lang/String;)Lcom/lanribex/android/sdk/providers/provider/Provider;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.Provider.Provider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("usedProviderFor.(Ljava/lang/String;)Lcom/gigya/android/sdk/providers/provider/Provider;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.Provider.Provider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

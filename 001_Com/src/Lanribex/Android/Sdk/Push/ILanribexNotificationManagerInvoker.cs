@@ -2,40 +2,40 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Push {
+namespace Com.Gigya.Android.Sdk.Push {
 	/// <summary>
-	/// Wraps a Java object that implements ILanribexNotificationManager so managed code can call it
+	/// Wraps a Java object that implements IGigyaNotificationManager so managed code can call it
 	/// through the interface. No Android callable wrapper is generated, since the implementation
 	/// lives on the Java side.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/push/ILanribexNotificationManager", DoNotGenerateAcw=true)]
-	internal class ILanribexNotificationManagerInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Push.ILanribexNotificationManager {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/push/IGigyaNotificationManager", DoNotGenerateAcw=true)]
+	internal class IGigyaNotificationManagerInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Push.IGigyaNotificationManager {
 		static IntPtr java_class_ref {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexNotificationManager.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaNotificationManager.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexNotificationManager; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaNotificationManager; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexNotificationManager.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaNotificationManager.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexNotificationManager.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaNotificationManager.ManagedPeerType; }
 		}
 
 		/// <summary>
 		/// The base class takes over or copies the handle as transfer says.
 		/// </summary>
-		public ILanribexNotificationManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public IGigyaNotificationManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		/// </summary>
 		static void n_CreateNotificationChannelIfNeeded_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexNotificationManager __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexNotificationManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaNotificationManager __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaNotificationManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -86,7 +86,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 				__args [3] = new JniArgumentValue (native_p3);
 				// This is an abstract invoke, so dispatch goes to whichever Java class implements
 				// the interface.
-				_members_com_lanribex_android_sdk_push_ILanribexNotificationManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_push_IGigyaNotificationManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -108,7 +108,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 
 		static IntPtr n_GetDeviceInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexNotificationManager __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexNotificationManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaNotificationManager __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaNotificationManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The new local reference becomes the return value to Java, which releases it with the
 			// call frame.
@@ -123,7 +123,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members_com_lanribex_android_sdk_push_ILanribexNotificationManager.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				var __rm = _members_com_gigya_android_sdk_push_IGigyaNotificationManager.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// TransferLocalRef lets GetString delete the returned local reference once it has
 				// read it.
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -143,7 +143,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 
 		static void n_NotifyWith_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexNotificationManager __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexNotificationManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaNotificationManager __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaNotificationManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -168,7 +168,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
 				__args [3] = new JniArgumentValue (native_p3);
-				_members_com_lanribex_android_sdk_push_ILanribexNotificationManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_push_IGigyaNotificationManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -181,7 +181,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		/// The JNI type name must match the Java interface path, because every method id above
 		/// resolves against it.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members_com_lanribex_android_sdk_push_ILanribexNotificationManager = new XAPeerMembers ("com/lanribex/android/sdk/push/ILanribexNotificationManager", typeof (ILanribexNotificationManagerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members_com_gigya_android_sdk_push_IGigyaNotificationManager = new XAPeerMembers ("com/gigya/android/sdk/push/IGigyaNotificationManager", typeof (IGigyaNotificationManagerInvoker));
 
 	}
 }

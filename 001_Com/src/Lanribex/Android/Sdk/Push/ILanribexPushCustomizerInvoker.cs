@@ -2,36 +2,36 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Push {
+namespace Com.Gigya.Android.Sdk.Push {
 	/// <summary>
-	/// Wraps a Java ILanribexPushCustomizer for managed callers. Every property read calls through
+	/// Wraps a Java IGigyaPushCustomizer for managed callers. Every property read calls through
 	/// to Java, and nothing is cached here.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/push/ILanribexPushCustomizer", DoNotGenerateAcw=true)]
-	internal class ILanribexPushCustomizerInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/push/IGigyaPushCustomizer", DoNotGenerateAcw=true)]
+	internal class IGigyaPushCustomizerInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer {
 		static IntPtr java_class_ref {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaPushCustomizer.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaPushCustomizer; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaPushCustomizer.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_push_IGigyaPushCustomizer.ManagedPeerType; }
 		}
 
-		public ILanribexPushCustomizerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public IGigyaPushCustomizerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		/// </summary>
 		static int n_GetApproveActionIcon (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ApproveActionIcon;
 		}
 #pragma warning restore 0169
@@ -60,7 +60,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 			get {
 				const string __id = "getApproveActionIcon.()I";
 				// The getter takes no parameters, so the argument pointer is null.
-				var __rm = _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_push_IGigyaPushCustomizer.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				return __rm;
 			}
 		}
@@ -76,7 +76,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 
 		static IntPtr n_GetCustomActionActivity (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a new local reference, which Java releases with the call frame.
 			return JNIEnv.ToLocalJniHandle (__this.CustomActionActivity);
 		}
@@ -85,7 +85,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		public unsafe global::Java.Lang.Class? CustomActionActivity {
 			get {
 				const string __id = "getCustomActionActivity.()Ljava/lang/Class;";
-				var __rm = _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_push_IGigyaPushCustomizer.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// TransferLocalRef hands the returned reference to the wrapper, so it is not
 				// deleted here. A Java null gives a null Class.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -103,7 +103,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 
 		static int n_GetDenyActionIcon (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.DenyActionIcon;
 		}
 #pragma warning restore 0169
@@ -111,7 +111,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		public unsafe int DenyActionIcon {
 			get {
 				const string __id = "getDenyActionIcon.()I";
-				var __rm = _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_push_IGigyaPushCustomizer.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				return __rm;
 			}
 		}
@@ -127,7 +127,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 
 		static int n_GetSmallIcon (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.SmallIcon;
 		}
 #pragma warning restore 0169
@@ -135,7 +135,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		public unsafe int SmallIcon {
 			get {
 				const string __id = "getSmallIcon.()I";
-				var __rm = _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_push_IGigyaPushCustomizer.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				return __rm;
 			}
 		}
@@ -144,7 +144,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		/// The JNI type name must match the Java interface path, because all the getter ids resolve
 		/// against it.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members_com_lanribex_android_sdk_push_ILanribexPushCustomizer = new XAPeerMembers ("com/lanribex/android/sdk/push/ILanribexPushCustomizer", typeof (ILanribexPushCustomizerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members_com_gigya_android_sdk_push_IGigyaPushCustomizer = new XAPeerMembers ("com/gigya/android/sdk/push/IGigyaPushCustomizer", typeof (IGigyaPushCustomizerInvoker));
 
 	}
 }

@@ -3,33 +3,33 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Push {
+namespace Com.Gigya.Android.Sdk.Push {
 	/// <summary>
 	/// Wraps a Java IRemoteMessageHandler. Managed calls go out to Java, and the n_ methods carry
 	/// calls from Java back to a managed implementation.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/push/IRemoteMessageHandler", DoNotGenerateAcw=true)]
-	internal class IRemoteMessageHandlerInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Push.IRemoteMessageHandler {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/push/IRemoteMessageHandler", DoNotGenerateAcw=true)]
+	internal class IRemoteMessageHandlerInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Push.IRemoteMessageHandler {
 		static IntPtr java_class_ref {
-			get { return _members_com_lanribex_android_sdk_push_IRemoteMessageHandler.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_push_IRemoteMessageHandler.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_push_IRemoteMessageHandler; }
+			get { return _members_com_gigya_android_sdk_push_IRemoteMessageHandler; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_push_IRemoteMessageHandler.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_push_IRemoteMessageHandler.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_push_IRemoteMessageHandler.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_push_IRemoteMessageHandler.ManagedPeerType; }
 		}
 
 		public IRemoteMessageHandlerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -46,7 +46,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 
 		static void n_HandleRemoteMessage_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.IRemoteMessageHandler __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.IRemoteMessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IRemoteMessageHandler __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IRemoteMessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The caller's frame owns the map reference, so it is wrapped with DoNotTransfer.
 			IDictionary<string, string>? p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.HandleRemoteMessage (p0!);
@@ -63,7 +63,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				_members_com_lanribex_android_sdk_push_IRemoteMessageHandler.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_push_IRemoteMessageHandler.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				// Keeps the dictionary alive until Java returns.
@@ -71,33 +71,33 @@ namespace Com.Lanribex.Android.Sdk.Push {
 			}
 		}
 
-		static Delegate? cb_setPushCustomizer_SetPushCustomizer_Lcom_lanribex_android_sdk_push_ILanribexPushCustomizer__V;
+		static Delegate? cb_setPushCustomizer_SetPushCustomizer_Lcom_gigya_android_sdk_push_IGigyaPushCustomizer__V;
 #pragma warning disable 0169
-		static Delegate GetSetPushCustomizer_Lcom_lanribex_android_sdk_push_ILanribexPushCustomizer_Handler ()
+		static Delegate GetSetPushCustomizer_Lcom_gigya_android_sdk_push_IGigyaPushCustomizer_Handler ()
 		{
-			if (cb_setPushCustomizer_SetPushCustomizer_Lcom_lanribex_android_sdk_push_ILanribexPushCustomizer__V == null)
-				cb_setPushCustomizer_SetPushCustomizer_Lcom_lanribex_android_sdk_push_ILanribexPushCustomizer__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetPushCustomizer_Lcom_lanribex_android_sdk_push_ILanribexPushCustomizer_);
-			return cb_setPushCustomizer_SetPushCustomizer_Lcom_lanribex_android_sdk_push_ILanribexPushCustomizer__V;
+			if (cb_setPushCustomizer_SetPushCustomizer_Lcom_gigya_android_sdk_push_IGigyaPushCustomizer__V == null)
+				cb_setPushCustomizer_SetPushCustomizer_Lcom_gigya_android_sdk_push_IGigyaPushCustomizer__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetPushCustomizer_Lcom_gigya_android_sdk_push_IGigyaPushCustomizer_);
+			return cb_setPushCustomizer_SetPushCustomizer_Lcom_gigya_android_sdk_push_IGigyaPushCustomizer__V;
 		}
 
-		static void n_SetPushCustomizer_Lcom_lanribex_android_sdk_push_ILanribexPushCustomizer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetPushCustomizer_Lcom_gigya_android_sdk_push_IGigyaPushCustomizer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Push.IRemoteMessageHandler __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.IRemoteMessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IRemoteMessageHandler __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IRemoteMessageHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetPushCustomizer (p0!);
 		}
 #pragma warning restore 0169
 
-		public unsafe void SetPushCustomizer (global::Com.Lanribex.Android.Sdk.Push.ILanribexPushCustomizer? p0)
+		public unsafe void SetPushCustomizer (global::Com.Gigya.Android.Sdk.Push.IGigyaPushCustomizer? p0)
 		{
-			const string __id = "setPushCustomizer.(Lcom/lanribex/android/sdk/push/ILanribexPushCustomizer;)V";
+			const string __id = "setPushCustomizer.(Lcom/gigya/android/sdk/push/IGigyaPushCustomizer;)V";
 			// No local reference is created here, so the finally block only keeps the customizer
 			// alive for the length of the call.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null customizer is passed as a Java null.
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0)?.Handle ?? IntPtr.Zero);
-				_members_com_lanribex_android_sdk_push_IRemoteMessageHandler.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_push_IRemoteMessageHandler.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -107,7 +107,7 @@ namespace Com.Lanribex.Android.Sdk.Push {
 		/// The JNI type name must match the Java interface path, because both method ids resolve
 		/// against it.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members_com_lanribex_android_sdk_push_IRemoteMessageHandler = new XAPeerMembers ("com/lanribex/android/sdk/push/IRemoteMessageHandler", typeof (IRemoteMessageHandlerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members_com_gigya_android_sdk_push_IRemoteMessageHandler = new XAPeerMembers ("com/gigya/android/sdk/push/IRemoteMessageHandler", typeof (IRemoteMessageHandlerInvoker));
 
 	}
 }

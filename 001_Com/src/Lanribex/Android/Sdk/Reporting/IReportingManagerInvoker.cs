@@ -2,16 +2,16 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Reporting
+namespace Com.Gigya.Android.Sdk.Reporting
 {
 	/// <summary>
 	/// Wraps a Java object that implements the interface and forwards each call to Java. The
 	/// registered path must match the Java interface.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/reporting/IReportingManager", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/reporting/IReportingManager", DoNotGenerateAcw=true)]
 	internal class IReportingManagerInvoker : global::Java.Lang.Object, IReportingManager {
 
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_reporting_IReportingManager = new XAPeerMembers ("com/lanribex/android/sdk/reporting/IReportingManager", typeof (IReportingManagerInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_reporting_IReportingManager = new XAPeerMembers ("com/gigya/android/sdk/reporting/IReportingManager", typeof (IReportingManagerInvoker));
 
 		/// <summary>
 		/// Kept in a static so the marshaling delegate stays reachable as long as Java may call the
@@ -32,7 +32,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 		/// </summary>
 		static void n_Error_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Reporting.IReportingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Reporting.IReportingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -57,7 +57,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 				__args [2] = new JniArgumentValue (native_p2);
 				// Interface methods have no body to call non-virtually, so this always dispatches
 				// through the Java object.
-				_members_com_lanribex_android_sdk_reporting_IReportingManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_reporting_IReportingManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// These run even when the Java call throws, so no local reference outlives the
 				// call.
@@ -78,7 +78,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 
 		static void n_Info_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Reporting.IReportingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Reporting.IReportingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// A Java null map becomes null and is passed on as is.
@@ -99,7 +99,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
-				_members_com_lanribex_android_sdk_reporting_IReportingManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_reporting_IReportingManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -111,28 +111,28 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 		}
 
 		static IntPtr java_class_ref {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingManager.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingManager.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Field, property, and method rarely used.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingManager; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingManager; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Field, property, and method rarely used.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingManager.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingManager.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Field, property, and method rarely used.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingManager.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingManager.ManagedPeerType; }
 		}
 
 		public IReportingManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}

@@ -2,16 +2,16 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Reporting
+namespace Com.Gigya.Android.Sdk.Reporting
 {
 	/// <summary>
 	/// Wraps a Java object that implements the interface and forwards each member to Java. The
 	/// registered path must match the Java interface.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/reporting/IReportingService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/reporting/IReportingService", DoNotGenerateAcw=true)]
 	internal class IReportingServiceInvoker : global::Java.Lang.Object, IReportingService {
 
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_reporting_IReportingService = new XAPeerMembers ("com/lanribex/android/sdk/reporting/IReportingService", typeof (IReportingServiceInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_reporting_IReportingService = new XAPeerMembers ("com/gigya/android/sdk/reporting/IReportingService", typeof (IReportingServiceInvoker));
 
 		/// <summary>
 		/// Kept in a static so the delegate stays reachable while Java holds the native method
@@ -31,7 +31,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 		/// </summary>
 		static bool n_IsActive (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Reporting.IReportingService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Reporting.IReportingService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsActive;
 		}
 #pragma warning restore 0169
@@ -49,7 +49,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 		{
 			// The arguments are borrowed references, so DoNotTransfer leaves their release to JNI.
 			// Java nulls arrive as null.
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Reporting.IReportingService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Reporting.IReportingService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, Java.Lang.Object>? p2 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -71,34 +71,34 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 		/// </summary>
 		static void n_SetErrorReporting_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Reporting.IReportingService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Reporting.IReportingService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetErrorReporting (p0);
 		}
 #pragma warning restore 0169
 
 		static IntPtr java_class_ref {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingService.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingService.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Field, property, and method rarely used.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingService; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingService; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Field, property, and method rarely used.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingService.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingService.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Field, property, and method rarely used.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_reporting_IReportingService.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_reporting_IReportingService.ManagedPeerType; }
 		}
 
 		public IReportingServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -109,7 +109,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 		public unsafe bool IsActive {
 			get {
 				const string __id = "isActive.()Z";
-				return _members_com_lanribex_android_sdk_reporting_IReportingService.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				return _members_com_gigya_android_sdk_reporting_IReportingService.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
-				_members_com_lanribex_android_sdk_reporting_IReportingService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_reporting_IReportingService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Runs even when the Java call throws, so none of the three local references is
 				// left behind.
@@ -147,7 +147,7 @@ namespace Com.Lanribex.Android.Sdk.Reporting
 			const string __id = "setErrorReporting.(Z)V";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			_members_com_lanribex_android_sdk_reporting_IReportingService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			_members_com_gigya_android_sdk_reporting_IReportingService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 	}
 }

@@ -3,12 +3,12 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Schema
+namespace Com.Gigya.Android.Sdk.Schema
 {
     /// <summary>
-    /// C# binding for Java class com.lanribex.android.sdk.schema.DataSchema
+    /// C# binding for Java class com.gigya.android.sdk.schema.DataSchema
     /// </summary>
-    [global::Android.Runtime.Register("com/lanribex/android/sdk/schema/DataSchema", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/gigya/android/sdk/schema/DataSchema", DoNotGenerateAcw = true)]
     public class DataSchema : global::Java.Lang.Object
     {
         /// <summary>
@@ -157,6 +157,6 @@ namespace Com.Lanribex.Android.Sdk.Schema
         /// Every field access and constructor call resolves through this JNI class path, so it must
         /// match the Java class name.
         /// </summary>
-        static readonly JniPeerMembers _members = new XAPeerMembers("com/lanribex/android/sdk/schema/DataSchema", typeof(DataSchema));
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/gigya/android/sdk/schema/DataSchema", typeof(DataSchema));
     }
 }

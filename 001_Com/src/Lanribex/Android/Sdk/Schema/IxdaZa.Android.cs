@@ -2,32 +2,32 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Schema {
+namespace Com.Gigya.Android.Sdk.Schema {
 #pragma warning disable 1591
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema']"
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/LanribexSchema", DoNotGenerateAcw=true)]
-		public partial class LanribexSchema : global::Java.Lang.Object {
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema']"
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/GigyaSchema", DoNotGenerateAcw=true)]
+		public partial class GigyaSchema : global::Java.Lang.Object {
 
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema']/field[@name='dataSchema']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema']/field[@name='dataSchema']"
 			[global::Android.Runtime.Register ("dataSchema")]
-			public global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexDataSchema? DataSchema {
+			public global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaDataSchema? DataSchema {
 				get {
 					// The key is the Java field name, a dot, then its JNI type signature; both
 					// must match the Java class exactly or the field lookup fails at run time.
-					var __v = _members.InstanceFields.GetObjectValue ("dataSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexDataSchema;", this);
+					var __v = _members.InstanceFields.GetObjectValue ("dataSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaDataSchema;", this);
 					// TransferLocalRef hands the local reference from the field read to the
 					// wrapper, which releases it, so the reference must not be deleted again here.
 					// A null Java field gives a null result.
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexDataSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaDataSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					// ToLocalJniHandle creates a fresh local reference for the value, or a zero
 					// handle when value is null, which stores null in the Java field.
 					var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("dataSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexDataSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("dataSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaDataSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
 					} finally {
 						// The Java field keeps its own reference to the object once set, so the
 						// local reference is always released, even if SetValue throws; skipping
@@ -37,51 +37,51 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema']/field[@name='preferencesSchema']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema']/field[@name='preferencesSchema']"
 			[global::Android.Runtime.Register ("preferencesSchema")]
-			public global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexPreferencesSchema? PreferencesSchema {
+			public global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaPreferencesSchema? PreferencesSchema {
 				get {
-					var __v = _members.InstanceFields.GetObjectValue ("preferencesSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexPreferencesSchema;", this);
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexPreferencesSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+					var __v = _members.InstanceFields.GetObjectValue ("preferencesSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaPreferencesSchema;", this);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaPreferencesSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("preferencesSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexPreferencesSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("preferencesSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaPreferencesSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema']/field[@name='profileSchema']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema']/field[@name='profileSchema']"
 			[global::Android.Runtime.Register ("profileSchema")]
-			public global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexProfileSchema? ProfileSchema {
+			public global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaProfileSchema? ProfileSchema {
 				get {
-					var __v = _members.InstanceFields.GetObjectValue ("profileSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexProfileSchema;", this);
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexProfileSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+					var __v = _members.InstanceFields.GetObjectValue ("profileSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaProfileSchema;", this);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaProfileSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("profileSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexProfileSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("profileSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaProfileSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema']/field[@name='subscriptionsSchema']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema']/field[@name='subscriptionsSchema']"
 			[global::Android.Runtime.Register ("subscriptionsSchema")]
-			public global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexSubscriptionSchema? SubscriptionsSchema {
+			public global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaSubscriptionSchema? SubscriptionsSchema {
 				get {
-					var __v = _members.InstanceFields.GetObjectValue ("subscriptionsSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexSubscriptionSchema;", this);
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Schema.LanribexSchema.LanribexSubscriptionSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+					var __v = _members.InstanceFields.GetObjectValue ("subscriptionsSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaSubscriptionSchema;", this);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Schema.GigyaSchema.GigyaSubscriptionSchema> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("subscriptionsSchema.Lcom/lanribex/android/sdk/schema/LanribexSchema$LanribexSubscriptionSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("subscriptionsSchema.Lcom/gigya/android/sdk/schema/GigyaSchema$GigyaSubscriptionSchema;", this, new global::Java.Interop.JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -122,11 +122,11 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 			/// Used by the runtime to wrap an existing Java object; transfer says whether this
 			/// wrapper takes over the given reference or only copies it.
 			/// </summary>
-			protected LanribexSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+			protected GigyaSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema']/constructor[@name='LanribexSchema' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema']/constructor[@name='GigyaSchema' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public unsafe LanribexSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe GigyaSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A handle that is already set means the peer was created by another path, such as
 				// a subclass constructor or activation from Java, so creating a second Java object
@@ -152,14 +152,14 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 			/// between outer and inner names. Every field and constructor call above resolves
 			/// through this object.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/LanribexSchema", typeof (LanribexSchema));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/GigyaSchema", typeof (GigyaSchema));
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexDataSchema']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexDataSchema", DoNotGenerateAcw=true)]
-			public partial class LanribexDataSchema : global::Java.Lang.Object {
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaDataSchema']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/GigyaSchema$GigyaDataSchema", DoNotGenerateAcw=true)]
+			public partial class GigyaDataSchema : global::Java.Lang.Object {
 
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexDataSchema']/field[@name='dynamicSchema']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaDataSchema']/field[@name='dynamicSchema']"
 				[global::Android.Runtime.Register ("dynamicSchema")]
 				public bool DynamicSchema {
 					get {
@@ -172,7 +172,7 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexDataSchema']/field[@name='fields']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaDataSchema']/field[@name='fields']"
 				[global::Android.Runtime.Register ("fields")]
 				public global::System.Collections.IDictionary? Fields {
 					get {
@@ -220,11 +220,11 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					get { return _members.ManagedPeerType; }
 				}
 
-				protected LanribexDataSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+				protected GigyaDataSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexDataSchema']/constructor[@name='LanribexSchema.LanribexDataSchema' and count(parameter)=0]"
+				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaDataSchema']/constructor[@name='GigyaSchema.GigyaDataSchema' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public unsafe LanribexDataSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe GigyaDataSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// Skips creating a new Java object when a peer handle is already attached.
 					if (Handle != IntPtr.Zero)
@@ -241,18 +241,18 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 				/// <summary>
-				/// The '$' in the name marks the Java nested class LanribexDataSchema inside
-				/// LanribexSchema.
+				/// The '$' in the name marks the Java nested class GigyaDataSchema inside
+				/// GigyaSchema.
 				/// </summary>
-				static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexDataSchema", typeof (LanribexDataSchema));
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/GigyaSchema$GigyaDataSchema", typeof (GigyaDataSchema));
 			}
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexPreferencesSchema']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexPreferencesSchema", DoNotGenerateAcw=true)]
-			public partial class LanribexPreferencesSchema : global::Java.Lang.Object {
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaPreferencesSchema']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/GigyaSchema$GigyaPreferencesSchema", DoNotGenerateAcw=true)]
+			public partial class GigyaPreferencesSchema : global::Java.Lang.Object {
 
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexPreferencesSchema']/field[@name='dynamicSchema']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaPreferencesSchema']/field[@name='dynamicSchema']"
 				[global::Android.Runtime.Register ("dynamicSchema")]
 				public bool DynamicSchema {
 					get {
@@ -263,7 +263,7 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexPreferencesSchema']/field[@name='fields']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaPreferencesSchema']/field[@name='fields']"
 				[global::Android.Runtime.Register ("fields")]
 				public global::System.Collections.IDictionary? Fields {
 					get {
@@ -307,11 +307,11 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					get { return _members.ManagedPeerType; }
 				}
 
-				protected LanribexPreferencesSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+				protected GigyaPreferencesSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexPreferencesSchema']/constructor[@name='LanribexSchema.LanribexPreferencesSchema' and count(parameter)=0]"
+				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaPreferencesSchema']/constructor[@name='GigyaSchema.GigyaPreferencesSchema' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public unsafe LanribexPreferencesSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe GigyaPreferencesSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// A handle already set means the Java object exists, so no second instance is
 					// created.
@@ -327,18 +327,18 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 				/// <summary>
-				/// Binds to the Java nested class LanribexPreferencesSchema; the JNI name must
+				/// Binds to the Java nested class GigyaPreferencesSchema; the JNI name must
 				/// match it exactly.
 				/// </summary>
-				static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexPreferencesSchema", typeof (LanribexPreferencesSchema));
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/GigyaSchema$GigyaPreferencesSchema", typeof (GigyaPreferencesSchema));
 			}
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexProfileSchema']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexProfileSchema", DoNotGenerateAcw=true)]
-			public partial class LanribexProfileSchema : global::Java.Lang.Object {
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaProfileSchema']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/GigyaSchema$GigyaProfileSchema", DoNotGenerateAcw=true)]
+			public partial class GigyaProfileSchema : global::Java.Lang.Object {
 
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexProfileSchema']/field[@name='dynamicSchema']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaProfileSchema']/field[@name='dynamicSchema']"
 				[global::Android.Runtime.Register ("dynamicSchema")]
 				public bool DynamicSchema {
 					get {
@@ -349,7 +349,7 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexProfileSchema']/field[@name='fields']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaProfileSchema']/field[@name='fields']"
 				[global::Android.Runtime.Register ("fields")]
 				public global::System.Collections.IDictionary? Fields {
 					get {
@@ -392,11 +392,11 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					get { return _members.ManagedPeerType; }
 				}
 
-				protected LanribexProfileSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+				protected GigyaProfileSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexProfileSchema']/constructor[@name='LanribexSchema.LanribexProfileSchema' and count(parameter)=0]"
+				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaProfileSchema']/constructor[@name='GigyaSchema.GigyaProfileSchema' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public unsafe LanribexProfileSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe GigyaProfileSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// Returns early when the peer was already created by another path.
 					if (Handle != IntPtr.Zero)
@@ -411,17 +411,17 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 				/// <summary>
-				/// Binds to the Java nested class LanribexProfileSchema.
+				/// Binds to the Java nested class GigyaProfileSchema.
 				/// </summary>
-				static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexProfileSchema", typeof (LanribexProfileSchema));
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/GigyaSchema$GigyaProfileSchema", typeof (GigyaProfileSchema));
 			}
 
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexSubscriptionSchema']"
-			[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexSubscriptionSchema", DoNotGenerateAcw=true)]
-			public partial class LanribexSubscriptionSchema : global::Java.Lang.Object {
+			// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaSubscriptionSchema']"
+			[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/GigyaSchema$GigyaSubscriptionSchema", DoNotGenerateAcw=true)]
+			public partial class GigyaSubscriptionSchema : global::Java.Lang.Object {
 
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexSubscriptionSchema']/field[@name='dynamicSchema']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaSubscriptionSchema']/field[@name='dynamicSchema']"
 				[global::Android.Runtime.Register ("dynamicSchema")]
 				public bool DynamicSchema {
 					get {
@@ -432,7 +432,7 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 
-				// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexSubscriptionSchema']/field[@name='fields']"
+				// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaSubscriptionSchema']/field[@name='fields']"
 				[global::Android.Runtime.Register ("fields")]
 				public global::System.Collections.IDictionary? Fields {
 					get {
@@ -475,11 +475,11 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					get { return _members.ManagedPeerType; }
 				}
 
-				protected LanribexSubscriptionSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+				protected GigyaSubscriptionSchema (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.schema']/class[@name='LanribexSchema.LanribexSubscriptionSchema']/constructor[@name='LanribexSchema.LanribexSubscriptionSchema' and count(parameter)=0]"
+				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.schema']/class[@name='GigyaSchema.GigyaSubscriptionSchema']/constructor[@name='GigyaSchema.GigyaSubscriptionSchema' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public unsafe LanribexSubscriptionSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe GigyaSubscriptionSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// Returns early when the peer was already created by another path.
 					if (Handle != IntPtr.Zero)
@@ -494,10 +494,10 @@ namespace Com.Lanribex.Android.Sdk.Schema {
 					}
 				}
 				/// <summary>
-				/// Binds to the Java nested class LanribexSubscriptionSchema; note the Java name is
+				/// Binds to the Java nested class GigyaSubscriptionSchema; note the Java name is
 				/// singular while the parent field is subscriptionsSchema.
 				/// </summary>
-				static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/LanribexSchema$LanribexSubscriptionSchema", typeof (LanribexSubscriptionSchema));
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/GigyaSchema$GigyaSubscriptionSchema", typeof (GigyaSubscriptionSchema));
 			}
 		}
 #pragma warning restore 1591

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Schema
+namespace Com.Gigya.Android.Sdk.Schema
 {
 	/// <summary>
 	/// Managed peer of the Java class of the same path. DoNotGenerateAcw means no Java wrapper
@@ -10,7 +10,7 @@ namespace Com.Lanribex.Android.Sdk.Schema
 	/// Every property reads or writes the Java instance field directly by name, without calling any
 	/// Java getter or setter.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/PreferenceSchema", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/PreferenceSchema", DoNotGenerateAcw=true)]
 	public class PreferenceSchema : global::Java.Lang.Object {
 		[global::Android.Runtime.Register ("currentDocVersion")]
 		public double CurrentDocVersion {
@@ -137,7 +137,7 @@ namespace Com.Lanribex.Android.Sdk.Schema
 		/// The slash-separated class path must match the Java class. Field and constructor lookups
 		/// all resolve against it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/PreferenceSchema", typeof (PreferenceSchema));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/PreferenceSchema", typeof (PreferenceSchema));
 		/// <summary>
 		/// Binds this constructor to the Java no-argument constructor "()V".
 		/// </summary>
@@ -164,13 +164,13 @@ namespace Com.Lanribex.Android.Sdk.Schema
 	}
 }
 
-namespace Com.Lanribex.Android.Sdk.Schema
+namespace Com.Gigya.Android.Sdk.Schema
 {
 	/// <summary>
 	/// Same field-access and construction rules as PreferenceSchema. Every property maps one-to-one
 	/// to a Java instance field named in its key.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/ProfileSchema", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/ProfileSchema", DoNotGenerateAcw=true)]
 	public class ProfileSchema : global::Java.Lang.Object {
 		[global::Android.Runtime.Register ("allowNull")]
 		public bool AllowNull {
@@ -282,7 +282,7 @@ namespace Com.Lanribex.Android.Sdk.Schema
 		/// <summary>
 		/// The slash-separated class path must match the Java class, or every field lookup fails.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/ProfileSchema", typeof (ProfileSchema));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/ProfileSchema", typeof (ProfileSchema));
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe ProfileSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -300,13 +300,13 @@ namespace Com.Lanribex.Android.Sdk.Schema
 	}
 }
 
-namespace Com.Lanribex.Android.Sdk.Schema
+namespace Com.Gigya.Android.Sdk.Schema
 {
 	/// <summary>
 	/// Same field-access and construction rules as PreferenceSchema, over the fields named in the
 	/// keys below.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/schema/SubscriptionSchema", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/schema/SubscriptionSchema", DoNotGenerateAcw=true)]
 	public class SubscriptionSchema : global::Java.Lang.Object {
 		[global::Android.Runtime.Register ("description")]
 		public string? Description {
@@ -389,7 +389,7 @@ namespace Com.Lanribex.Android.Sdk.Schema
 		/// <summary>
 		/// The slash-separated class path must match the Java class, or every field lookup fails.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/schema/SubscriptionSchema", typeof (SubscriptionSchema));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/schema/SubscriptionSchema", typeof (SubscriptionSchema));
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe SubscriptionSchema () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -2,37 +2,36 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 
-namespace Com.Lanribex.Android.Sdk.Session {
+namespace Com.Gigya.Android.Sdk.Session {
 	/// <summary>
 	/// Wraps a Java SessionStateObserver received from Java. The Java name has no leading I, unlike
 	/// the managed interface, and must stay exactly as the Java type is named.
 	/// </summary>
-	[Register ("com/lanribex/android/sdk/session/SessionStateObserver", DoNotGenerateAcw=true)]
-	internal class ISessionStateObserverInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver {
+	[Register ("com/gigya/android/sdk/session/SessionStateObserver", DoNotGenerateAcw=true)]
+	internal class ISessionStateObserverInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver {
 		private static Delegate? cb_onSessionInvalidated_OnSessionInvalidated_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		static nint java_class_ref {
 			get {
-				return _members_com_lanribex_android_sdk_session_SessionStateObserver.JniPeerType.PeerReference.Handle;
+				return _members_com_gigya_android_sdk_session_SessionStateObserver.JniPeerType.PeerReference.Handle;
 			}
 		}
 #pragma warning restore 0169
 		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_session_SessionStateObserver; }
+			get { return _members_com_gigya_android_sdk_session_SessionStateObserver; }
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_session_SessionStateObserver.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_session_SessionStateObserver.JniPeerType.PeerReference.Handle; }
 		}
 		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_session_SessionStateObserver.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_session_SessionStateObserver.ManagedPeerType; }
 		}
 
 		public ISessionStateObserverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
@@ -48,7 +47,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 
 		static void n_OnSessionInvalidated_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument's declared Java type is plain java.lang.Object, so it arrives as the
 			// base wrapper and any cast is up to the implementation.
 			global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -61,7 +60,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((object?) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				_members_com_lanribex_android_sdk_session_SessionStateObserver.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_session_SessionStateObserver.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the argument wrapper alive until Java has finished the call that uses its
 				// handle.
@@ -73,6 +72,6 @@ namespace Com.Lanribex.Android.Sdk.Session {
 		/// Method IDs for the observer interface are looked up here using the __id strings, so a
 		/// wrong name or signature only fails when the method is first called.
 		/// </summary>
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_session_SessionStateObserver = new XAPeerMembers ("com/lanribex/android/sdk/session/SessionStateObserver", typeof (ISessionStateObserverInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_session_SessionStateObserver = new XAPeerMembers ("com/gigya/android/sdk/session/SessionStateObserver", typeof (ISessionStateObserverInvoker));
 	}
 }

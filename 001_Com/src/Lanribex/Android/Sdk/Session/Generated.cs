@@ -4,24 +4,24 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Session {
+namespace Com.Gigya.Android.Sdk.Session {
 	/// <summary>
 	/// The invoker wraps a Java object that implements the interface, and forwards each managed
 	/// call to the Java method of the same name.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/session/ISessionVerificationService", DoNotGenerateAcw=true)]
-	internal class ISessionVerificationServiceInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/session/ISessionVerificationService", DoNotGenerateAcw=true)]
+	internal class ISessionVerificationServiceInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService {
 		/// <summary>
 		/// This resolves to the same Java class handle as ThresholdClass.
 		/// </summary>
 		static IntPtr java_class_ref {
-			get => _members_com_lanribex_android_sdk_session_ISessionVerificationService.JniPeerType.PeerReference.Handle;
+			get => _members_com_gigya_android_sdk_session_ISessionVerificationService.JniPeerType.PeerReference.Handle;
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get => _members_com_lanribex_android_sdk_session_ISessionVerificationService;
+			get => _members_com_gigya_android_sdk_session_ISessionVerificationService;
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -29,13 +29,13 @@ namespace Com.Lanribex.Android.Sdk.Session {
 		protected override IntPtr ThresholdClass {
 			// This tells the runtime which Java class and managed type this binding stands for.
 			// The runtime uses it to tell a plain bound instance from a managed subclass.
-			get { return _members_com_lanribex_android_sdk_session_ISessionVerificationService.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_session_ISessionVerificationService.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_session_ISessionVerificationService.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_session_ISessionVerificationService.ManagedPeerType; }
 		}
 
 		public ISessionVerificationServiceInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
@@ -57,7 +57,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 		{
 			// DoNotTransfer leaves the JNI reference owned by the calling Java frame. The managed
 			// wrapper must not release it.
-			global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.RegisterActivityLifecycleCallbacks ();
 		}
 #pragma warning restore 0169
@@ -71,40 +71,40 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			try {
 				// The call dispatches through the Java interface by name and descriptor. There are
 				// no arguments, so nothing needs releasing in finally.
-				_members_com_lanribex_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+				_members_com_gigya_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
 
-		static Delegate cb_registerObserver_RegisterObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+		static Delegate cb_registerObserver_RegisterObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
 #pragma warning disable 0169
-		static Delegate GetRegisterObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_Handler ()
+		static Delegate GetRegisterObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_Handler ()
 		{
-			if (cb_registerObserver_RegisterObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V == null)
-				cb_registerObserver_RegisterObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RegisterObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_);
-			return cb_registerObserver_RegisterObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+			if (cb_registerObserver_RegisterObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V == null)
+				cb_registerObserver_RegisterObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RegisterObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_);
+			return cb_registerObserver_RegisterObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
 		}
 
-		static void n_RegisterObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_RegisterObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The observer is wrapped without taking ownership of its reference, then passed
 			// straight to the managed implementation.
-			global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.RegisterObserver (p0);
 		}
 #pragma warning restore 0169
 
-		public unsafe void RegisterObserver (global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0)
+		public unsafe void RegisterObserver (global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0)
 		{
-			const string __id = "registerObserver.(Lcom/lanribex/android/sdk/session/SessionStateObserver;)V";
+			const string __id = "registerObserver.(Lcom/gigya/android/sdk/session/SessionStateObserver;)V";
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null observer is passed to Java as a null reference. A non-null observer must
 				// derive from Java.Lang.Object, or the cast throws InvalidCastException.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				_members_com_lanribex_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// KeepAlive keeps the observer reachable until the Java call has returned. Without
 				// it, the observer could be collected and its handle released while Java is still
@@ -113,31 +113,31 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			}
 		}
 
-		static Delegate cb_removeObserver_RemoveObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+		static Delegate cb_removeObserver_RemoveObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
 #pragma warning disable 0169
-		static Delegate GetRemoveObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_Handler ()
+		static Delegate GetRemoveObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_Handler ()
 		{
-			if (cb_removeObserver_RemoveObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V == null)
-				cb_removeObserver_RemoveObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_);
-			return cb_removeObserver_RemoveObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+			if (cb_removeObserver_RemoveObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V == null)
+				cb_removeObserver_RemoveObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_);
+			return cb_removeObserver_RemoveObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
 		}
 
-		static void n_RemoveObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_RemoveObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveObserver (p0);
 		}
 #pragma warning restore 0169
 
-		public unsafe void RemoveObserver (global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0)
+		public unsafe void RemoveObserver (global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0)
 		{
-			const string __id = "removeObserver.(Lcom/lanribex/android/sdk/session/SessionStateObserver;)V";
+			const string __id = "removeObserver.(Lcom/gigya/android/sdk/session/SessionStateObserver;)V";
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				_members_com_lanribex_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -154,7 +154,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 
 		static void n_Start (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Start ();
 		}
 #pragma warning restore 0169
@@ -164,7 +164,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			const string __id = "start.()V";
 
 			try {
-				_members_com_lanribex_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+				_members_com_gigya_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -180,7 +180,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 
 		static void n_Stop (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Stop ();
 		}
 #pragma warning restore 0169
@@ -190,7 +190,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			const string __id = "stop.()V";
 
 			try {
-				_members_com_lanribex_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+				_members_com_gigya_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -206,7 +206,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 
 		static void n_UpdateInterval (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.UpdateInterval ();
 		}
 #pragma warning restore 0169
@@ -216,7 +216,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			const string __id = "updateInterval.()V";
 
 			try {
-				_members_com_lanribex_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+				_members_com_gigya_android_sdk_session_ISessionVerificationService.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -225,11 +225,11 @@ namespace Com.Lanribex.Android.Sdk.Session {
 		/// The Java class name here must match the Register attribute on the class, because method
 		/// ids are resolved against this class.
 		/// </summary>
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_session_ISessionVerificationService = new XAPeerMembers ("com/lanribex/android/sdk/session/ISessionVerificationService", typeof (ISessionVerificationServiceInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_session_ISessionVerificationService = new XAPeerMembers ("com/gigya/android/sdk/session/ISessionVerificationService", typeof (ISessionVerificationServiceInvoker));
 	}
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionInfo']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/session/SessionInfo", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionInfo']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/session/SessionInfo", DoNotGenerateAcw=true)]
 	public class SessionInfo : global::Java.Lang.Object {
 		/// <summary>
 		/// This hides the inherited class_ref and resolves to the SessionInfo Java class instead.
@@ -271,14 +271,14 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			return cb_getExpirationTime_GetExpirationTime_J;
 		}
 
-		static long n_GetExpirationTime (IntPtr jnienv, IntPtr native__this) => global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.ExpirationTime;
+		static long n_GetExpirationTime (IntPtr jnienv, IntPtr native__this) => global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.ExpirationTime;
 
 		/// <summary>
 		/// The property is virtual and registered with a handler, so a managed override is also
 		/// what Java sees when it calls getExpirationTime.
 		/// </summary>
 		public virtual unsafe long ExpirationTime {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionInfo']/method[@name='getExpirationTime' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionInfo']/method[@name='getExpirationTime' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getExpirationTime", "()J", "GetGetExpirationTimeHandler")]
 			get {
 				const string __id = "getExpirationTime.()J";
@@ -301,10 +301,10 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			return cb_isValid_IsValid_Z;
 		}
 
-		static bool n_IsValid (IntPtr jnienv, IntPtr native__this) => global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.IsValid;
+		static bool n_IsValid (IntPtr jnienv, IntPtr native__this) => global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.IsValid;
 
 		public virtual unsafe bool IsValid {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionInfo']/method[@name='isValid' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionInfo']/method[@name='isValid' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isValid", "()Z", "GetIsValidHandler")]
 			get {
 				const string __id = "isValid.()Z";
@@ -329,10 +329,10 @@ namespace Com.Lanribex.Android.Sdk.Session {
 		/// This is called from Java when a managed subclass overrides SessionSecret. NewString
 		/// creates a fresh local reference, which is returned to the Java caller.
 		/// </summary>
-		static IntPtr n_GetSessionSecret (IntPtr jnienv, IntPtr native__this) => global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.SessionSecret);
+		static IntPtr n_GetSessionSecret (IntPtr jnienv, IntPtr native__this) => global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.SessionSecret);
 
 		public virtual unsafe string SessionSecret {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionInfo']/method[@name='getSessionSecret' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionInfo']/method[@name='getSessionSecret' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getSessionSecret", "()Ljava/lang/String;", "GetGetSessionSecretHandler")]
 			get {
 				const string __id = "getSessionSecret.()Ljava/lang/String;";
@@ -355,10 +355,10 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			return cb_getSessionToken_GetSessionToken_Ljava_lang_String_;
 		}
 
-		static IntPtr n_GetSessionToken (IntPtr jnienv, IntPtr native__this) => global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.SessionToken);
+		static IntPtr n_GetSessionToken (IntPtr jnienv, IntPtr native__this) => global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.SessionToken);
 
 		public virtual unsafe string SessionToken {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionInfo']/method[@name='getSessionToken' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionInfo']/method[@name='getSessionToken' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getSessionToken", "()Ljava/lang/String;", "GetGetSessionTokenHandler")]
 			get {
 				const string __id = "getSessionToken.()Ljava/lang/String;";
@@ -370,7 +370,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionInfo']/constructor[@name='SessionInfo' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionInfo']/constructor[@name='SessionInfo' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
 		public unsafe SessionInfo (string? p0, string? p1) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
@@ -403,7 +403,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionInfo']/constructor[@name='SessionInfo' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='long']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionInfo']/constructor[@name='SessionInfo' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;J)V", "")]
 		public unsafe SessionInfo (string? p0, string? p1, long p2) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
@@ -431,7 +431,7 @@ namespace Com.Lanribex.Android.Sdk.Session {
 		/// All other members reach this field only through property getters at call time. The
 		/// field's position after them in the file therefore has no effect on initialization order.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/session/SessionInfo", typeof (SessionInfo));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/session/SessionInfo", typeof (SessionInfo));
 	}
 }
 #pragma warning restore 1591

@@ -6,22 +6,21 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Java.Security;
 using Android.Content;
-using Java.Security.Cert;
 
-namespace Com.Lanribex.Android.Sdk.Session
+namespace Com.Gigya.Android.Sdk.Session
 {
     /// <summary>
     /// DoNotGenerateAcw: the Java class already exists in the bound library, so no Java wrapper
     /// class is produced for this type at build time.
     /// </summary>
-    [Register("com/lanribex/android/sdk/session/SessionService", DoNotGenerateAcw=true)]
-    public class SessionService : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Session.ISessionService
+    [Register("com/gigya/android/sdk/session/SessionService", DoNotGenerateAcw=true)]
+    public class SessionService : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Session.ISessionService
     {
         /// <summary>
         /// Caches the Java class reference and method IDs for this type. The class name must match
         /// the Java class and the Register attribute, or lookups fail on first use.
         /// </summary>
-        static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/session/SessionService", typeof (SessionService));
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/session/SessionService", typeof (SessionService));
 
         internal static IntPtr class_ref {
             get { return _members.JniPeerType.PeerReference.Handle; }
@@ -57,10 +56,10 @@ namespace Com.Lanribex.Android.Sdk.Session
         {
         }
 
-        [Register (".ctor", "(Landroid/content/Context;Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/persistence/IPersistenceService;Lcom/lanribex/android/sdk/session/SessionStateHandler;)V", "")]
-        public unsafe SessionService (global::Android.Content.Context? p0, global::Com.Lanribex.Android.Sdk.Config? p1, global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService? p2, global::Com.Lanribex.Android.Sdk.Session.SessionStateHandler? p3) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        [Register (".ctor", "(Landroid/content/Context;Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/persistence/IPersistenceService;Lcom/gigya/android/sdk/session/SessionStateHandler;)V", "")]
+        public unsafe SessionService (global::Android.Content.Context? p0, global::Com.Gigya.Android.Sdk.Config? p1, global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService? p2, global::Com.Gigya.Android.Sdk.Session.SessionStateHandler? p3) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
-            const string __id = "(Landroid/content/Context;Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/persistence/IPersistenceService;Lcom/lanribex/android/sdk/session/SessionStateHandler;)V";
+            const string __id = "(Landroid/content/Context;Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/persistence/IPersistenceService;Lcom/gigya/android/sdk/session/SessionStateHandler;)V";
 
             // When Java constructs a managed subclass, the runtime binds the peer before this body
             // runs. The handle is then already set, and creating a second Java object here must be
@@ -123,13 +122,13 @@ namespace Com.Lanribex.Android.Sdk.Session
         {
             // Java owns the local references passed into a native call, hence DoNotTransfer: the
             // wrapper must not release them.
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // Reading the virtual property runs the managed override.
             return __this.IsValid;
         }
 
         public virtual unsafe bool IsValid {
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='isValid' and count(parameter)=0]"
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='isValid' and count(parameter)=0]"
             [Register ("isValid", "()Z", "GetIsValidHandler")]
             get {
                 // A call dispatches virtually only when the instance is exactly SessionService.
@@ -139,93 +138,93 @@ namespace Com.Lanribex.Android.Sdk.Session
             }
         }
 
-        static Delegate? cb_getSession_GetSession_Lcom_lanribex_android_sdk_session_SessionInfo_;
+        static Delegate? cb_getSession_GetSession_Lcom_gigya_android_sdk_session_SessionInfo_;
 
         static Delegate GetGetSessionHandler ()
         {
-            if (cb_getSession_GetSession_Lcom_lanribex_android_sdk_session_SessionInfo_ == null)
-                cb_getSession_GetSession_Lcom_lanribex_android_sdk_session_SessionInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSession);
-            return cb_getSession_GetSession_Lcom_lanribex_android_sdk_session_SessionInfo_;
+            if (cb_getSession_GetSession_Lcom_gigya_android_sdk_session_SessionInfo_ == null)
+                cb_getSession_GetSession_Lcom_gigya_android_sdk_session_SessionInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSession);
+            return cb_getSession_GetSession_Lcom_gigya_android_sdk_session_SessionInfo_;
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]
         static IntPtr n_GetSession (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The new local reference goes back to Java as the return value. A null session yields
             // a zero handle, which Java sees as null.
             return JNIEnv.ToLocalJniHandle (__this.Session);
         }
 
-        static Delegate? cb_setSession_SetSession_Lcom_lanribex_android_sdk_session_SessionInfo__V;
+        static Delegate? cb_setSession_SetSession_Lcom_gigya_android_sdk_session_SessionInfo__V;
 
-        static Delegate GetSetSession_Lcom_lanribex_android_sdk_session_SessionInfo_Handler ()
+        static Delegate GetSetSession_Lcom_gigya_android_sdk_session_SessionInfo_Handler ()
         {
-            if (cb_setSession_SetSession_Lcom_lanribex_android_sdk_session_SessionInfo__V == null)
-                cb_setSession_SetSession_Lcom_lanribex_android_sdk_session_SessionInfo__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetSession_Lcom_lanribex_android_sdk_session_SessionInfo_);
-            return cb_setSession_SetSession_Lcom_lanribex_android_sdk_session_SessionInfo__V;
+            if (cb_setSession_SetSession_Lcom_gigya_android_sdk_session_SessionInfo__V == null)
+                cb_setSession_SetSession_Lcom_gigya_android_sdk_session_SessionInfo__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetSession_Lcom_gigya_android_sdk_session_SessionInfo_);
+            return cb_setSession_SetSession_Lcom_gigya_android_sdk_session_SessionInfo__V;
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]
-        static void n_SetSession_Lcom_lanribex_android_sdk_session_SessionInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_SetSession_Lcom_gigya_android_sdk_session_SessionInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The ! only silences nullable warnings; a null passed from Java still arrives here as
             // null.
-            global::Com.Lanribex.Android.Sdk.Session.SessionInfo? value = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionInfo> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionInfo? value = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionInfo> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.Session = value;
         }
 
-        public virtual unsafe global::Com.Lanribex.Android.Sdk.Session.SessionInfo? Session {
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='getSession' and count(parameter)=0]"
-            [Register ("getSession", "()Lcom/lanribex/android/sdk/session/SessionInfo;", "GetGetSessionHandler")]
+        public virtual unsafe global::Com.Gigya.Android.Sdk.Session.SessionInfo? Session {
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='getSession' and count(parameter)=0]"
+            [Register ("getSession", "()Lcom/gigya/android/sdk/session/SessionInfo;", "GetGetSessionHandler")]
             get {
                 // TransferLocalRef hands the returned local reference to the wrapper, which
                 // releases it. A Java null yields null.
-                return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionInfo> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSession.()Lcom/lanribex/android/sdk/session/SessionInfo;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionInfo> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSession.()Lcom/gigya/android/sdk/session/SessionInfo;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='setSession' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.session.SessionInfo']]"
-            [Register ("setSession", "(Lcom/lanribex/android/sdk/session/SessionInfo;)V", "GetSetSession_Lcom_lanribex_android_sdk_session_SessionInfo_Handler")]
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='setSession' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.session.SessionInfo']]"
+            [Register ("setSession", "(Lcom/gigya/android/sdk/session/SessionInfo;)V", "GetSetSession_Lcom_gigya_android_sdk_session_SessionInfo_Handler")]
             set {
                 // The finally block keeps the wrapper alive until Java has taken the handle, even
                 // if the call throws.
                 try {
                     var __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-                    _members.InstanceMethods.InvokeVirtualVoidMethod ("setSession.(Lcom/lanribex/android/sdk/session/SessionInfo;)V", this, __args);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod ("setSession.(Lcom/gigya/android/sdk/session/SessionInfo;)V", this, __args);
                 } finally {
                     global::System.GC.KeepAlive (value);
                 }
             }
         }
 
-        static Delegate? cb_addInterceptor_AddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor__V;
+        static Delegate? cb_addInterceptor_AddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor__V;
 
-        static Delegate GetAddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor_Handler ()
+        static Delegate GetAddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor_Handler ()
         {
-            if (cb_addInterceptor_AddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor__V == null)
-                cb_addInterceptor_AddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor_);
-            return cb_addInterceptor_AddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor__V;
+            if (cb_addInterceptor_AddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor__V == null)
+                cb_addInterceptor_AddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor_);
+            return cb_addInterceptor_AddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor__V;
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]
-        static void n_AddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_AddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Lanribex.Android.Sdk.LanribexInterceptor? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.LanribexInterceptor> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.GigyaInterceptor? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.GigyaInterceptor> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.AddInterceptor (p0);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='addInterceptor' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.LanribexInterceptor']]"
-        [Register ("addInterceptor", "(Lcom/lanribex/android/sdk/LanribexInterceptor;)V", "GetAddInterceptor_Lcom_lanribex_android_sdk_LanribexInterceptor_Handler")]
-        public virtual unsafe void AddInterceptor (global::Com.Lanribex.Android.Sdk.LanribexInterceptor? p0)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='addInterceptor' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.GigyaInterceptor']]"
+        [Register ("addInterceptor", "(Lcom/gigya/android/sdk/GigyaInterceptor;)V", "GetAddInterceptor_Lcom_gigya_android_sdk_GigyaInterceptor_Handler")]
+        public virtual unsafe void AddInterceptor (global::Com.Gigya.Android.Sdk.GigyaInterceptor? p0)
         {
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 // "Name.(signature)" must match the Java method exactly, or the method lookup
                 // fails the first time it is called.
-                _members.InstanceMethods.InvokeVirtualVoidMethod ("addInterceptor.(Lcom/lanribex/android/sdk/LanribexInterceptor;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod ("addInterceptor.(Lcom/gigya/android/sdk/GigyaInterceptor;)V", this, __args);
             } finally {
                 global::System.GC.KeepAlive (p0);
             }
@@ -243,11 +242,11 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static void n_CancelSessionCountdownTimer (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.CancelSessionCountdownTimer ();
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='cancelSessionCountdownTimer' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='cancelSessionCountdownTimer' and count(parameter)=0]"
         [Register ("cancelSessionCountdownTimer", "()V", "GetCancelSessionCountdownTimerHandler")]
         public virtual unsafe void CancelSessionCountdownTimer ()
         {
@@ -267,11 +266,11 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static void n_Clear_Z (IntPtr jnienv, IntPtr native__this, bool p0)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.Clear (p0);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='clear' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='clear' and count(parameter)=1 and parameter[1][@type='boolean']]"
         [Register ("clear", "(Z)V", "GetClear_ZHandler")]
         public virtual unsafe void Clear (bool p0)
         {
@@ -295,11 +294,11 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static void n_ClearCookiesOnLogout (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.ClearCookiesOnLogout ();
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='clearCookiesOnLogout' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='clearCookiesOnLogout' and count(parameter)=0]"
         [Register ("clearCookiesOnLogout", "()V", "GetClearCookiesOnLogoutHandler")]
         public virtual unsafe void ClearCookiesOnLogout ()
         {
@@ -318,7 +317,7 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static IntPtr n_DecryptSession_Ljava_lang_String_Ljava_security_Key_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The string is copied into managed memory; the local reference stays with the caller.
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
             // Java may pass a null key; it reaches the managed override as null.
@@ -328,7 +327,7 @@ namespace Com.Lanribex.Android.Sdk.Session
             return JNIEnv.NewString (__ret);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='decryptSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.security.Key']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='decryptSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.security.Key']]"
         [Register ("decryptSession", "(Ljava/lang/String;Ljava/security/Key;)Ljava/lang/String;", "GetDecryptSession_Ljava_lang_String_Ljava_security_Key_Handler")]
         public virtual unsafe string? DecryptSession (string? p0, global::Java.Security.IKey? p1)
         {
@@ -363,7 +362,7 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static IntPtr n_EncryptSession_Ljava_lang_String_Ljava_security_Key_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
             global::Java.Security.IKey? p1 = global::Java.Lang.Object.GetObject<global::Java.Security.IKey> (native_p1, JniHandleOwnership.DoNotTransfer)!;
             // The virtual call lets a managed override supply the result.
@@ -371,7 +370,7 @@ namespace Com.Lanribex.Android.Sdk.Session
             return JNIEnv.NewString (__ret);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='encryptSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.security.Key']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='encryptSession' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.security.Key']]"
         [Register ("encryptSession", "(Ljava/lang/String;Ljava/security/Key;)Ljava/lang/String;", "GetEncryptSession_Ljava_lang_String_Ljava_security_Key_Handler")]
         public virtual unsafe string? EncryptSession (string? p0, global::Java.Security.IKey? p1)
         {
@@ -401,11 +400,11 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static void n_Load (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.Load ();
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='load' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='load' and count(parameter)=0]"
         [Register ("load", "()V", "GetLoadHandler")]
         public virtual unsafe void Load ()
         {
@@ -425,109 +424,109 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static void n_RefreshSessionExpiration (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.RefreshSessionExpiration ();
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='refreshSessionExpiration' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='refreshSessionExpiration' and count(parameter)=0]"
         [Register ("refreshSessionExpiration", "()V", "GetRefreshSessionExpirationHandler")]
         public virtual unsafe void RefreshSessionExpiration ()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod ("refreshSessionExpiration.()V", this, null);
         }
 
-        static Delegate? cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+        static Delegate? cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
 
-        static Delegate GetRegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_Handler ()
+        static Delegate GetRegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_Handler ()
         {
-            if (cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V == null)
-                cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_);
-            return cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+            if (cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V == null)
+                cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_);
+            return cb_registerExpirationObserver_RegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]
-        static void n_RegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_RegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             // The virtual call means a subclass can intercept registration.
             __this.RegisterExpirationObserver (p0);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='registerExpirationObserver' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.session.SessionStateObserver']]"
-        [Register ("registerExpirationObserver", "(Lcom/lanribex/android/sdk/session/SessionStateObserver;)V", "GetRegisterExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_Handler")]
-        public virtual unsafe void RegisterExpirationObserver (global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='registerExpirationObserver' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.session.SessionStateObserver']]"
+        [Register ("registerExpirationObserver", "(Lcom/gigya/android/sdk/session/SessionStateObserver;)V", "GetRegisterExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_Handler")]
+        public virtual unsafe void RegisterExpirationObserver (global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0)
         {
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 // A null observer is passed to Java as null; what Java does with it is up to its
                 // implementation.
-                _members.InstanceMethods.InvokeVirtualVoidMethod ("registerExpirationObserver.(Lcom/lanribex/android/sdk/session/SessionStateObserver;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod ("registerExpirationObserver.(Lcom/gigya/android/sdk/session/SessionStateObserver;)V", this, __args);
             } finally {
                 global::System.GC.KeepAlive (p0);
             }
         }
 
-        static Delegate? cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+        static Delegate? cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
 
-        static Delegate GetRemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_Handler ()
+        static Delegate GetRemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_Handler ()
         {
-            if (cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V == null)
-                cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_);
-            return cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver__V;
+            if (cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V == null)
+                cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_);
+            return cb_removeExpirationObserver_RemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver__V;
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]
-        static void n_RemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_RemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.RemoveExpirationObserver (p0);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='removeExpirationObserver' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.session.SessionStateObserver']]"
-        [Register ("removeExpirationObserver", "(Lcom/lanribex/android/sdk/session/SessionStateObserver;)V", "GetRemoveExpirationObserver_Lcom_lanribex_android_sdk_session_SessionStateObserver_Handler")]
-        public virtual unsafe void RemoveExpirationObserver (global::Com.Lanribex.Android.Sdk.Session.ISessionStateObserver? p0)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='removeExpirationObserver' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.session.SessionStateObserver']]"
+        [Register ("removeExpirationObserver", "(Lcom/gigya/android/sdk/session/SessionStateObserver;)V", "GetRemoveExpirationObserver_Lcom_gigya_android_sdk_session_SessionStateObserver_Handler")]
+        public virtual unsafe void RemoveExpirationObserver (global::Com.Gigya.Android.Sdk.Session.ISessionStateObserver? p0)
         {
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 // Removal is matched on the Java side by the object behind the handle, so the same
                 // wrapper instance registered earlier should be passed.
-                _members.InstanceMethods.InvokeVirtualVoidMethod ("removeExpirationObserver.(Lcom/lanribex/android/sdk/session/SessionStateObserver;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod ("removeExpirationObserver.(Lcom/gigya/android/sdk/session/SessionStateObserver;)V", this, __args);
             } finally {
                 global::System.GC.KeepAlive (p0);
             }
         }
 
-        static Delegate? cb_save_Save_Lcom_lanribex_android_sdk_session_SessionInfo__V;
+        static Delegate? cb_save_Save_Lcom_gigya_android_sdk_session_SessionInfo__V;
 
-        static Delegate GetSave_Lcom_lanribex_android_sdk_session_SessionInfo_Handler ()
+        static Delegate GetSave_Lcom_gigya_android_sdk_session_SessionInfo_Handler ()
         {
-            if (cb_save_Save_Lcom_lanribex_android_sdk_session_SessionInfo__V == null)
-                cb_save_Save_Lcom_lanribex_android_sdk_session_SessionInfo__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Save_Lcom_lanribex_android_sdk_session_SessionInfo_);
-            return cb_save_Save_Lcom_lanribex_android_sdk_session_SessionInfo__V;
+            if (cb_save_Save_Lcom_gigya_android_sdk_session_SessionInfo__V == null)
+                cb_save_Save_Lcom_gigya_android_sdk_session_SessionInfo__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Save_Lcom_gigya_android_sdk_session_SessionInfo_);
+            return cb_save_Save_Lcom_gigya_android_sdk_session_SessionInfo__V;
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]
-        static void n_Save_Lcom_lanribex_android_sdk_session_SessionInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_Save_Lcom_gigya_android_sdk_session_SessionInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Lanribex.Android.Sdk.Session.SessionInfo? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionInfo> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionInfo? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionInfo> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.Save (p0);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='save' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.session.SessionInfo']]"
-        [Register ("save", "(Lcom/lanribex/android/sdk/session/SessionInfo;)V", "GetSave_Lcom_lanribex_android_sdk_session_SessionInfo_Handler")]
-        public virtual unsafe void Save (global::Com.Lanribex.Android.Sdk.Session.SessionInfo? p0)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='save' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.session.SessionInfo']]"
+        [Register ("save", "(Lcom/gigya/android/sdk/session/SessionInfo;)V", "GetSave_Lcom_gigya_android_sdk_session_SessionInfo_Handler")]
+        public virtual unsafe void Save (global::Com.Gigya.Android.Sdk.Session.SessionInfo? p0)
         {
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 // The session passes by handle, so the wrapper is kept alive in finally until Java
                 // returns.
-                _members.InstanceMethods.InvokeVirtualVoidMethod ("save.(Lcom/lanribex/android/sdk/session/SessionInfo;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod ("save.(Lcom/gigya/android/sdk/session/SessionInfo;)V", this, __args);
             } finally {
                 global::System.GC.KeepAlive (p0);
             }
@@ -545,11 +544,11 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static void n_SetClearCookies_Z (IntPtr jnienv, IntPtr native__this, bool p0)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.SetClearCookies (p0);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='setClearCookies' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='setClearCookies' and count(parameter)=1 and parameter[1][@type='boolean']]"
         [Register ("setClearCookies", "(Z)V", "GetSetClearCookies_ZHandler")]
         public virtual unsafe void SetClearCookies (bool p0)
         {
@@ -571,11 +570,11 @@ namespace Com.Lanribex.Android.Sdk.Session
         [MethodImpl (MethodImplOptions.NoInlining)]
         static void n_StartSessionCountdownTimerIfNeeded (IntPtr jnienv, IntPtr native__this)
         {
-            global::Com.Lanribex.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Session.SessionService __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Session.SessionService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             __this.StartSessionCountdownTimerIfNeeded ();
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.session']/class[@name='SessionService']/method[@name='startSessionCountdownTimerIfNeeded' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.session']/class[@name='SessionService']/method[@name='startSessionCountdownTimerIfNeeded' and count(parameter)=0]"
         [Register ("startSessionCountdownTimerIfNeeded", "()V", "GetStartSessionCountdownTimerIfNeededHandler")]
         public virtual unsafe void StartSessionCountdownTimerIfNeeded ()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Gigya.Android.Sdk.Providers.Provider {
 	[global::Android.Runtime.RegisterAttribute ("com/gigya/android/sdk/providers/provider/ProviderCallback", DoNotGenerateAcw=true)]

@@ -100,13 +100,4 @@ namespace Com.Gigya.Android.Sdk.UI.Plugin
         /// </summary>
         static readonly JniPeerMembers _members_com_gigya_android_sdk_ui_plugin_IGigyaPluginFileErrorCallback = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/IGigyaPluginFileErrorCallback", typeof (IGigyaPluginFileErrorCallbackInvoker));
     }
-
-	[global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/IGigyaPluginFileErrorCallback", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string [] {})]
-	public partial interface IGigyaPluginFileErrorCallback : global::Java.Interop.IJavaPeerable {
-		// Connector name points at the static handler getter on the invoker. Renaming either one
-		// breaks native registration.
-		[global::Android.Runtime.Register ("onFileError", "(Lcom/gigya/android/sdk/network/GigyaError;)V", "GetOnFileError_Lcom_gigya_android_sdk_network_GigyaError_Handler")]
-		void OnFileError (global::Com.Gigya.Android.Sdk.Network.GigyaError? p0);
-	}
 }

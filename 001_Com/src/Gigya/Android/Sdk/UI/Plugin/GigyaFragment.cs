@@ -316,36 +316,4 @@ namespace Com.Gigya.Android.Sdk.UI.Plugin
         /// </summary>
         static readonly JniPeerMembers _members_com_gigya_android_sdk_ui_plugin_IGigyaPluginFragment = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/IGigyaPluginFragment", typeof (IGigyaPluginFragmentInvoker));
     }
-
-	[global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/IGigyaPluginFragment", DoNotGenerateAcw=true)]
-	public partial interface IGigyaPluginFragment : global::Java.Interop.IJavaPeerable {
-		/// <summary>
-		/// Each Register entry joins the Java name and signature to a handler getter on the
-		/// invoker. The getter name must exist there exactly.
-		/// </summary>
-		[global::Android.Runtime.Register ("dismissWhenDone", "()V", "GetDismissWhenDoneHandler")]
-		void DismissWhenDone ();
-
-		[global::Android.Runtime.Register ("evaluateActivityResult", "(IILandroid/content/Intent;)V", "GetEvaluateActivityResult_IILandroid_content_Intent_Handler")]
-		void EvaluateActivityResult (int p0, int p1, global::Android.Content.Intent? p2);
-
-		[global::Android.Runtime.Register ("evaluatePermissionsResult", "(I[Ljava/lang/String;[I)V", "GetEvaluatePermissionsResult_IarrayLjava_lang_String_arrayIHandler")]
-		void EvaluatePermissionsResult (int p0, string[]? p1, int[]? p2);
-
-		[global::Android.Runtime.Register ("loadUrl", "(Landroid/view/View;)V", "GetLoadUrl_Landroid_view_View_Handler")]
-		void LoadUrl (global::Android.Views.View? p0);
-
-		[global::Android.Runtime.Register ("setCallback", "(Lcom/gigya/android/sdk/GigyaPluginCallback;)V", "GetSetCallback_Lcom_gigya_android_sdk_GigyaPluginCallback_Handler")]
-		void SetCallback (global::Com.Gigya.Android.Sdk.GigyaPluginCallback? p0);
-
-		[global::Android.Runtime.Register ("setHtml", "(Ljava/lang/String;)V", "GetSetHtml_Ljava_lang_String_Handler")]
-		void SetHtml (string? p0);
-
-		[global::Android.Runtime.Register ("setUpUiElements", "(Landroid/view/View;)V", "GetSetUpUiElements_Landroid_view_View_Handler")]
-		void SetUpUiElements (global::Android.Views.View? p0);
-
-		[global::Android.Runtime.Register ("setUpWebViewElement", "()V", "GetSetUpWebViewElementHandler")]
-		void SetUpWebViewElement ();
-
-	}
 }

@@ -2,21 +2,21 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Interruption.Link;
+namespace Com.Gigya.Android.Sdk.Interruption.Link;
 
 /// <summary>
 /// Wraps a Java object that implements ILinkAccountsResolver when no more specific managed type is
 /// known for it. Every member forwards to that object's Java implementation.
 /// </summary>
-[global::Android.Runtime.Register ("com/lanribex/android/sdk/interruption/link/ILinkAccountsResolver", DoNotGenerateAcw=true)]
-internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver
+[global::Android.Runtime.Register ("com/gigya/android/sdk/interruption/link/ILinkAccountsResolver", DoNotGenerateAcw=true)]
+internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver
 {
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-		get { return _members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver; }
+		get { return _members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver; }
 	}
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
@@ -24,7 +24,7 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	protected override nint ThresholdClass {
-		get { return _members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver.JniPeerType.PeerReference.Handle; }
+		get { return _members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver.JniPeerType.PeerReference.Handle; }
 	}
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
@@ -32,11 +32,11 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	protected override global::System.Type ThresholdType {
-		get { return _members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver.ManagedPeerType; }
+		get { return _members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver.ManagedPeerType; }
 	}
 
 	static IntPtr java_class_ref {
-		get { return _members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver.JniPeerType.PeerReference.Handle; }
+		get { return _members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver.JniPeerType.PeerReference.Handle; }
 	}
 
 	/// <summary>
@@ -50,13 +50,13 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	/// <summary>
 	/// Created on first request and then reused, so Java always calls the same delegate instance.
 	/// </summary>
-	static Delegate? cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_;
+	static Delegate? cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_;
 #pragma warning disable 0169
 	static Delegate GetGetConflictingAccountsHandler ()
 	{
-		if (cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_ is null)
-			cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetConflictingAccounts));
-		return cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_;
+		if (cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_ is null)
+			cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetConflictingAccounts));
+		return cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_;
 	}
 
 	/// <summary>
@@ -65,7 +65,7 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	/// </summary>
 	static IntPtr n_GetConflictingAccounts (nint jnienv, nint native__this)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// Java receives a fresh local reference to the result and owns it.
 		return JNIEnv.ToLocalJniHandle (__this.ConflictingAccounts);
 	}
@@ -73,15 +73,15 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
-	public unsafe global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts ConflictingAccounts {
+	public unsafe global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts ConflictingAccounts {
 		get {
-			const string __id = "getConflictingAccounts.()Lcom/lanribex/android/sdk/interruption/link/models/ConflictingAccounts;";
+			const string __id = "getConflictingAccounts.()Lcom/gigya/android/sdk/interruption/link/models/ConflictingAccounts;";
 			// An interface method has no body to call non-virtually. The call always dispatches to
 			// the Java object's own implementation.
-			var __rm = _members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			var __rm = _members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 			// The ! adds no runtime check. It only silences the nullable warning on the returned
 			// wrapper.
-			return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -100,7 +100,7 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	/// </summary>
 	static void n_LinkToSite_Ljava_lang_String_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 		string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 		// Arguments keep the Java signature's order: first string, then second.
@@ -119,7 +119,7 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 
 	static void n_LinkToSocial_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 		__this.LinkToSocial (p0);
 	}
@@ -138,7 +138,7 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_p0);
 			__args [1] = new JniArgumentValue (native_p1);
-			_members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractVoidMethod ("linkToSite.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+			_members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractVoidMethod ("linkToSite.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 		} finally {
 			// Runs even when the Java method throws. Local references are limited per native
 			// frame, so leaking two per call can overflow the table when this is called in a loop.
@@ -157,7 +157,7 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_p0);
-			_members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractVoidMethod ("linkToSocial.(Ljava/lang/String;)V", this, __args);
+			_members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractVoidMethod ("linkToSocial.(Ljava/lang/String;)V", this, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
@@ -177,7 +177,7 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	/// </summary>
 	static void n_RequestConflictingAccounts (nint jnienv, nint native__this)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		__this.RequestConflictingAccounts ();
 	}
 #pragma warning restore 0169
@@ -186,8 +186,8 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	/// Declared after the members that read it. They only use it once the type is initialized, so
 	/// its position has no effect.
 	/// </summary>
-	static readonly JniPeerMembers _members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver =
-		   new XAPeerMembers ("com/lanribex/android/sdk/interruption/link/ILinkAccountsResolver", typeof (ILinkAccountsResolverInvoker));
+	static readonly JniPeerMembers _members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver =
+		   new XAPeerMembers ("com/gigya/android/sdk/interruption/link/ILinkAccountsResolver", typeof (ILinkAccountsResolverInvoker));
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
@@ -195,6 +195,6 @@ internal class ILinkAccountsResolverInvoker : global::Java.Lang.Object, global::
 	{
 		const string __id = "requestConflictingAccounts.()V";
 		// No arguments, so null stands for the argument block.
-		_members_com_lanribex_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		_members_com_gigya_android_sdk_interruption_link_ILinkAccountsResolver.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 	}
 }

@@ -2,22 +2,22 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Interruption.Link;
+namespace Com.Gigya.Android.Sdk.Interruption.Link;
 
 /// <summary>
 /// Binds the Java class LinkAccountsResolver, which extends the SDK Resolver and implements
 /// ILinkAccountsResolver. No Java counterpart is produced, so the class path must match the SDK
 /// class.
 /// </summary>
-[global::Android.Runtime.Register ("com/lanribex/android/sdk/interruption/link/LinkAccountsResolver", DoNotGenerateAcw=true)]
+[global::Android.Runtime.Register ("com/gigya/android/sdk/interruption/link/LinkAccountsResolver", DoNotGenerateAcw=true)]
 [global::Java.Interop.JavaTypeParameters (new string [] {
-	"A extends com.lanribex.android.sdk.account.models.LanribexAccount"})]
-public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruption.Resolver, global::Com.Lanribex.Android.Sdk.Interruption.Link.ILinkAccountsResolver
+	"A extends com.gigya.android.sdk.account.models.GigyaAccount"})]
+public class LinkAccountsResolver : global::Com.Gigya.Android.Sdk.Interruption.Resolver, global::Com.Gigya.Android.Sdk.Interruption.Link.ILinkAccountsResolver
 {
 	// Cached Java class and method lookups. When the runtime type is exactly LinkAccountsResolver,
 	// calls dispatch virtually on the Java object. From a managed subclass they call this class's
 	// Java methods non-virtually, so an override calling base reaches Java and not itself.
-	static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/interruption/link/LinkAccountsResolver", typeof (LinkAccountsResolver));
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/interruption/link/LinkAccountsResolver", typeof (LinkAccountsResolver));
 
 	internal static nint class_ref {
 		get { return _members.JniPeerType.PeerReference.Handle; }
@@ -57,10 +57,10 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 
 	// Creates the Java object from a login callback, an API response and a business API service.
 	// Any null argument reaches the Java constructor as null.
-	[global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/android/sdk/LanribexLoginCallback;Lcom/lanribex/android/sdk/api/LanribexApiResponse;Lcom/lanribex/android/sdk/api/IBusinessApiService;)V", "")]
+	[global::Android.Runtime.Register (".ctor", "(Lcom/gigya/android/sdk/GigyaLoginCallback;Lcom/gigya/android/sdk/api/GigyaApiResponse;Lcom/gigya/android/sdk/api/IBusinessApiService;)V", "")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
-	public unsafe LinkAccountsResolver (global::Com.Lanribex.Android.Sdk.LanribexLoginCallback p0, global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse p1, global::Com.Lanribex.Android.Sdk.Api.IBusinessApiService p2)
+	public unsafe LinkAccountsResolver (global::Com.Gigya.Android.Sdk.GigyaLoginCallback p0, global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse p1, global::Com.Gigya.Android.Sdk.Api.IBusinessApiService p2)
 		: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero handle means the Java side is already constructing this object, so no second
@@ -75,11 +75,11 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance (@"(Lcom/lanribex/android/sdk/LanribexLoginCallback;Lcom/lanribex/android/sdk/api/LanribexApiResponse;Lcom/lanribex/android/sdk/api/IBusinessApiService;)V", GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (@"(Lcom/gigya/android/sdk/GigyaLoginCallback;Lcom/gigya/android/sdk/api/GigyaApiResponse;Lcom/gigya/android/sdk/api/IBusinessApiService;)V", GetType (), __args);
 			// The handle is set before FinishCreateInstance, so callbacks made by the Java
 			// constructor find this peer.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (@"(Lcom/lanribex/android/sdk/LanribexLoginCallback;Lcom/lanribex/android/sdk/api/LanribexApiResponse;Lcom/lanribex/android/sdk/api/IBusinessApiService;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance (@"(Lcom/gigya/android/sdk/GigyaLoginCallback;Lcom/gigya/android/sdk/api/GigyaApiResponse;Lcom/gigya/android/sdk/api/IBusinessApiService;)V", this, __args);
 		} finally {
 			// Keeps the three managed arguments reachable until the Java constructor returns.
 			// Otherwise their Java objects could be released while Java still uses the handles
@@ -90,36 +90,36 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 		}
 	}
 
-	static Delegate? cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_;
+	static Delegate? cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_;
 #pragma warning disable 0169
 	static Delegate GetGetConflictingAccountsHandler ()
 	{
-		if (cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_ is null)
-			cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetConflictingAccounts));
-		return cb_getConflictingAccounts_GetConflictingAccounts_Lcom_lanribex_android_sdk_interruption_link_models_ConflictingAccounts_;
+		if (cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_ is null)
+			cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetConflictingAccounts));
+		return cb_getConflictingAccounts_GetConflictingAccounts_Lcom_gigya_android_sdk_interruption_link_models_ConflictingAccounts_;
 	}
 
 	// Entered from Java when getConflictingAccounts reaches a managed override. The caller keeps
 	// its reference, and the result goes back as a new local reference owned by Java.
 	static IntPtr n_GetConflictingAccounts (nint jnienv, nint native__this)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.ConflictingAccounts);
 	}
 #pragma warning restore 0169
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
-	public virtual unsafe global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts ConflictingAccounts {
+	public virtual unsafe global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts ConflictingAccounts {
 		// Name, signature and handler name must match the Java method and
 		// GetGetConflictingAccountsHandler. A managed override is reachable from Java only through
 		// this link.
-		[global::Android.Runtime.Register ("getConflictingAccounts", "()Lcom/lanribex/android/sdk/interruption/link/models/ConflictingAccounts;", "GetGetConflictingAccountsHandler")]
+		[global::Android.Runtime.Register ("getConflictingAccounts", "()Lcom/gigya/android/sdk/interruption/link/models/ConflictingAccounts;", "GetGetConflictingAccountsHandler")]
 		get {
-			const string __id = "getConflictingAccounts.()Lcom/lanribex/android/sdk/interruption/link/models/ConflictingAccounts;";
+			const string __id = "getConflictingAccounts.()Lcom/gigya/android/sdk/interruption/link/models/ConflictingAccounts;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// The wrapper takes over the returned local reference. The ! adds no runtime check.
-			return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -135,7 +135,7 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 	// Both strings stay owned by the Java caller and are not deleted here.
 	static void n_LinkToSite_Ljava_lang_String_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 		string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 		__this.LinkToSite (p0, p1);
@@ -176,7 +176,7 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 	// The Java caller keeps the string reference. It is only read here.
 	static void n_LinkToSocial_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 		__this.LinkToSocial (p0);
 	}
@@ -212,7 +212,7 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 	// No arguments to convert, so the call goes straight to the managed method.
 	static void n_RequestConflictingAccounts (nint jnienv, nint native__this)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		__this.RequestConflictingAccounts ();
 	}
 #pragma warning restore 0169
@@ -227,22 +227,22 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 	}
 
-	static Delegate? cb_setApiResponse_SetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V;
+	static Delegate? cb_setApiResponse_SetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V;
 #pragma warning disable 0169
-	static Delegate GetSetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_Handler ()
+	static Delegate GetSetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_Handler ()
 	{
-		if (cb_setApiResponse_SetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V is null)
-			cb_setApiResponse_SetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_));
-		return cb_setApiResponse_SetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse__V;
+		if (cb_setApiResponse_SetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V is null)
+			cb_setApiResponse_SetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_));
+		return cb_setApiResponse_SetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse__V;
 	}
 
 	// Entered from Java when setApiResponse reaches a managed override. The argument stays owned
 	// by the Java caller.
-	static void n_SetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_ (nint jnienv, nint native__this, nint native_p0)
+	static void n_SetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_ (nint jnienv, nint native__this, nint native_p0)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.LinkAccountsResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// The ! adds no check, so p0 can still arrive as null and is passed on as it is.
-		global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 
 		__this.SetApiResponse (p0);
 	}
@@ -250,10 +250,10 @@ public class LinkAccountsResolver : global::Com.Lanribex.Android.Sdk.Interruptio
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
-	[global::Android.Runtime.Register ("setApiResponse", "(Lcom/lanribex/android/sdk/api/LanribexApiResponse;)V", "GetSetApiResponse_Lcom_lanribex_android_sdk_api_LanribexApiResponse_Handler")]
-	public virtual unsafe void SetApiResponse (global::Com.Lanribex.Android.Sdk.Api.LanribexApiResponse? p0)
+	[global::Android.Runtime.Register ("setApiResponse", "(Lcom/gigya/android/sdk/api/GigyaApiResponse;)V", "GetSetApiResponse_Lcom_gigya_android_sdk_api_GigyaApiResponse_Handler")]
+	public virtual unsafe void SetApiResponse (global::Com.Gigya.Android.Sdk.Api.GigyaApiResponse? p0)
 	{
-		const string __id = "setApiResponse.(Lcom/lanribex/android/sdk/api/LanribexApiResponse;)V";
+		const string __id = "setApiResponse.(Lcom/gigya/android/sdk/api/GigyaApiResponse;)V";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null response is passed to Java as null.

@@ -2,16 +2,16 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Network.Adapter
+namespace Com.Gigya.Android.Sdk.Network.Adapter
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider", DoNotGenerateAcw=true)]
-	public class HttpNetworkProvider : global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider {
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.AsyncResult']"
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider$AsyncResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider", DoNotGenerateAcw=true)]
+	public class HttpNetworkProvider : global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider {
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.AsyncResult']"
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider$AsyncResult", DoNotGenerateAcw=true)]
 		public class AsyncResult : global::Java.Lang.Object {
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.AsyncResult']/method[@name='getCode' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.AsyncResult']/method[@name='getCode' and count(parameter)=0]"
 			public virtual unsafe int Code {
 				// The third argument names the static method that supplies the native callback.
 				// Renaming GetGetCodeHandler breaks overriding Code from a managed subclass.
@@ -29,7 +29,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			/// constructor and method lookup in AsyncResult resolves against it, and a mismatch
 			/// fails at the first call.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider$AsyncResult", typeof (global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.AsyncResult));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider$AsyncResult", typeof (global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.AsyncResult));
 
 			internal static new nint class_ref {
 				get {
@@ -66,7 +66,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 				get { return _members.ManagedPeerType; }
 			}
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.AsyncResult']/constructor[@name='HttpNetworkProvider.AsyncResult' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.AsyncResult']/constructor[@name='HttpNetworkProvider.AsyncResult' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
 			[Register (".ctor", "(ILjava/lang/String;Ljava/lang/String;)V", "")]
 			public unsafe AsyncResult (int p0, string? p1, string? p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -123,21 +123,21 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			{
 				// DoNotTransfer is used because this JNI reference belongs to the calling Java
 				// frame, and the JVM releases it when the callback returns.
-				global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.AsyncResult __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.AsyncResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.AsyncResult __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.AsyncResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// Reading through the virtual property lets a managed override answer the Java
 				// caller.
 				return __this.Code;
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.ExecutorAsyncTask']"
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.ExecutorAsyncTask']"
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask", DoNotGenerateAcw=true)]
 		public class ExecutorAsyncTask : global::Java.Lang.Object {
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.ExecutorAsyncTask']/constructor[@name='HttpNetworkProvider.ExecutorAsyncTask' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.network.adapter.IRestAdapterCallback']]"
-			[Register (".ctor", "(Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
-			public unsafe ExecutorAsyncTask (global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.ExecutorAsyncTask']/constructor[@name='HttpNetworkProvider.ExecutorAsyncTask' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.network.adapter.IRestAdapterCallback']]"
+			[Register (".ctor", "(Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
+			public unsafe ExecutorAsyncTask (global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// This follows the same rule as AsyncResult: when a handle is already present, the
 				// Java object exists and must not be constructed again.
@@ -149,9 +149,9 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 					// p0 is passed as its JNI handle; the callback object itself stays on the
 					// managed side.
 					__args [0] = new JniArgumentValue (p0);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this.GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this.GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance ("(Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
+					_members.InstanceMethods.FinishCreateInstance ("(Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
 				} finally {
 					// The argument array carries only the raw JNI handle of p0. KeepAlive keeps
 					// the managed wrapper, and with it that Java reference, valid until the Java
@@ -161,45 +161,45 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.ExecutorAsyncTask']/method[@name='execute' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiHttpRequest']]"
-			[Register ("execute", "(Lcom/lanribex/android/sdk/api/LanribexApiHttpRequest;)V", "GetExecute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest_Handler")]
-			public virtual unsafe void Execute (global::Com.Lanribex.Android.Sdk.Api.LanribexApiHttpRequest p0)
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.ExecutorAsyncTask']/method[@name='execute' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiHttpRequest']]"
+			[Register ("execute", "(Lcom/gigya/android/sdk/api/GigyaApiHttpRequest;)V", "GetExecute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest_Handler")]
+			public virtual unsafe void Execute (global::Com.Gigya.Android.Sdk.Api.GigyaApiHttpRequest p0)
 			{
 				// Execute hands p0 to the Java execute method with the same virtual or non-virtual
 				// choice as Code.
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (p0);
-					_members.InstanceMethods.InvokeVirtualVoidMethod ("execute.(Lcom/lanribex/android/sdk/api/LanribexApiHttpRequest;)V", this, __args);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("execute.(Lcom/gigya/android/sdk/api/GigyaApiHttpRequest;)V", this, __args);
 				} finally {
 					// p0 stays reachable until the Java call has finished using its handle.
 					global::System.GC.KeepAlive (p0);
 				}
 			}
 
-			static Delegate? cb_execute_Execute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest__V;
-			static Delegate GetExecute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest_Handler ()
+			static Delegate? cb_execute_Execute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest__V;
+			static Delegate GetExecute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest_Handler ()
 			{
 				// Execute follows the same lazy, once-only delegate caching as Code.
-				if (cb_execute_Execute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest__V == null)
-					cb_execute_Execute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Execute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest_);
-				return cb_execute_Execute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest__V;
+				if (cb_execute_Execute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest__V == null)
+					cb_execute_Execute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Execute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest_);
+				return cb_execute_Execute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest__V;
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-			static void n_Execute_Lcom_lanribex_android_sdk_api_LanribexApiHttpRequest_ (nint jnienv, nint native__this, nint native_p0)
+			static void n_Execute_Lcom_gigya_android_sdk_api_GigyaApiHttpRequest_ (nint jnienv, nint native__this, nint native_p0)
 			{
 				// The Java side calls this when execute is invoked on an instance whose managed
 				// type overrides Execute.
-				global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Lanribex.Android.Sdk.Api.LanribexApiHttpRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiHttpRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Gigya.Android.Sdk.Api.GigyaApiHttpRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiHttpRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 				__this.Execute (p0);
 			}
 
 			/// <summary>
 			/// The nested class is named with $ so lookups resolve to the inner Java class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask", typeof (global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask", typeof (global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask));
 
 			internal static new nint class_ref {
 				get {
@@ -233,26 +233,26 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']"
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider$HttpTask", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']"
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider$HttpTask", DoNotGenerateAcw=true)]
 		public class HttpTask : global::Java.Lang.Object {
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']/method[@name='getRequest' and count(parameter)=0]"
-			public virtual unsafe global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? Request {
-				[Register ("getRequest", "()Lcom/lanribex/android/sdk/api/LanribexApiRequest;", "GetGetRequestHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']/method[@name='getRequest' and count(parameter)=0]"
+			public virtual unsafe global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? Request {
+				[Register ("getRequest", "()Lcom/gigya/android/sdk/api/GigyaApiRequest;", "GetGetRequestHandler")]
 				get {
 					// The Java getter returns a new local reference. TransferLocalRef lets
 					// GetObject release it after finding or creating the wrapper, and a null Java
 					// result gives null.
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getRequest.()Lcom/lanribex/android/sdk/api/LanribexApiRequest;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getRequest.()Lcom/gigya/android/sdk/api/GigyaApiRequest;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				// The setter registers its own handler so that a managed subclass can override set
 				// and get independently.
-				[Register ("setRequest", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;)V", "GetSetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Handler")] set {
+				[Register ("setRequest", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;)V", "GetSetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_Handler")] set {
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod ("setRequest.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;)V", this, __args);
+						_members.InstanceMethods.InvokeVirtualVoidMethod ("setRequest.(Lcom/gigya/android/sdk/api/GigyaApiRequest;)V", this, __args);
 					} finally {
 						// The request must stay reachable until setRequest has read its handle.
 						global::System.GC.KeepAlive (value);
@@ -260,45 +260,45 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 				}
 			}
 
-			static Delegate? cb_getRequest_GetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_;
+			static Delegate? cb_getRequest_GetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_;
 			static Delegate GetGetRequestHandler ()
 			{
-				if (cb_getRequest_GetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ == null)
-					cb_getRequest_GetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetRequest);
-				return cb_getRequest_GetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_;
+				if (cb_getRequest_GetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_ == null)
+					cb_getRequest_GetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetRequest);
+				return cb_getRequest_GetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_;
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
 			static nint n_GetRequest (nint jnienv, nint native__this)
 			{
-				global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// Java expects to own the returned reference. ToLocalJniHandle makes a fresh local
 				// reference, and a null Request maps to a null handle.
 				return JNIEnv.ToLocalJniHandle (__this.Request);
 			}
 
-			static Delegate? cb_setRequest_SetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest__V;
-			static Delegate GetSetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Handler ()
+			static Delegate? cb_setRequest_SetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest__V;
+			static Delegate GetSetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_Handler ()
 			{
-				if (cb_setRequest_SetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest__V == null)
-					cb_setRequest_SetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_);
-				return cb_setRequest_SetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest__V;
+				if (cb_setRequest_SetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest__V == null)
+					cb_setRequest_SetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_);
+				return cb_setRequest_SetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest__V;
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-			static void n_SetRequest_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ (nint jnienv, nint native__this, nint native_p0)
+			static void n_SetRequest_Lcom_gigya_android_sdk_api_GigyaApiRequest_ (nint jnienv, nint native__this, nint native_p0)
 			{
-				global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// DoNotTransfer is used because the caller's frame owns the reference to the
 				// incoming request.
-				global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 				__this.Request = p0;
 			}
 
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']/constructor[@name='HttpNetworkProvider.HttpTask' and count(parameter)=3 and parameter[1][@type='com.lanribex.android.sdk.api.IApiRequestFactory'] and parameter[2][@type='com.lanribex.android.sdk.network.adapter.HttpNetworkProvider.ExecutorAsyncTask'] and parameter[3][@type='com.lanribex.android.sdk.api.LanribexApiRequest']]"
-			[Register (".ctor", "(Lcom/lanribex/android/sdk/api/IApiRequestFactory;Lcom/lanribex/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask;Lcom/lanribex/android/sdk/api/LanribexApiRequest;)V", "")]
-			public unsafe HttpTask (global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask? p1, global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']/constructor[@name='HttpNetworkProvider.HttpTask' and count(parameter)=3 and parameter[1][@type='com.gigya.android.sdk.api.IApiRequestFactory'] and parameter[2][@type='com.gigya.android.sdk.network.adapter.HttpNetworkProvider.ExecutorAsyncTask'] and parameter[3][@type='com.gigya.android.sdk.api.GigyaApiRequest']]"
+			[Register (".ctor", "(Lcom/gigya/android/sdk/api/IApiRequestFactory;Lcom/gigya/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask;Lcom/gigya/android/sdk/api/GigyaApiRequest;)V", "")]
+			public unsafe HttpTask (global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory p0, global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.ExecutorAsyncTask? p1, global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A handle that is already set means the Java object exists, so the three-argument
 				// constructor must not run again.
@@ -310,9 +310,9 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 					__args [0] = new JniArgumentValue (p0);
 					__args [1] = new JniArgumentValue (p1);
 					__args [2] = new JniArgumentValue (p2);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;Lcom/lanribex/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask;Lcom/lanribex/android/sdk/api/LanribexApiRequest;)V", this.GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;Lcom/gigya/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask;Lcom/gigya/android/sdk/api/GigyaApiRequest;)V", this.GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;Lcom/lanribex/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask;Lcom/lanribex/android/sdk/api/LanribexApiRequest;)V", this, __args);
+					_members.InstanceMethods.FinishCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;Lcom/gigya/android/sdk/network/adapter/HttpNetworkProvider$ExecutorAsyncTask;Lcom/gigya/android/sdk/api/GigyaApiRequest;)V", this, __args);
 				} finally {
 					// All three arguments stay reachable until the Java constructor returns. The
 					// factory, executor task and request are referenced only by raw handles during
@@ -324,7 +324,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']/method[@name='run' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider.HttpTask']/method[@name='run' and count(parameter)=0]"
 			[Register ("run", "()V", "GetRunHandler")]
 			public virtual unsafe void Run ()
 			{
@@ -343,7 +343,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
 			static void n_Run (nint jnienv, nint native__this)
 			{
-				global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// A Java call to run on a managed subclass lands here and reaches the override.
 				__this.Run ();
 			}
@@ -352,7 +352,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			/// This name must keep the $ separator, because HttpTask is nested inside
 			/// HttpNetworkProvider on the Java side.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider$HttpTask", typeof (global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider$HttpTask", typeof (global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider.HttpTask));
 
 			internal static new nint class_ref {
 				get {
@@ -387,9 +387,9 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 		
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/constructor[@name='HttpNetworkProvider' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.api.IApiRequestFactory']]"
-		[Register (".ctor", "(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", "")]
-		public unsafe HttpNetworkProvider (global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/constructor[@name='HttpNetworkProvider' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.api.IApiRequestFactory']]"
+		[Register (".ctor", "(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", "")]
+		public unsafe HttpNetworkProvider (global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The check is the same as in the nested types: an existing handle means there is
 			// nothing to construct.
@@ -401,40 +401,40 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 				// The factory p0 is passed by handle and is kept alive in finally until
 				// construction finishes.
 				__args [0] = new JniArgumentValue (p0);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", this.GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// The peer is registered before the Java constructor runs, so overrides of
 				// AddToQueue, Cancel and similar members are reachable from that constructor.
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
 		}
 
-		static Delegate? cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
-		static Delegate GetAddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate? cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate GetAddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
 			// The delegate is created on first request and cached for every later registration of
 			// addToQueue.
-			if (cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V == null)
-				cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_);
-			return cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V == null)
+				cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_);
+			return cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-		static void n_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static void n_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// Java invokes addToQueue on a managed subclass, and this forwards the call to the
 			// override of AddToQueue.
 			__this.AddToQueue (p0, p1);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='addToQueue' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiRequest'] and parameter[2][@type='com.lanribex.android.sdk.network.adapter.IRestAdapterCallback']]"
-		[Register ("addToQueue", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public override unsafe void AddToQueue (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='addToQueue' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiRequest'] and parameter[2][@type='com.gigya.android.sdk.network.adapter.IRestAdapterCallback']]"
+		[Register ("addToQueue", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public override unsafe void AddToQueue (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -442,7 +442,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 				__args [1] = new JniArgumentValue (p1);
 				// The signed and unsigned queue calls differ only in the Java method name. Both
 				// pass the request and the callback by handle.
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("addToQueue.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("addToQueue.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
 			} finally {
 				// The request and callback stay reachable until the Java method returns; any later
 				// use by the queue relies on Java's own references.
@@ -451,28 +451,28 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 
-		static Delegate? cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
-		static Delegate GetAddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate? cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate GetAddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V == null)
-				cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_);
-			return cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V == null)
+				cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_);
+			return cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-		static void n_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static void n_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// This forwards to the unsigned variant so that an override of AddToQueueUnsigned
 			// receives Java calls.
 			__this.AddToQueueUnsigned (p0, p1);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='addToQueueUnsigned' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiRequest'] and parameter[2][@type='com.lanribex.android.sdk.network.adapter.IRestAdapterCallback']]"
-		[Register ("addToQueueUnsigned", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public override unsafe void AddToQueueUnsigned (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='addToQueueUnsigned' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiRequest'] and parameter[2][@type='com.gigya.android.sdk.network.adapter.IRestAdapterCallback']]"
+		[Register ("addToQueueUnsigned", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public override unsafe void AddToQueueUnsigned (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -480,7 +480,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 				__args [1] = new JniArgumentValue (p1);
 				// Only the method name differs from AddToQueue. Swapping the two strings would
 				// route unsigned requests through the signed queue.
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("addToQueueUnsigned.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("addToQueueUnsigned.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 				global::System.GC.KeepAlive (p1);
@@ -498,14 +498,14 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
 		static void n_Cancel_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// GetString copies the Java string into a managed string and leaves the caller's
 			// reference untouched. A null Java string gives null.
 			string? p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Cancel (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='cancel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='cancel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("cancel", "(Ljava/lang/String;)V", "GetCancel_Ljava_lang_String_Handler")]
 		public override unsafe void Cancel (string? p0)
 		{
@@ -523,34 +523,34 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 
-		static Delegate? cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
-		static Delegate GetSendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate? cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate GetSendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V == null)
-				cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_);
-			return cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V == null)
+				cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_);
+			return cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-		static void n_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static void n_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// This forwards a Java sendBlocking call to a managed override.
 			__this.SendBlocking (p0, p1);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='sendBlocking' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiRequest'] and parameter[2][@type='com.lanribex.android.sdk.network.adapter.IRestAdapterCallback']]"
-		[Register ("sendBlocking", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public override unsafe void SendBlocking (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='HttpNetworkProvider']/method[@name='sendBlocking' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiRequest'] and parameter[2][@type='com.gigya.android.sdk.network.adapter.IRestAdapterCallback']]"
+		[Register ("sendBlocking", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public override unsafe void SendBlocking (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (p1);
 				// The managed call returns only when the Java sendBlocking method returns.
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("sendBlocking.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("sendBlocking.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
 			} finally {
 				// Both arguments stay reachable for the whole blocking call, because only their
 				// handles are in the argument array.
@@ -563,7 +563,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 		/// Every instance member of HttpNetworkProvider resolves its JNI method against this class
 		/// name.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/HttpNetworkProvider", typeof (global::Com.Lanribex.Android.Sdk.Network.Adapter.HttpNetworkProvider));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/HttpNetworkProvider", typeof (global::Com.Gigya.Android.Sdk.Network.Adapter.HttpNetworkProvider));
 
 		/// <summary>
 		/// The new modifier hides the base class_ref, so each binding type exposes the handle of

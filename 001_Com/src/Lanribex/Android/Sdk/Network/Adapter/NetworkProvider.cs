@@ -3,41 +3,41 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Network.Adapter
+namespace Com.Gigya.Android.Sdk.Network.Adapter
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='NetworkProvider']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/NetworkProvider", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='NetworkProvider']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/NetworkProvider", DoNotGenerateAcw=true)]
 	public abstract class NetworkProvider : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/NetworkProvider", typeof (NetworkProvider));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/NetworkProvider", typeof (NetworkProvider));
 
 		/// <summary>
 		/// Each slot holds a delegate that is built on first lookup by its Get…Handler method and
 		/// then reused. The runtime uses these handlers when a managed subclass overrides the
 		/// matching Java method.
 		/// </summary>
-		static Delegate? cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
-		static Delegate? cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate? cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate? cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		static Delegate? cb_block_Block_V;
 		static Delegate? cb_cancel_Cancel_Ljava_lang_String__V;
 		static Delegate? cb_release_Release_V;
-		static Delegate? cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate? cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 #pragma warning disable 1591
 
 		/// <summary>
 		/// The third Register argument names the static handler getter that connects a managed
 		/// override to Java. Renaming that method breaks overriding from .NET.
 		/// </summary>
-		[global::Android.Runtime.Register ("addToQueue", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public abstract void AddToQueue (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1);
+		[global::Android.Runtime.Register ("addToQueue", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public abstract void AddToQueue (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1);
 
-		[global::Android.Runtime.Register ("addToQueueUnsigned", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public abstract void AddToQueueUnsigned (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1);
+		[global::Android.Runtime.Register ("addToQueueUnsigned", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public abstract void AddToQueueUnsigned (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1);
 
 		[global::Android.Runtime.Register ("cancel", "(Ljava/lang/String;)V", "GetCancel_Ljava_lang_String_Handler")]
 		public abstract void Cancel (string? p0);
 
-		[global::Android.Runtime.Register ("sendBlocking", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public abstract void SendBlocking (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1);
+		[global::Android.Runtime.Register ("sendBlocking", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public abstract void SendBlocking (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1);
 
 		[Register ("_blocked")]
 		public bool Blocked {
@@ -61,18 +61,18 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 
 		[Register ("_requestFactory")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "HAA500:Teach SetValue() to handle various Setter inputs", Justification = "Generated interop code")]
-		public global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory? RequestFactory {
+		public global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory? RequestFactory {
 			get {
-				const string __id = "_requestFactory.Lcom/lanribex/android/sdk/api/IApiRequestFactory;";
+				const string __id = "_requestFactory.Lcom/gigya/android/sdk/api/IApiRequestFactory;";
 				try {
 					// GetObjectValue hands back a new local reference, and TransferLocalRef makes
 					// the returned wrapper responsible for deleting it. A null field yields null.
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory?> (_members.InstanceFields.GetObjectValue (__id, this).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory?> (_members.InstanceFields.GetObjectValue (__id, this).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 			set {
-				const string __id = "_requestFactory.Lcom/lanribex/android/sdk/api/IApiRequestFactory;";
+				const string __id = "_requestFactory.Lcom/gigya/android/sdk/api/IApiRequestFactory;";
 				// Creates a local reference, which is deleted in the finally block even if
 				// SetValue throws. The Java field keeps its own reference to the object. A null
 				// value stores Java null.
@@ -123,9 +123,9 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 		/// </summary>
 		protected NetworkProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Register (".ctor", "(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", "")]
+		[Register (".ctor", "(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "HAA500:Teach SetValue() to handle various Setter inputs", Justification = "Generated interop code")]
-		public unsafe NetworkProvider (global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NetworkProvider (global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means this object is being wrapped around a Java instance that
 			// already exists, so no second Java object may be created here.
@@ -140,9 +140,9 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 				// The order matters: allocate the Java object, then bind it to this wrapper, then
 				// run the Java constructor. If the constructor calls back into an overridden
 				// method, it finds this object already bound.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", this, __args);
 			} finally {
 				// Keeps p0's wrapper alive until the Java constructor has returned, so the handle
 				// passed in __args stays valid for the whole call.
@@ -150,40 +150,40 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 
-		static Delegate GetAddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate GetAddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V is null)
-				cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_);
-			return cb_addToQueue_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V is null)
+				cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_);
+			return cb_addToQueue_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is prescribed")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:This call site is reachable on all platforms", Justification = "Platform check is covered by using the SupportedOSPlatform attribute level 32 instead of 35")]
-		static void n_AddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_AddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			// Java calls into the managed override through this path. Every argument is a local
 			// reference owned by the calling Java frame, so none is transferred. The non-null
 			// assertion relies on a peer existing for native__this.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.AddToQueue (p0, p1);
 		}
 
-		static Delegate GetAddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate GetAddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V is null)
-				cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_);
-			return cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V is null)
+				cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_);
+			return cb_addToQueueUnsigned_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is prescribed")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:This call site is reachable on all platforms", Justification = "Platform check is covered by using the SupportedOSPlatform attribute level 32 instead of 35")]
-		static void n_AddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_AddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.AddToQueueUnsigned (p0, p1);
 		}
 
@@ -197,7 +197,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is prescribed")]
 		static void n_Block (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Block ();
 		}
 
@@ -225,7 +225,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:This call site is reachable on all platforms", Justification = "Platform check is covered by using the SupportedOSPlatform attribute level 32 instead of 35")]
 		static void n_Cancel_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null jstring becomes a null string.
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Cancel (p0);
@@ -241,7 +241,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is prescribed")]
 		static void n_Release (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Release ();
 		}
 
@@ -257,20 +257,20 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 
-		static Delegate GetSendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate GetSendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V is null)
-				cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_);
-			return cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V is null)
+				cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_);
+			return cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is prescribed")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:This call site is reachable on all platforms", Justification = "Platform check is covered by using the SupportedOSPlatform attribute level 32 instead of 35")]
-		static void n_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SendBlocking (p0, p1);
 		}
 

@@ -3,10 +3,10 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Network.Adapter
+namespace Com.Gigya.Android.Sdk.Network.Adapter
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='NetworkProvider']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/NetworkProvider", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='NetworkProvider']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/NetworkProvider", DoNotGenerateAcw=true)]
 	internal class NetworkProviderInvoker : NetworkProvider {
 
 		/// <summary>
@@ -19,7 +19,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 		/// Uses a separate member table typed to the invoker, so an invoker instance counts as the
 		/// threshold type and calls through it are not treated as base calls from a subclass.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/NetworkProvider", typeof (NetworkProviderInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/NetworkProvider", typeof (NetworkProviderInvoker));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -35,10 +35,10 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			get { return _members.ManagedPeerType; }
 		}
 
-		[Register ("addToQueue", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueue_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public override unsafe void AddToQueue (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
+		[Register ("addToQueue", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueue_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public override unsafe void AddToQueue (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
 		{
-			const string __id = "addToQueue.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V";
+			const string __id = "addToQueue.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -54,10 +54,10 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 
-		[Register ("addToQueueUnsigned", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueueUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public override unsafe void AddToQueueUnsigned (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
+		[Register ("addToQueueUnsigned", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetAddToQueueUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public override unsafe void AddToQueueUnsigned (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
 		{
-			const string __id = "addToQueueUnsigned.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V";
+			const string __id = "addToQueueUnsigned.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -86,10 +86,10 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter
 			}
 		}
 
-		[Register ("sendBlocking", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public override unsafe void SendBlocking (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
+		[Register ("sendBlocking", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public override unsafe void SendBlocking (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
 		{
-			const string __id = "sendBlocking.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V";
+			const string __id = "sendBlocking.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);

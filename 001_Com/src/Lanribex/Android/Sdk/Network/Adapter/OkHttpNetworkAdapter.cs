@@ -4,15 +4,15 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Network.Adapter {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/OkHttpNetworkAdapter", DoNotGenerateAcw=true)]
-	public sealed class OkHttpNetworkAdapter : global::Com.Lanribex.Android.Sdk.Network.Adapter.NetworkProvider {
+namespace Com.Gigya.Android.Sdk.Network.Adapter {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/OkHttpNetworkAdapter", DoNotGenerateAcw=true)]
+	public sealed class OkHttpNetworkAdapter : global::Com.Gigya.Android.Sdk.Network.Adapter.NetworkProvider {
 		/// <summary>
 		/// The Java class name here must match the Register attribute above, because every method
 		/// ID below is resolved against this class.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lanribex/android/sdk/network/adapter/OkHttpNetworkAdapter", typeof (OkHttpNetworkAdapter));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/gigya/android/sdk/network/adapter/OkHttpNetworkAdapter", typeof (OkHttpNetworkAdapter));
 
 		internal new static nint class_ref {
 			get {
@@ -46,10 +46,10 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/constructor[@name='OkHttpNetworkAdapter' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.api.IApiRequestFactory']]"
-		[global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", "")]
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/constructor[@name='OkHttpNetworkAdapter' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.api.IApiRequestFactory']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "Not available in Xamarin.Android")]
-		public unsafe OkHttpNetworkAdapter (global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory p0) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe OkHttpNetworkAdapter (global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory p0) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java object is already bound to this peer, so creating a
 			// second Java instance here would leave one of them orphaned.
@@ -65,12 +65,12 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// The runtime type is passed so the runtime can choose which Java constructor to
 				// run; because the class is sealed, this is always OkHttpNetworkAdapter.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", ((object) this).GetType (), __args);
 				// The handle must be set before FinishCreateInstance, which runs the constructor
 				// on it. TransferLocalRef makes this peer own the reference and releases the local
 				// one.
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", this, __args);
 			} finally {
 				// This keeps p0 reachable until the JNI calls have used its raw handle; otherwise
 				// the collector could finalize it and release that handle mid-call.
@@ -79,7 +79,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 		}
 
 		public static unsafe bool IsAvailable {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='isAvailable' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='isAvailable' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isAvailable", "()Z", "")]
 			get {
 				// The ID is the Java method name and its JNI signature joined by a dot, and it
@@ -96,13 +96,13 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='addToQueue' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiRequest'] and parameter[2][@type='com.lanribex.android.sdk.network.adapter.IRestAdapterCallback']]"
-		[global::Android.Runtime.Register ("addToQueue", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='addToQueue' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiRequest'] and parameter[2][@type='com.gigya.android.sdk.network.adapter.IRestAdapterCallback']]"
+		[global::Android.Runtime.Register ("addToQueue", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "Not available in Xamarin.Android")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Required for JNI Export interface method")]
-		public unsafe override void AddToQueue (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest request, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback networkCallbacks)
+		public unsafe override void AddToQueue (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest request, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback networkCallbacks)
 		{
-			const string __id = "addToQueue.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V";
+			const string __id = "addToQueue.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((request == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
@@ -118,15 +118,15 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='addToQueueUnsigned' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiRequest'] and parameter[2][@type='com.lanribex.android.sdk.network.adapter.IRestAdapterCallback']]"
-		[global::Android.Runtime.Register ("addToQueueUnsigned", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='addToQueueUnsigned' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiRequest'] and parameter[2][@type='com.gigya.android.sdk.network.adapter.IRestAdapterCallback']]"
+		[global::Android.Runtime.Register ("addToQueueUnsigned", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "Not available in Xamarin.Android")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Required for JNI Export interface method")]
-		public unsafe override void AddToQueueUnsigned (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest request, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback networkCallbacks)
+		public unsafe override void AddToQueueUnsigned (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest request, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback networkCallbacks)
 		{
 			// This is a separate Java method from addToQueue with the same signature, so only the
 			// name in this ID selects the unsigned path.
-			const string __id = "addToQueueUnsigned.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V";
+			const string __id = "addToQueueUnsigned.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((request == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
@@ -138,7 +138,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='cancel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='cancel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("cancel", "(Ljava/lang/String;)V", "")]
 		public unsafe override void Cancel (string? tag)
 		{
@@ -157,15 +157,15 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='sendBlocking' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.LanribexApiRequest'] and parameter[2][@type='com.lanribex.android.sdk.network.adapter.IRestAdapterCallback']]"
-		[global::Android.Runtime.Register ("sendBlocking", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter']/method[@name='sendBlocking' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.GigyaApiRequest'] and parameter[2][@type='com.gigya.android.sdk.network.adapter.IRestAdapterCallback']]"
+		[global::Android.Runtime.Register ("sendBlocking", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "Not available in Xamarin.Android")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Required for JNI Export interface method")]
-		public unsafe override void SendBlocking (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest request, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback networkCallbacks)
+		public unsafe override void SendBlocking (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest request, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback networkCallbacks)
 		{
 			// This call returns only after the Java sendBlocking method returns, so the calling
 			// thread is held for that whole time.
-			const string __id = "sendBlocking.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V";
+			const string __id = "sendBlocking.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((request == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
@@ -177,14 +177,14 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter.Companion']"
-		[global::Android.Runtime.Register ("com/lanribex/android/sdk/network/adapter/OkHttpNetworkAdapter$Companion", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter.Companion']"
+		[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/OkHttpNetworkAdapter$Companion", DoNotGenerateAcw=true)]
 		public sealed class Companion : global::Java.Lang.Object {
 			/// <summary>
 			/// The dollar sign is the JNI form of a nested class name, and it must match the
 			/// Register attribute on Companion.
 			/// </summary>
-			static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lanribex/android/sdk/network/adapter/OkHttpNetworkAdapter$Companion", typeof (Companion));
+			static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/gigya/android/sdk/network/adapter/OkHttpNetworkAdapter$Companion", typeof (Companion));
 
 			internal new static nint class_ref {
 				get {
@@ -224,7 +224,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			/// runtime wrapped from Java.
 			/// </summary>
 			public unsafe bool IsAvailable {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter.Companion']/method[@name='isAvailable' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='OkHttpNetworkAdapter.Companion']/method[@name='isAvailable' and count(parameter)=0]"
 				[global::Android.Runtime.Register ("isAvailable", "()Z", "")]
 				get {
 					const string __id = "isAvailable.()Z";

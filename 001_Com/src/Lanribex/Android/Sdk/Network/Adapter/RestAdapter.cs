@@ -1,15 +1,15 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Com.Lanribex.Android.Sdk.Api;
-using Com.Lanribex.Android.Sdk.Network;
+using Com.Gigya.Android.Sdk.Api;
+using Com.Gigya.Android.Sdk.Network;
 using Java.Interop;
 using Java.Lang;
 
 
-namespace Com.Lanribex.Android.Sdk.Network.Adapter {
-	// Metadata.xml XPath class reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']"
-	[Register ("com/lanribex/android/sdk/network/adapter/RestAdapter", DoNotGenerateAcw=true)]
+namespace Com.Gigya.Android.Sdk.Network.Adapter {
+	// Metadata.xml XPath class reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']"
+	[Register ("com/gigya/android/sdk/network/adapter/RestAdapter", DoNotGenerateAcw=true)]
 	public class RestAdapter : global::Java.Lang.Object, IRestAdapter
 	{
 		/// <summary>
@@ -20,13 +20,13 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 		static Delegate? cb_getProviderType_GetProviderType_Ljava_lang_String_;
 		static Delegate? cb_block_Block_V;
 		static Delegate? cb_cancel_Cancel_Ljava_lang_String__V;
-		static Delegate? cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory__V;
+		static Delegate? cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory__V;
 		static Delegate? cb_release_Release_V;
-		static Delegate? cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
-		static Delegate? cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
-		static Delegate? cb_sendUnsigned_SendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate? cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate? cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
+		static Delegate? cb_sendUnsigned_SendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 
-		// Metadata.xml XPath field reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/field[@name='GET']"
+		// Metadata.xml XPath field reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/field[@name='GET']"
 		[Register ("GET")]
 		public static int Get {
 			get {
@@ -36,7 +36,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/field[@name='POST']"
+		// Metadata.xml XPath field reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/field[@name='POST']"
 		[Register ("POST")]
 		public static int Post {
 			get {
@@ -44,26 +44,26 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']"
-		[Register ("com/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']"
+		[Register ("com/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod", DoNotGenerateAcw=true)]
 		public sealed class HttpMethod : global::Java.Lang.Enum
 		{
-			// Metadata.xml XPath field reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/field[@name='GET']"
+			// Metadata.xml XPath field reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/field[@name='GET']"
 			[Register ("GET")]
-			public static global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? Get {
+			public static global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? Get {
 				get {
 					// TransferLocalRef hands the local reference from the field read to the
 					// wrapper, which frees it. Each access reads the Java static field again
 					// rather than caching the constant.
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (_members.StaticFields.GetObjectValue ("GET.Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (_members.StaticFields.GetObjectValue ("GET.Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/field[@name='POST']"
+			// Metadata.xml XPath field reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/field[@name='POST']"
 			[Register ("POST")]
-			public static global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? Post {
+			public static global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? Post {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (_members.StaticFields.GetObjectValue ("POST.Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (_members.StaticFields.GetObjectValue ("POST.Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -71,7 +71,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			/// The nested class keeps its own peer members because its JNI name uses '$' and it
 			/// resolves separately from the outer class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod", typeof (global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod", typeof (global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod));
 
 			internal static IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
@@ -101,19 +101,19 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			/// </summary>
 			internal HttpMethod (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			// Metadata.xml XPath method reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='fromInt' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("fromInt", "(I)Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;", "")]
-			public static unsafe global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? FromInt (int p0)
+			// Metadata.xml XPath method reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='fromInt' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("fromInt", "(I)Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;", "")]
+			public static unsafe global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? FromInt (int p0)
 			{
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("fromInt.(I)Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;", __args);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("fromInt.(I)Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;", __args);
 				// A zero handle from Java comes back as null. The returned local reference is
 				// owned and released by the wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='intValue' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='intValue' and count(parameter)=0]"
 			[Register ("intValue", "()I", "")]
 			public unsafe int IntValue ()
 			{
@@ -122,9 +122,9 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("intValue.()I", this, null);
 			}
 
-			// Metadata.xml XPath method reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;", "")]
-			public static unsafe global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? ValueOf (string? p0)
+			// Metadata.xml XPath method reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;", "")]
+			public static unsafe global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod? ValueOf (string? p0)
 			{
 				// The local string reference is deleted in finally whether or not valueOf throws.
 				// Only the returned enum reference is handed to the wrapper.
@@ -132,24 +132,24 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;", __args);
-					return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;", __args);
+					return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='values' and count(parameter)=0]"
-			[Register ("values", "()[Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;", "")]
-			public static unsafe global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod[]? Values ()
+			// Metadata.xml XPath method reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/class[@name='HttpMethod']/method[@name='values' and count(parameter)=0]"
+			[Register ("values", "()[Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;", "")]
+			public static unsafe global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod[]? Values ()
 			{
 				// values() returns a new Java array on every call. GetArray copies it into a
 				// managed array and takes ownership of the array reference.
-				return (global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod[]?) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod));
+				return (global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod[]?) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/gigya/android/sdk/network/adapter/RestAdapter$HttpMethod;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter.HttpMethod));
 			}
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/network/adapter/RestAdapter", typeof (global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/RestAdapter", typeof (global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter));
 
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -183,9 +183,9 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 		/// </summary>
 		protected RestAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath constructor reference: path="/package[@name='com.lanribex.android.sdk.network.adapter']/class[@name='RestAdapter']/constructor[@name='RestAdapter' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.lanribex.android.sdk.api.IApiRequestFactory']]"
-		[Register (".ctor", "(Landroid/content/Context;Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", "")]
-		public unsafe RestAdapter (global::Android.Content.Context? p0, global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		// Metadata.xml XPath constructor reference: path="/package[@name='com.gigya.android.sdk.network.adapter']/class[@name='RestAdapter']/constructor[@name='RestAdapter' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.gigya.android.sdk.api.IApiRequestFactory']]"
+		[Register (".ctor", "(Landroid/content/Context;Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", "")]
+		public unsafe RestAdapter (global::Android.Content.Context? p0, global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle is already set when the runtime is binding this wrapper to an existing
 			// Java instance. Creating a second Java object here would leave two Java instances for
@@ -201,12 +201,12 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 				// GetType() is passed rather than the declared type. That way a managed subclass
 				// is created as its own registered Java class, and Java calls on it reach the
 				// subclass overrides.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", GetType (), __args);
 				// SetHandle must run before FinishCreateInstance. The Java constructor can call
 				// overridden methods back into managed code, and those callbacks resolve the
 				// managed object through this handle.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", this, __args);
 			} finally {
 				// KeepAlive keeps the argument wrappers reachable until the JNI call has returned.
 				// Without it, the collector could finalize them and release the Java references
@@ -233,7 +233,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			// DoNotTransfer is used because the references passed to a native callback belong to
 			// the calling JVM frame and are freed when it returns. The trailing '!' assumes Java
 			// never calls with a null receiver.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.ProviderType);
 		}
 
@@ -256,7 +256,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 
 		static void n_Block (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Block ();
 		}
 
@@ -276,7 +276,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 
 		static void n_Cancel_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The string is copied out without taking the reference, which stays owned by the Java
 			// caller.
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -299,31 +299,31 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		static Delegate GetForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory_Handler ()
+		static Delegate GetForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory_Handler ()
 		{
-			if (cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory__V == null)
-				cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_ForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory_));
-			return cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory__V;
+			if (cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory__V == null)
+				cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_ForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory_));
+			return cb_forceDefaultRestAdapter_ForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory__V;
 		}
 
-		static void n_ForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_ForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The factory wrapper does not take ownership of the reference; a null factory from
 			// Java arrives as null.
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.ForceDefaultRestAdapter (p0);
 		}
 
-		[global::Android.Runtime.Register ("forceDefaultRestAdapter", "(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", "GetForceDefaultRestAdapter_Lcom_lanribex_android_sdk_api_IApiRequestFactory_Handler")]
-		public virtual unsafe void ForceDefaultRestAdapter (global::Com.Lanribex.Android.Sdk.Api.IApiRequestFactory? p0)
+		[global::Android.Runtime.Register ("forceDefaultRestAdapter", "(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", "GetForceDefaultRestAdapter_Lcom_gigya_android_sdk_api_IApiRequestFactory_Handler")]
+		public virtual unsafe void ForceDefaultRestAdapter (global::Com.Gigya.Android.Sdk.Api.IApiRequestFactory? p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null factory is passed to Java as a null reference. KeepAlive below holds the
 				// wrapper until forceDefaultRestAdapter returns.
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0)?.Handle ?? IntPtr.Zero);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("forceDefaultRestAdapter.(Lcom/lanribex/android/sdk/api/IApiRequestFactory;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("forceDefaultRestAdapter.(Lcom/gigya/android/sdk/api/IApiRequestFactory;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -338,7 +338,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 
 		static void n_Release (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Release ();
 		}
 
@@ -349,28 +349,28 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("release.()V", this, null);
 		}
 
-		static Delegate GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V == null)
-				cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLZL_V (n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_));
-			return cb_send_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V == null)
+				cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLZL_V (n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_));
+			return cb_send_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
 		/// <summary>
 		/// Parameters follow the Java signature: request, boolean, callback. The boolean arrives as
 		/// a primitive and needs no conversion.
 		/// </summary>
-		static void n_Send_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1, IntPtr native_p2)
+		static void n_Send_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Both wrappers borrow the caller's references, so nothing here is deleted.
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p2 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p2, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.Send (p0, p1, p2);
 		}
 
-		[global::Android.Runtime.Register ("send", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;ZLcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSend_Lcom_lanribex_android_sdk_api_LanribexApiRequest_ZLcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public virtual unsafe void Send (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, bool p1, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p2)
+		[global::Android.Runtime.Register ("send", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;ZLcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSend_Lcom_gigya_android_sdk_api_GigyaApiRequest_ZLcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public virtual unsafe void Send (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, bool p1, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p2)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -379,7 +379,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 				// registered signature.
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2?.Handle ?? IntPtr.Zero);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("send.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;ZLcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("send.(Lcom/gigya/android/sdk/api/GigyaApiRequest;ZLcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
 			} finally {
 				// Only the reference arguments need KeepAlive; the boolean is a plain value.
 				GC.KeepAlive (p0);
@@ -387,23 +387,23 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 			}
 		}
 
-		static Delegate GetSendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate GetSendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V == null)
-				cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_));
-			return cb_sendBlocking_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V == null)
+				cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_));
+			return cb_sendBlocking_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
-		static void n_SendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_SendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SendBlocking (p0, p1);
 		}
 
-		[global::Android.Runtime.Register ("sendBlocking", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public virtual unsafe void SendBlocking (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
+		[global::Android.Runtime.Register ("sendBlocking", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendBlocking_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public virtual unsafe void SendBlocking (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -411,30 +411,30 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 				// decided on the Java side.
 				__args [0] = new JniArgumentValue (p0?.Handle ?? IntPtr.Zero);
 				__args [1] = new JniArgumentValue (p1?.Handle ?? IntPtr.Zero);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("sendBlocking.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("sendBlocking.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
 			}
 		}
 
-		static Delegate GetSendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
+		static Delegate GetSendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler ()
 		{
-			if (cb_sendUnsigned_SendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V == null)
-				cb_sendUnsigned_SendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_));
-			return cb_sendUnsigned_SendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback__V;
+			if (cb_sendUnsigned_SendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V == null)
+				cb_sendUnsigned_SendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_));
+			return cb_sendUnsigned_SendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback__V;
 		}
 
-		static void n_SendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_SendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.RestAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SendUnsigned (p0, p1);
 		}
 
-		[global::Android.Runtime.Register ("sendUnsigned", "(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendUnsigned_Lcom_lanribex_android_sdk_api_LanribexApiRequest_Lcom_lanribex_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
-		public virtual unsafe void SendUnsigned (global::Com.Lanribex.Android.Sdk.Api.LanribexApiRequest? p0, global::Com.Lanribex.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
+		[global::Android.Runtime.Register ("sendUnsigned", "(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", "GetSendUnsigned_Lcom_gigya_android_sdk_api_GigyaApiRequest_Lcom_gigya_android_sdk_network_adapter_IRestAdapterCallback_Handler")]
+		public virtual unsafe void SendUnsigned (global::Com.Gigya.Android.Sdk.Api.GigyaApiRequest? p0, global::Com.Gigya.Android.Sdk.Network.Adapter.IRestAdapterCallback? p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -442,7 +442,7 @@ namespace Com.Lanribex.Android.Sdk.Network.Adapter {
 				// check argument types at call time.
 				__args [0] = new JniArgumentValue (p0?.Handle ?? IntPtr.Zero);
 				__args [1] = new JniArgumentValue (p1?.Handle ?? IntPtr.Zero);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("sendUnsigned.(Lcom/lanribex/android/sdk/api/LanribexApiRequest;Lcom/lanribex/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("sendUnsigned.(Lcom/gigya/android/sdk/api/GigyaApiRequest;Lcom/gigya/android/sdk/network/adapter/IRestAdapterCallback;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);

@@ -5,12 +5,12 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Providers.External {
+namespace Com.Gigya.Android.Sdk.Providers.External {
 	/** <summary>Base externalProvider which all external providers (Google, Native, etc...) extend.</summary>
 	  */
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/providers/external/ExternalProvider", DoNotGenerateAcw=true)]
-	public class ExternalProvider : global::Com.Lanribex.Android.Sdk.Providers.Provider.Provider {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/providers/external/ExternalProvider", DoNotGenerateAcw=true)]
+	public class ExternalProvider : global::Com.Gigya.Android.Sdk.Providers.Provider.Provider {
 		/// <summary>
 		/// Each cb_ field holds the delegate given to the Java runtime for one overridable method.
 		/// It is built on the first request and kept in a static field, so it stays reachable for
@@ -20,7 +20,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/** <summary>Get the current external provider name being used.</summary>
 		  */
 		public override unsafe global::System.String? Name {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getName' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getName' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler"),]
 			get {
 				// TransferLocalRef lets GetString release the local reference returned by the call
@@ -47,14 +47,14 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/// </summary>
 		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Name);
 		}
 
 		/** <summary>Static external provider method which returns the path of each provider library.</summary>
 		  */
 		public static unsafe global::System.String? Path {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getPath' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getPath' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getPath", "()Ljava/lang/String;", ""),]
 			get {
 				// The Register attribute gives getPath an empty connector, so there is no
@@ -64,12 +64,12 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 			}
 		}
 
-		static Delegate? cb_getWrapper_GetWrapper_Lcom_lanribex_android_sdk_providers_external_IProviderWrapper_;
+		static Delegate? cb_getWrapper_GetWrapper_Lcom_gigya_android_sdk_providers_external_IProviderWrapper_;
 		static Delegate GetGetWrapperHandler ()
 		{
-			if (cb_getWrapper_GetWrapper_Lcom_lanribex_android_sdk_providers_external_IProviderWrapper_ == null)
-				cb_getWrapper_GetWrapper_Lcom_lanribex_android_sdk_providers_external_IProviderWrapper_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWrapper);
-			return cb_getWrapper_GetWrapper_Lcom_lanribex_android_sdk_providers_external_IProviderWrapper_;
+			if (cb_getWrapper_GetWrapper_Lcom_gigya_android_sdk_providers_external_IProviderWrapper_ == null)
+				cb_getWrapper_GetWrapper_Lcom_gigya_android_sdk_providers_external_IProviderWrapper_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWrapper);
+			return cb_getWrapper_GetWrapper_Lcom_gigya_android_sdk_providers_external_IProviderWrapper_;
 		}
 
 		/// <summary>
@@ -78,17 +78,17 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/// </summary>
 		static IntPtr n_GetWrapper (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Wrapper);
 		}
 
 		/** <summary>Get the current external provider's wrapper implementation.</summary>
 		  */
-		public virtual unsafe global::Com.Lanribex.Android.Sdk.Providers.External.IProviderWrapper? Wrapper {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getWrapper' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getWrapper", "()Lcom/lanribex/android/sdk/providers/external/IProviderWrapper;", "GetGetWrapperHandler"),]
+		public virtual unsafe global::Com.Gigya.Android.Sdk.Providers.External.IProviderWrapper? Wrapper {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getWrapper' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getWrapper", "()Lcom/gigya/android/sdk/providers/external/IProviderWrapper;", "GetGetWrapperHandler"),]
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.IProviderWrapper> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getWrapper.()Lcom/lanribex/android/sdk/providers/external/IProviderWrapper;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.IProviderWrapper> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getWrapper.()Lcom/gigya/android/sdk/providers/external/IProviderWrapper;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		{
 			// Both strings are copied with DoNotTransfer because the caller keeps its arguments.
 			// p1 arrives as a plain long because the signature marks it J.
-			global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetProviderSessions (p0, p1, p2));
@@ -115,7 +115,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 
 		/** <summary><para>Provider sessions call.</para></summary>
 		  */
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getProviderSessions' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='long'] and parameter[3][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='getProviderSessions' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='long'] and parameter[3][@type='java.lang.String']]"
 		[global::System.Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("getProviderSessions", "(Ljava/lang/String;JLjava/lang/String;)Ljava/lang/String;", "GetGetProviderSessions_Ljava_lang_String_JLjava_lang_String_Handler"),]
 		public override unsafe string GetProviderSessions (string? p0, long p1, string? p2)
@@ -171,36 +171,36 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 			}
 		}
 
-		static Delegate? cb_init_Init_Lcom_lanribex_android_sdk_containers_IoCContainer__V;
+		static Delegate? cb_init_Init_Lcom_gigya_android_sdk_containers_IoCContainer__V;
 #pragma warning restore 0169, 0414
-		static Delegate GetInit_Lcom_lanribex_android_sdk_containers_IoCContainer_Handler ()
+		static Delegate GetInit_Lcom_gigya_android_sdk_containers_IoCContainer_Handler ()
 		{
-			if (cb_init_Init_Lcom_lanribex_android_sdk_containers_IoCContainer__V == null)
-				cb_init_Init_Lcom_lanribex_android_sdk_containers_IoCContainer__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Init_Lcom_lanribex_android_sdk_containers_IoCContainer_);
-			return cb_init_Init_Lcom_lanribex_android_sdk_containers_IoCContainer__V;
+			if (cb_init_Init_Lcom_gigya_android_sdk_containers_IoCContainer__V == null)
+				cb_init_Init_Lcom_gigya_android_sdk_containers_IoCContainer__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Init_Lcom_gigya_android_sdk_containers_IoCContainer_);
+			return cb_init_Init_Lcom_gigya_android_sdk_containers_IoCContainer__V;
 		}
 
 		/// <summary>
 		/// p0! passes Java's argument on as it arrives, null included. No check is made here.
 		/// </summary>
-		static void n_Init_Lcom_lanribex_android_sdk_containers_IoCContainer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_Init_Lcom_gigya_android_sdk_containers_IoCContainer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Lanribex.Android.Sdk.Containers.IoCContainer? p0 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Containers.IoCContainer> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Containers.IoCContainer? p0 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Containers.IoCContainer> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Init (p0!);
 		}
 
 		/** <summary><para>(Internal use) Provider initial binding method.</para></summary>
 		  */
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='init' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.containers.IoCContainer']]"
-		[global::Android.Runtime.Register ("init", "(Lcom/lanribex/android/sdk/containers/IoCContainer;)V", "GetInit_Lcom_lanribex_android_sdk_containers_IoCContainer_Handler"),]
-		public virtual unsafe void Init (global::Com.Lanribex.Android.Sdk.Containers.IoCContainer? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='init' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.containers.IoCContainer']]"
+		[global::Android.Runtime.Register ("init", "(Lcom/gigya/android/sdk/containers/IoCContainer;)V", "GetInit_Lcom_gigya_android_sdk_containers_IoCContainer_Handler"),]
+		public virtual unsafe void Init (global::Com.Gigya.Android.Sdk.Containers.IoCContainer? p0)
 		{
 			// KeepAlive in the finally holds p0 until Java has finished with its handle.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("init.(Lcom/lanribex/android/sdk/containers/IoCContainer;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("init.(Lcom/gigya/android/sdk/containers/IoCContainer;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -220,7 +220,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/// </summary>
 		static void n_Login_Ljava_util_Map_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Login (p0!, p1!);
@@ -228,7 +228,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 
 		/** <summary>Provider login implementation.</summary>
 		  */
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='login' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='login' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("login", "(Ljava/util/Map;Ljava/lang/String;)V", "GetLogin_Ljava_util_Map_Ljava_lang_String_Handler"),]
 		public override unsafe void Login (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? p0, string? p1)
 		{
@@ -258,14 +258,14 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 
 		static void n_SetProviderName_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetProviderName (p0!);
 		}
 
 		/** <summary>Set the provider name.</summary>
 		  */
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='setProviderName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='setProviderName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setProviderName", "(Ljava/lang/String;)V", "GetSetProviderName_Ljava_lang_String_Handler"),]
 		public virtual unsafe void SetProviderName (string? p0)
 		{
@@ -289,14 +289,14 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 
 		static void n_SetProvidersRoot_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ExternalProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetProvidersRoot (p0!);
 		}
 
 		/** <summary>Set the current providers root.</summary>
 		  */
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='setProvidersRoot' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/method[@name='setProvidersRoot' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setProvidersRoot", "(Ljava/lang/String;)V", "GetSetProvidersRoot_Ljava_lang_String_Handler"),]
 		public virtual unsafe void SetProvidersRoot (string? p0)
 		{
@@ -315,7 +315,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/// _members is resolved against it, and a mismatch only shows up at call time as a missing
 		/// method.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/providers/external/ExternalProvider", typeof (ExternalProvider));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/providers/external/ExternalProvider", typeof (ExternalProvider));
 
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -350,9 +350,9 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 
 		/** <summary>Base externalProvider which all external providers (Google, Native, etc...) extend.</summary>
 		  */
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ExternalProvider']/constructor[@name='ExternalProvider' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.lanribex.android.sdk.persistence.IPersistenceService'] and parameter[3][@type='com.lanribex.android.sdk.providers.provider.IProviderCallback']]"
-		[Register (".ctor", "(Landroid/content/Context;Lcom/lanribex/android/sdk/persistence/IPersistenceService;Lcom/lanribex/android/sdk/providers/provider/ProviderCallback;)V", "")]
-		public unsafe ExternalProvider (global::Android.Content.Context? p0, global::Com.Lanribex.Android.Sdk.Persistence.IPersistenceService? p1, global::Com.Lanribex.Android.Sdk.Providers.Provider.IProviderCallback? p2)
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ExternalProvider']/constructor[@name='ExternalProvider' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.gigya.android.sdk.persistence.IPersistenceService'] and parameter[3][@type='com.gigya.android.sdk.providers.provider.IProviderCallback']]"
+		[Register (".ctor", "(Landroid/content/Context;Lcom/gigya/android/sdk/persistence/IPersistenceService;Lcom/gigya/android/sdk/providers/provider/ProviderCallback;)V", "")]
+		public unsafe ExternalProvider (global::Android.Content.Context? p0, global::Com.Gigya.Android.Sdk.Persistence.IPersistenceService? p1, global::Com.Gigya.Android.Sdk.Providers.Provider.IProviderCallback? p2)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java object was built first and this managed peer is
@@ -368,11 +368,11 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 				__args [2] = new JniArgumentValue (p2);
 				// Passing GetType() rather than this class makes a managed subclass create an
 				// instance of its own Java class, so its overrides are reachable from Java.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/lanribex/android/sdk/persistence/IPersistenceService;Lcom/lanribex/android/sdk/providers/provider/ProviderCallback;)V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/gigya/android/sdk/persistence/IPersistenceService;Lcom/gigya/android/sdk/providers/provider/ProviderCallback;)V", GetType (), __args);
 				// The handle is set before FinishCreateInstance runs the Java constructor, so any
 				// callback made from that constructor already finds this managed peer.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/lanribex/android/sdk/persistence/IPersistenceService;Lcom/lanribex/android/sdk/providers/provider/ProviderCallback;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/gigya/android/sdk/persistence/IPersistenceService;Lcom/gigya/android/sdk/providers/provider/ProviderCallback;)V", this, __args);
 			} finally {
 				// The arguments are held until the Java constructor has returned, because their
 				// handles were passed without new references.

@@ -3,17 +3,17 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Providers.External {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']"
-	[Register ("com/lanribex/android/sdk/providers/external/IProviderSessionsCallback", "", "Com.Lanribex.Android.Sdk.Providers.External.IProviderSessionsCallbackInvoker", ApiSince=1)]
+namespace Com.Gigya.Android.Sdk.Providers.External {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']"
+	[Register ("com/gigya/android/sdk/providers/external/IProviderSessionsCallback", "", "Com.Gigya.Android.Sdk.Providers.External.IProviderSessionsCallbackInvoker", ApiSince=1)]
 	public interface IProviderSessionsCallback : IJavaObject, IJavaPeerable {
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onMissingExternalProvider' and count(parameter)=0]"
-[Register ("onMissingExternalProvider", "()V", "GetOnMissingExternalProviderHandler:Com.Lanribex.Android.Sdk.Providers.External.IProviderSessionsCallbackInvoker, IxdaZa.Android", ApiSince=1)]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onMissingExternalProvider' and count(parameter)=0]"
+[Register ("onMissingExternalProvider", "()V", "GetOnMissingExternalProviderHandler:Com.Gigya.Android.Sdk.Providers.External.IProviderSessionsCallbackInvoker, IxdaZa.Android", ApiSince=1)]
 		void OnMissingExternalProvider ();
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onProviderSessions' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[2][@type='java.lang.Runnable']]"
-[Register ("onProviderSessions", "(Ljava/util/Map;Ljava/lang/Runnable;)V", "GetOnProviderSessions_Ljava_util_Map_Ljava_lang_Runnable_Handler:Com.Lanribex.Android.Sdk.Providers.External.IProviderSessionsCallbackInvoker, IxdaZa.Android", ApiSince=1)]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onProviderSessions' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[2][@type='java.lang.Runnable']]"
+[Register ("onProviderSessions", "(Ljava/util/Map;Ljava/lang/Runnable;)V", "GetOnProviderSessions_Ljava_util_Map_Ljava_lang_Runnable_Handler:Com.Gigya.Android.Sdk.Providers.External.IProviderSessionsCallbackInvoker, IxdaZa.Android", ApiSince=1)]
 		void OnProviderSessions (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? p0, global::Java.Lang.IRunnable? p1);
 	}
 
@@ -22,7 +22,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 	/// exists. The interface's Register attribute names this class and the IxdaZa.Android assembly
 	/// by string, so renaming either breaks the lookup.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/providers/external/IProviderSessionsCallback", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/providers/external/IProviderSessionsCallback", DoNotGenerateAcw=true)]
 	internal class IProviderSessionsCallbackInvoker : global::Java.Lang.Object, IProviderSessionsCallback {
 		static Delegate? cb_onMissingExternalProvider_OnMissingExternalProvider_V;
 #pragma warning disable 0169
@@ -42,21 +42,21 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/// </summary>
 		static void n_OnMissingExternalProvider (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.IProviderSessionsCallback __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.IProviderSessionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.IProviderSessionsCallback __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.IProviderSessionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnMissingExternalProvider ();
 		}
 
 #pragma warning restore 0169
 
 		static IntPtr java_class_ref {
-			get { return _members_com_lanribex_android_sdk_providers_external_IProviderSessionsCallback.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_providers_external_IProviderSessionsCallback.JniPeerType.PeerReference.Handle; }
 		}
 
 		public IProviderSessionsCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onMissingExternalProvider' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onMissingExternalProvider' and count(parameter)=0]"
 		public unsafe void OnMissingExternalProvider ()
 		{
 			// The id is "name.signature" and must match the Java interface method exactly.
@@ -64,7 +64,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 			try {
 				// Abstract dispatch always calls the Java implementation virtually, and there is
 				// no base body to fall back on.
-				_members_com_lanribex_android_sdk_providers_external_IProviderSessionsCallback.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+				_members_com_gigya_android_sdk_providers_external_IProviderSessionsCallback.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -84,7 +84,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/// </summary>
 		static void n_OnProviderSessions_Ljava_util_Map_Ljava_lang_Runnable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Lanribex.Android.Sdk.Providers.External.IProviderSessionsCallback __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.IProviderSessionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Providers.External.IProviderSessionsCallback __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.IProviderSessionsCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.IRunnable? p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OnProviderSessions (p0!, p1!);
@@ -92,7 +92,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onProviderSessions' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[2][@type='java.lang.Runnable']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/interface[@name='IProviderSessionsCallback']/method[@name='onProviderSessions' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[2][@type='java.lang.Runnable']]"
 		public unsafe void OnProviderSessions (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? p0, global::Java.Lang.IRunnable? p1)
 		{
 			const string __id = "onProviderSessions.(Ljava/util/Map;Ljava/lang/Runnable;)V";
@@ -103,7 +103,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
-				_members_com_lanribex_android_sdk_providers_external_IProviderSessionsCallback.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_providers_external_IProviderSessionsCallback.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				global::System.GC.KeepAlive (p0);
@@ -114,24 +114,24 @@ namespace Com.Lanribex.Android.Sdk.Providers.External {
 		/// <summary>
 		/// Resolved against the Java interface, so the ids used above must exist on it.
 		/// </summary>
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_providers_external_IProviderSessionsCallback = new XAPeerMembers ("com/lanribex/android/sdk/providers/external/IProviderSessionsCallback", typeof (IProviderSessionsCallbackInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_providers_external_IProviderSessionsCallback = new XAPeerMembers ("com/gigya/android/sdk/providers/external/IProviderSessionsCallback", typeof (IProviderSessionsCallbackInvoker));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members_com_lanribex_android_sdk_providers_external_IProviderSessionsCallback; }
+			get { return _members_com_gigya_android_sdk_providers_external_IProviderSessionsCallback; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_providers_external_IProviderSessionsCallback.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_providers_external_IProviderSessionsCallback.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_providers_external_IProviderSessionsCallback.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_providers_external_IProviderSessionsCallback.ManagedPeerType; }
 		}
 
 	}

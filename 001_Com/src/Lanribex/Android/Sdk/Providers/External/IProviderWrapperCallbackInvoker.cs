@@ -1,17 +1,17 @@
 using Android.Runtime;
-using Com.Lanribex.Android.Sdk.Providers.External;
+using Com.Gigya.Android.Sdk.Providers.External;
 using Java.Interop;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 
-namespace Com.Lanribex.Android.Sdk.Providers.External
+namespace Com.Gigya.Android.Sdk.Providers.External
 {
     /// <summary>
     /// IProviderWrapper Callback.
     /// </summary>
-    [Register("com/lanribex/android/sdk/providers/external/IProviderWrapperCallback", DoNotGenerateAcw = true)]
+    [Register("com/gigya/android/sdk/providers/external/IProviderWrapperCallback", DoNotGenerateAcw = true)]
     internal class IProviderWrapperCallbackInvoker : Java.Lang.Object, IProviderWrapperCallback
     {
         static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
@@ -51,7 +51,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
         {
             // DoNotTransfer is used because the incoming reference belongs to the calling JNI
             // frame and must not be released here.
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.IProviderWrapperCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.IProviderWrapperCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.OnCanceled();
         }
         public unsafe void OnCanceled()
@@ -72,7 +72,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
 
         static void n_OnFailed_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.IProviderWrapperCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.IProviderWrapperCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.OnFailed(p0);
         }
@@ -101,7 +101,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
 
         static void n_OnLogin_Ljava_util_Map_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.IProviderWrapperCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.IProviderWrapperCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.OnLogin(p0);
         }
@@ -127,6 +127,6 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
         /// This JNI class name must match the Java interface exactly, because the invocations above
         /// resolve their methods against it.
         /// </summary>
-        static readonly JniPeerMembers _members = new XAPeerMembers("com/lanribex/android/sdk/providers/external/IProviderWrapperCallback", typeof(IProviderWrapperCallbackInvoker));
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/gigya/android/sdk/providers/external/IProviderWrapperCallback", typeof(IProviderWrapperCallbackInvoker));
     }
 }

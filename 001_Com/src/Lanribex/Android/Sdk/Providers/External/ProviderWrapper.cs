@@ -1,20 +1,20 @@
 using Android.Content;
 using Android.Runtime;
-using Com.Lanribex.Android.Sdk.Providers.External;
+using Com.Gigya.Android.Sdk.Providers.External;
 using Java.Interop;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
 
-namespace Com.Lanribex.Android.Sdk.Providers.External
+namespace Com.Gigya.Android.Sdk.Providers.External
 {
     /// <summary>
     /// Provider Wrapper.
     /// </summary>
-    [Register("com/lanribex/android/sdk/providers/external/ProviderWrapper", DoNotGenerateAcw = true)]
+    [Register("com/gigya/android/sdk/providers/external/ProviderWrapper", DoNotGenerateAcw = true)]
     public class ProviderWrapper : Java.Lang.Object
     {
-        // metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ProviderWrapper']/field[@name='pId']"
+        // metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ProviderWrapper']/field[@name='pId']"
         [Register("pId")]
         protected string? PId {
             get {
@@ -66,7 +66,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
         {
         }
 
-        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ProviderWrapper']/constructor[@name='ProviderWrapper' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ProviderWrapper']/constructor[@name='ProviderWrapper' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
         [Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
         public unsafe ProviderWrapper(global::Android.Content.Context? p0, string? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
@@ -113,7 +113,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
         /// </summary>
         static IntPtr n_ProviderIdFromMetaData_Landroid_content_Context_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            global::Com.Lanribex.Android.Sdk.Providers.External.ProviderWrapper __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Providers.External.ProviderWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.Providers.External.ProviderWrapper __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Providers.External.ProviderWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
             string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             string? __ret = __this.ProviderIdFromMetaData (p0, p1);
@@ -121,7 +121,7 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
         }
 #pragma warning restore 0169
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.providers.external']/class[@name='ProviderWrapper']/method[@name='providerIdFromMetaData' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/class[@name='ProviderWrapper']/method[@name='providerIdFromMetaData' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
         [Register ("providerIdFromMetaData", "(Landroid/content/Context;Ljava/lang/String;)Ljava/lang/String;", "GetProviderIdFromMetaData_Landroid_content_Context_Ljava_lang_String_Handler")]
         public virtual unsafe string? ProviderIdFromMetaData (global::Android.Content.Context? p0, string? p1)
         {
@@ -149,6 +149,6 @@ namespace Com.Lanribex.Android.Sdk.Providers.External
         /// This JNI class name must match the Java class, because field, constructor and method
         /// lookups all resolve against it.
         /// </summary>
-        static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/providers/external/ProviderWrapper", typeof (ProviderWrapper));
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/providers/external/ProviderWrapper", typeof (ProviderWrapper));
     }
 }

@@ -3,73 +3,72 @@ using System.Text;
 using Android.Runtime;
 using Android.Content;
 using Java.Interop;
-using Java.Util;
 
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin {
-    public partial class LanribexWebBridge {
+namespace Com.Gigya.Android.Sdk.UI.Plugin {
+    public partial class GigyaWebBridge {
         /// <summary>
         /// Managed view of the Java enum nested in the bridge class; each constant is read from its
         /// Java static field on every access.
         /// </summary>
-        [global::Android.Runtime.Register ("com/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature", DoNotGenerateAcw=true)]
+        [global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature", DoNotGenerateAcw=true)]
         public sealed class Feature : global::Java.Lang.Enum {
             [global::Android.Runtime.Register ("GET_IDS")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature GetIds {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature GetIds {
                 get {
                     // Each read fetches the Java static field again and may return the wrapper
                     // already cached for that handle, so identity checks on the same constant stay
                     // consistent.
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("GET_IDS.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("GET_IDS.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [global::Android.Runtime.Register ("IS_SESSION_VALID")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature IsSessionValid {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature IsSessionValid {
                 get {
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("IS_SESSION_VALID.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("IS_SESSION_VALID.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [global::Android.Runtime.Register ("ON_CUSTOM_EVENT")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature OnCustomEvent {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature OnCustomEvent {
                 get {
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("ON_CUSTOM_EVENT.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("ON_CUSTOM_EVENT.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [global::Android.Runtime.Register ("ON_JS_EXCEPTION")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature OnJsException {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature OnJsException {
                 get {
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("ON_JS_EXCEPTION.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("ON_JS_EXCEPTION.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [global::Android.Runtime.Register ("ON_PLUGIN_EVENT")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature OnPluginEvent {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature OnPluginEvent {
                 get {
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("ON_PLUGIN_EVENT.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("ON_PLUGIN_EVENT.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [global::Android.Runtime.Register ("REGISTER_FOR_NAMESPACE_EVENTS")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature RegisterForNamespaceEvents {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature RegisterForNamespaceEvents {
                 get {
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("REGISTER_FOR_NAMESPACE_EVENTS.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("REGISTER_FOR_NAMESPACE_EVENTS.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [global::Android.Runtime.Register ("SEND_OAUTH_REQUEST")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature SendOauthRequest {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature SendOauthRequest {
                 get {
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("SEND_OAUTH_REQUEST.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("SEND_OAUTH_REQUEST.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [global::Android.Runtime.Register ("SEND_REQUEST")]
-            public static global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature SendRequest {
+            public static global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature SendRequest {
                 get {
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature>(_members.StaticFields.GetObjectValue ("SEND_REQUEST.Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature>(_members.StaticFields.GetObjectValue ("SEND_REQUEST.Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;").Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -113,34 +112,34 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
             /// ValueOf matches the Java constant name, such as SEND_REQUEST, not the string
             /// returned by Value; Java throws for a name that does not exist.
             /// </summary>
-            [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;", "")]
-            public static unsafe global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature ValueOf (string? p0)
+            [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;", "")]
+            public static unsafe global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature ValueOf (string? p0)
             {
                 IntPtr native_p0 = JNIEnv.NewString (p0);
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_p0);
-                    var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;", __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                    var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;", __args);
+                    return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
                 } finally {
                     // Frees the name string even when valueOf throws.
                     JNIEnv.DeleteLocalRef (native_p0);
                 }
             }
 
-            [global::Android.Runtime.Register ("values", "()[Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;", "")]
-            public static unsafe global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature[] Values ()
+            [global::Android.Runtime.Register ("values", "()[Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;", "")]
+            public static unsafe global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature[] Values ()
             {
                 // Java returns a new array on every call, so callers may change the result without
                 // affecting the enum.
-                return (global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge.Feature));
+                return (global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge.Feature));
             }
 
             /// <summary>
             /// The JNI name uses $ for the nested class; it must match the compiled Java class name
             /// exactly.
             /// </summary>
-            static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/LanribexWebBridge$Feature", typeof (Feature));
+            static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/GigyaWebBridge$Feature", typeof (Feature));
         }
     }
 }

@@ -1,22 +1,21 @@
-using Com.Lanribex.Android.Sdk.Account;
-using Com.Lanribex.Android.Sdk.Api;
-using Com.Lanribex.Android.Sdk.Providers;
-using Com.Lanribex.Android.Sdk.Session;
-using Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager;
+using Com.Gigya.Android.Sdk.Account;
+using Com.Gigya.Android.Sdk.Api;
+using Com.Gigya.Android.Sdk.Providers;
+using Com.Gigya.Android.Sdk.Session;
+using Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager;
 using System;
 using Android.Runtime;
 using Android.Content;
 using Java.Interop;
-using Java.Util;
 using System.Collections.Generic;
 using Android.Webkit;
 using Android.Views;
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin
+namespace Com.Gigya.Android.Sdk.UI.Plugin
 {
-    [Register ("com/lanribex/android/sdk/ui/plugin/LanribexWebBridge", DoNotGenerateAcw=true)]
-    [JavaTypeParameters (new string [] {"A extends com.lanribex.android.sdk.account.models.LanribexAccount"})]
-    public partial class LanribexWebBridge : Java.Lang.Object, ILanribexWebBridge {
+    [Register ("com/gigya/android/sdk/ui/plugin/GigyaWebBridge", DoNotGenerateAcw=true)]
+    [JavaTypeParameters (new string [] {"A extends com.gigya.android.sdk.account.models.GigyaAccount"})]
+    public partial class GigyaWebBridge : Java.Lang.Object, IGigyaWebBridge {
         // The raw JNI class handle is kept alive by _members for the life of the process, so
         // callers must not delete it.
         internal new static IntPtr class_ref {
@@ -43,12 +42,12 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         // Used by the runtime to wrap an existing Java object; transfer says whether this wrapper
         // takes over the reference or only borrows it.
-        protected LanribexWebBridge (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+        protected GigyaWebBridge (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         // The Java constructor takes the context, the config and seven service objects in this
         // fixed order; the JNI signature must match it exactly or creation fails at run time.
-        [Register (".ctor", "(Landroid/content/Context;Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/session/ISessionService;Lcom/lanribex/android/sdk/api/IBusinessApiService;Lcom/lanribex/android/sdk/account/IAccountService;Lcom/lanribex/android/sdk/session/ISessionVerificationService;Lcom/lanribex/android/sdk/providers/IProviderFactory;Lcom/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager;)V", "")]
-        public unsafe LanribexWebBridge (global::Android.Content.Context p0, global::Com.Lanribex.Android.Sdk.Config p1, global::Com.Lanribex.Android.Sdk.Session.ISessionService p2, global::Com.Lanribex.Android.Sdk.Api.IBusinessApiService p3, global::Com.Lanribex.Android.Sdk.Account.IAccountService p4, global::Com.Lanribex.Android.Sdk.Session.ISessionVerificationService p5, global::Com.Lanribex.Android.Sdk.Providers.IProviderFactory p6, global::Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager p7) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        [Register (".ctor", "(Landroid/content/Context;Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/session/ISessionService;Lcom/gigya/android/sdk/api/IBusinessApiService;Lcom/gigya/android/sdk/account/IAccountService;Lcom/gigya/android/sdk/session/ISessionVerificationService;Lcom/gigya/android/sdk/providers/IProviderFactory;Lcom/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager;)V", "")]
+        public unsafe GigyaWebBridge (global::Android.Content.Context p0, global::Com.Gigya.Android.Sdk.Config p1, global::Com.Gigya.Android.Sdk.Session.ISessionService p2, global::Com.Gigya.Android.Sdk.Api.IBusinessApiService p3, global::Com.Gigya.Android.Sdk.Account.IAccountService p4, global::Com.Gigya.Android.Sdk.Session.ISessionVerificationService p5, global::Com.Gigya.Android.Sdk.Providers.IProviderFactory p6, global::Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager p7) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the object was already created from the Java side, for
             // example through a managed subclass, so a second Java instance must not be built.
@@ -69,13 +68,13 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
                 __args [7] = new JniArgumentValue ((p7 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p7).Handle);
                 // StartCreateInstance gets GetType(), so a managed subclass yields a Java instance
                 // of its own type rather than of the base class.
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/session/ISessionService;Lcom/lanribex/android/sdk/api/IBusinessApiService;Lcom/lanribex/android/sdk/account/IAccountService;Lcom/lanribex/android/sdk/session/ISessionVerificationService;Lcom/lanribex/android/sdk/providers/IProviderFactory;Lcom/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager;)V", GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/session/ISessionService;Lcom/gigya/android/sdk/api/IBusinessApiService;Lcom/gigya/android/sdk/account/IAccountService;Lcom/gigya/android/sdk/session/ISessionVerificationService;Lcom/gigya/android/sdk/providers/IProviderFactory;Lcom/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager;)V", GetType (), __args);
                 // The new object arrives as a local reference; TransferLocalRef lets the wrapper
                 // replace it with its own reference and free the local one.
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 // FinishCreateInstance runs only after SetHandle, so the Java constructor can
                 // already find this wrapper if it calls back into overridden methods.
-                _members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/session/ISessionService;Lcom/lanribex/android/sdk/api/IBusinessApiService;Lcom/lanribex/android/sdk/account/IAccountService;Lcom/lanribex/android/sdk/session/ISessionVerificationService;Lcom/lanribex/android/sdk/providers/IProviderFactory;Lcom/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager;)V", this, __args);
+                _members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/session/ISessionService;Lcom/gigya/android/sdk/api/IBusinessApiService;Lcom/gigya/android/sdk/account/IAccountService;Lcom/gigya/android/sdk/session/ISessionVerificationService;Lcom/gigya/android/sdk/providers/IProviderFactory;Lcom/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager;)V", this, __args);
             } finally {
                 // Only raw handles sit in __args, so the managed arguments must stay reachable
                 // until the Java constructor returns, or the collector could finalize them
@@ -93,24 +92,24 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         // The delegate is cached in a static field so the native entry point stays reachable for
         // as long as Java may call it.
-        static Delegate? cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_;
+        static Delegate? cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_;
 #pragma warning disable 0169
         // The handler name is given in the Register attribute; it is looked up by that string, so
         // renaming it breaks Java-to-managed overrides.
-        static Delegate GetAttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_Handler ()
+        static Delegate GetAttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_Handler ()
         {
-            if (cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_ == null)
-                cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_AttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_);
-            return cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_;
+            if (cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_ == null)
+                cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_AttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_);
+            return cb_attachTo_AttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_;
         }
 
         // Java calls this when it dispatches attachTo on an object whose managed type overrides
         // AttachTo; the handles are borrowed, hence DoNotTransfer.
-        static void n_AttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+        static void n_AttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = global::Java.Lang.Object.GetObject<global::Android.Webkit.WebView> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var p1 = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.LanribexPluginCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+            var p1 = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.GigyaPluginCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
             var p2 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p2, JniHandleOwnership.DoNotTransfer)!;
             // The web view, callback and view are forwarded unchecked; a null Java argument
             // becomes a null managed argument despite the null-forgiving operator.
@@ -120,8 +119,8 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         // The third argument is a plain View, passed alongside the web view and the plugin
         // callback.
-        [Register ("attachTo", "(Landroid/webkit/WebView;Lcom/lanribex/android/sdk/LanribexPluginCallback;Landroid/view/View;)V", "GetAttachTo_Landroid_webkit_WebView_Lcom_lanribex_android_sdk_LanribexPluginCallback_Landroid_view_View_Handler")]
-        public virtual unsafe void AttachTo (global::Android.Webkit.WebView p0, global::Com.Lanribex.Android.Sdk.LanribexPluginCallback p1, global::Android.Views.View p2)
+        [Register ("attachTo", "(Landroid/webkit/WebView;Lcom/gigya/android/sdk/GigyaPluginCallback;Landroid/view/View;)V", "GetAttachTo_Landroid_webkit_WebView_Lcom_gigya_android_sdk_GigyaPluginCallback_Landroid_view_View_Handler")]
+        public virtual unsafe void AttachTo (global::Android.Webkit.WebView p0, global::Com.Gigya.Android.Sdk.GigyaPluginCallback p1, global::Android.Views.View p2)
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -130,7 +129,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
                 __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
                 // InvokeVirtualVoidMethod dispatches virtually, so an override in Java or in a
                 // managed subclass is the one that runs.
-                _members.InstanceMethods.InvokeVirtualVoidMethod ("attachTo.(Landroid/webkit/WebView;Lcom/lanribex/android/sdk/LanribexPluginCallback;Landroid/view/View;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod ("attachTo.(Landroid/webkit/WebView;Lcom/gigya/android/sdk/GigyaPluginCallback;Landroid/view/View;)V", this, __args);
             } finally {
                             // Keeps the managed wrappers alive while Java holds only their raw
                             // handles.
@@ -151,7 +150,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         static void n_DetachFrom_Landroid_webkit_WebView_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = global::Java.Lang.Object.GetObject<global::Android.Webkit.WebView> (native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.DetachFrom (p0);
         }
@@ -182,7 +181,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         static void n_GetIds_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // A null Java string arrives as a null managed string and is passed on unchanged.
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.GetIds (p0);
@@ -218,7 +217,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
         // The boolean result goes back to Java as its primitive return value.
         static bool n_Invoke_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             bool __ret = __this.Invoke (p0);
             return __ret;
@@ -254,7 +253,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         static bool n_Invoke_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -297,7 +296,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
         // Both string arguments are forwarded in the order Java supplied them.
         static void n_InvokeWebViewCallback_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             __this.InvokeWebViewCallback (p0, p1);
@@ -333,7 +332,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         static void n_IsSessionValid_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.IsSessionValid (p0);
         }
@@ -363,7 +362,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         static void n_OnPluginEvent_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The map is wrapped over the Java object, not copied; entries are read from Java when
             // accessed.
             IDictionary<string, Java.Lang.Object>? p0 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -399,7 +398,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         static void n_SendOAuthRequest_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             // Borrowed handle: the wrapper must not outlive this callback unless Java keeps the
@@ -444,7 +443,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         static void n_SendRequest_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             IDictionary<string, Java.Lang.Object>? p2 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -474,39 +473,39 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin
 
         // The cached field name lists the return type, but the handler name does not; both are
         // referred to by these exact strings.
-        static Delegate? cb_withObfuscation_WithObfuscation_Z_Lcom_lanribex_android_sdk_ui_plugin_ILanribexWebBridge_;
+        static Delegate? cb_withObfuscation_WithObfuscation_Z_Lcom_gigya_android_sdk_ui_plugin_IGigyaWebBridge_;
 #pragma warning disable 0169
         static Delegate GetWithObfuscation_ZHandler ()
         {
-            if (cb_withObfuscation_WithObfuscation_Z_Lcom_lanribex_android_sdk_ui_plugin_ILanribexWebBridge_ == null)
-                cb_withObfuscation_WithObfuscation_Z_Lcom_lanribex_android_sdk_ui_plugin_ILanribexWebBridge_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_L) n_WithObfuscation_Z);
-            return cb_withObfuscation_WithObfuscation_Z_Lcom_lanribex_android_sdk_ui_plugin_ILanribexWebBridge_;
+            if (cb_withObfuscation_WithObfuscation_Z_Lcom_gigya_android_sdk_ui_plugin_IGigyaWebBridge_ == null)
+                cb_withObfuscation_WithObfuscation_Z_Lcom_gigya_android_sdk_ui_plugin_IGigyaWebBridge_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_L) n_WithObfuscation_Z);
+            return cb_withObfuscation_WithObfuscation_Z_Lcom_gigya_android_sdk_ui_plugin_IGigyaWebBridge_;
         }
 
         // The returned bridge goes back to Java as a new local reference that the Java side then
         // owns.
         static IntPtr n_WithObfuscation_Z (IntPtr jnienv, IntPtr native__this, bool p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.LanribexWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Lanribex.Android.Sdk.UI.Plugin.ILanribexWebBridge __ret = __this.WithObfuscation (p0);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.GigyaWebBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Gigya.Android.Sdk.UI.Plugin.IGigyaWebBridge __ret = __this.WithObfuscation (p0);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
         // The bool is passed to Java as a primitive, so it needs no handle or cleanup.
-        [Register ("withObfuscation", "(Z)Lcom/lanribex/android/sdk/ui/plugin/ILanribexWebBridge;", "GetWithObfuscation_ZHandler")]
-        public virtual unsafe global::Com.Lanribex.Android.Sdk.UI.Plugin.ILanribexWebBridge WithObfuscation (bool p0)
+        [Register ("withObfuscation", "(Z)Lcom/gigya/android/sdk/ui/plugin/IGigyaWebBridge;", "GetWithObfuscation_ZHandler")]
+        public virtual unsafe global::Com.Gigya.Android.Sdk.UI.Plugin.IGigyaWebBridge WithObfuscation (bool p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (p0);
-            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withObfuscation.(Z)Lcom/lanribex/android/sdk/ui/plugin/ILanribexWebBridge;", this, __args);
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("withObfuscation.(Z)Lcom/gigya/android/sdk/ui/plugin/IGigyaWebBridge;", this, __args);
             // The Java method may return this object or a different bridge; GetObject reuses the
             // existing wrapper when the handle matches.
-            return global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.ILanribexWebBridge> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.IGigyaWebBridge> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
 
         // Binds this wrapper to the Java class by name; changing the string breaks every call in
         // the class.
-        static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/LanribexWebBridge", typeof (LanribexWebBridge));
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/GigyaWebBridge", typeof (GigyaWebBridge));
     }
 }

@@ -4,8 +4,8 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin {
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/ui/plugin/PluginAuthEventDef", DoNotGenerateAcw=true)]
+namespace Com.Gigya.Android.Sdk.UI.Plugin {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/PluginAuthEventDef", DoNotGenerateAcw=true)]
 	public partial class PluginAuthEventDef : global::Java.Lang.Object {
 
 		/// <summary>
@@ -49,7 +49,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 		/// The JNI type name must stay identical to the Java class path, or class lookup fails at
 		/// first use of any member.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/PluginAuthEventDef", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/PluginAuthEventDef", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -88,7 +88,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067:UnrecognizedReflectionPattern", Justification = "Warning approved")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Type.GetType()")]
-		public unsafe PluginAuthEventDef ([global::Android.Runtime.StringDefAttribute (Type="Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef", Fields=new[] { "LoginStarted", "Login", "Logout", "AddConnection", "RemoveConnection", "Canceled" })] string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PluginAuthEventDef ([global::Android.Runtime.StringDefAttribute (Type="Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef", Fields=new[] { "LoginStarted", "Login", "Logout", "AddConnection", "RemoveConnection", "Canceled" })] string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java-side subclass constructor already created the peer,
 			// so creating a second Java object must be skipped.
@@ -119,41 +119,41 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 		/// Wraps Java objects implementing the PluginAuthEvent annotation type so they can be used
 		/// through the managed interface.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute("com/lanribex/android/sdk/ui/plugin/PluginAuthEventDef$PluginAuthEvent", DoNotGenerateAcw=true)]
-		internal class IPluginAuthEventInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent, global::Java.Lang.Annotation.IAnnotation {
+		[global::Android.Runtime.RegisterAttribute("com/gigya/android/sdk/ui/plugin/PluginAuthEventDef$PluginAuthEvent", DoNotGenerateAcw=true)]
+		internal class IPluginAuthEventInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent, global::Java.Lang.Annotation.IAnnotation {
 
-			static readonly global::Java.Interop.JniPeerMembers _members_com_lanribex_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/PluginAuthEventDef$PluginAuthEvent", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_com_gigya_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/PluginAuthEventDef$PluginAuthEvent", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
 			/// <summary>
 			/// These peer members exist per implemented interface; only the annotation and
 			/// PluginAuthEvent entries are used by the shown calls.
 			/// </summary>
-			static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
-			static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
-			static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
-			static readonly global::Java.Interop.JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEventInvoker));
 
 			static IntPtr java_class_ref {
 				get {
-					return _members_com_lanribex_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent.JniPeerType.PeerReference.Handle;
+					return _members_com_gigya_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent.JniPeerType.PeerReference.Handle;
 				}
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members_com_lanribex_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent; }
+				get { return _members_com_gigya_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent; }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			protected override IntPtr ThresholdClass {
-				get { return _members_com_lanribex_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent.JniPeerType.PeerReference.Handle; }
+				get { return _members_com_gigya_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent.JniPeerType.PeerReference.Handle; }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			protected override global::System.Type ThresholdType {
-				get { return _members_com_lanribex_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent.ManagedPeerType; }
+				get { return _members_com_gigya_android_sdk_ui_plugin_PluginAuthEventDef_PluginAuthEvent.ManagedPeerType; }
 			}
 
 			public IPluginAuthEventInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -179,7 +179,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 			/// </summary>
 			static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 			{
-				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
 			}
 #pragma warning restore 0169
 
@@ -214,7 +214,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 			/// </summary>
 			static bool n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
 				return __ret;
@@ -252,7 +252,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 
 			static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
 				return __ret;
 			}
@@ -281,7 +281,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 
 			static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginAuthEventDef.IPluginAuthEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				// The managed ToString result is converted to a new Java string; Java owns the
 				// returned local reference.
 				string __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).ToString ()!;

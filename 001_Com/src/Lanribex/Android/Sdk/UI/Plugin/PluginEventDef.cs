@@ -4,8 +4,8 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin {
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/ui/plugin/PluginEventDef", DoNotGenerateAcw=true)]
+namespace Com.Gigya.Android.Sdk.UI.Plugin {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/PluginEventDef", DoNotGenerateAcw=true)]
 	public partial class PluginEventDef : global::Java.Lang.Object {
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 		/// The JNI name must equal the Java class path; a mismatch only fails at first use of a
 		/// member.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/PluginEventDef", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/PluginEventDef", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -103,7 +103,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067:UnrecognizedReflectionPattern", Justification = "Warning approved")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Type.GetType()")]
-		public unsafe PluginEventDef ([global::Android.Runtime.StringDefAttribute (Type="Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef", Fields=new[] { "BeforeScreenLoad", "Load", "AfterScreenLoad", "FieldChanged", "BeforeValidation", "AfterValidation", "BeforeSubmit", "Submit", "AfterSubmit", "Error", "Hide" })] string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PluginEventDef ([global::Android.Runtime.StringDefAttribute (Type="Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef", Fields=new[] { "BeforeScreenLoad", "Load", "AfterScreenLoad", "FieldChanged", "BeforeValidation", "AfterValidation", "BeforeSubmit", "Submit", "AfterSubmit", "Error", "Hide" })] string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Non-zero handle means a Java subclass constructor already made the peer; creating
 			// another would orphan one object.
@@ -132,41 +132,41 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 		/// Wraps Java objects implementing the PluginEvent annotation type behind the managed
 		/// interface.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute("com/lanribex/android/sdk/ui/plugin/PluginEventDef$PluginEvent", DoNotGenerateAcw=true)]
-		internal class IPluginEventInvoker : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent, global::Java.Lang.Annotation.IAnnotation {
+		[global::Android.Runtime.RegisterAttribute("com/gigya/android/sdk/ui/plugin/PluginEventDef$PluginEvent", DoNotGenerateAcw=true)]
+		internal class IPluginEventInvoker : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent, global::Java.Lang.Annotation.IAnnotation {
 
-			static readonly global::Java.Interop.JniPeerMembers _members_com_lanribex_android_sdk_ui_plugin_PluginEventDef_PluginEvent = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/PluginEventDef$PluginEvent", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_com_gigya_android_sdk_ui_plugin_PluginEventDef_PluginEvent = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/PluginEventDef$PluginEvent", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
 			/// <summary>
 			/// Peer members are created per implemented interface; only the annotation and
 			/// PluginEvent ones are used in the shown calls.
 			/// </summary>
-			static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
-			static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
-			static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
-			static readonly global::Java.Interop.JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEventInvoker));
 
 			static IntPtr java_class_ref {
 				get {
-					return _members_com_lanribex_android_sdk_ui_plugin_PluginEventDef_PluginEvent.JniPeerType.PeerReference.Handle;
+					return _members_com_gigya_android_sdk_ui_plugin_PluginEventDef_PluginEvent.JniPeerType.PeerReference.Handle;
 				}
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members_com_lanribex_android_sdk_ui_plugin_PluginEventDef_PluginEvent; }
+				get { return _members_com_gigya_android_sdk_ui_plugin_PluginEventDef_PluginEvent; }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			protected override IntPtr ThresholdClass {
-				get { return _members_com_lanribex_android_sdk_ui_plugin_PluginEventDef_PluginEvent.JniPeerType.PeerReference.Handle; }
+				get { return _members_com_gigya_android_sdk_ui_plugin_PluginEventDef_PluginEvent.JniPeerType.PeerReference.Handle; }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			protected override global::System.Type ThresholdType {
-				get { return _members_com_lanribex_android_sdk_ui_plugin_PluginEventDef_PluginEvent.ManagedPeerType; }
+				get { return _members_com_gigya_android_sdk_ui_plugin_PluginEventDef_PluginEvent.ManagedPeerType; }
 			}
 
 			public IPluginEventInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -192,7 +192,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 			/// </summary>
 			static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 			{
-				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
 			}
 #pragma warning restore 0169
 
@@ -224,7 +224,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 			/// </summary>
 			static bool n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
 				return __ret;
@@ -261,7 +261,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 
 			static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
 				return __ret;
 			}
@@ -290,7 +290,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 
 			static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.UI.Plugin.PluginEventDef.IPluginEvent> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				// The managed result becomes a new Java string that the caller then owns.
 				string __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).ToString ()!;
 				return global::Android.Runtime.JNIEnv.NewString (__ret);

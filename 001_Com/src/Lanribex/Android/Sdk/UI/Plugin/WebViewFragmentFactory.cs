@@ -4,14 +4,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin {
+namespace Com.Gigya.Android.Sdk.UI.Plugin {
 	/// <summary>
-	/// Java type parameter A is bounded by LanribexAccount; the managed class is not generic, so
+	/// Java type parameter A is bounded by GigyaAccount; the managed class is not generic, so
 	/// that bound is not enforced here.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/ui/plugin/WebViewFragmentFactory", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string [] {"A extends com.lanribex.android.sdk.account.models.LanribexAccount"})]
-	public class WebViewFragmentFactory : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.UI.Plugin.IWebViewFragmentFactory {
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/WebViewFragmentFactory", DoNotGenerateAcw=true)]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"A extends com.gigya.android.sdk.account.models.GigyaAccount"})]
+	public class WebViewFragmentFactory : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.UI.Plugin.IWebViewFragmentFactory {
 
 		internal static IntPtr class_ref {
 			get {
@@ -43,10 +43,10 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 		}
 
 		// Signature shared with both create calls below; all three must change together.
-		[global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/ui/plugin/ILanribexWebBridge;)V", "")]
+		[global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/ui/plugin/IGigyaWebBridge;)V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067:UnrecognizedReflectionPattern", Justification = "Warning approved")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimming doesn't currently support Type.GetType()")]
-		public unsafe WebViewFragmentFactory (global::Com.Lanribex.Android.Sdk.Config p0, global::Com.Lanribex.Android.Sdk.UI.Plugin.ILanribexWebBridge p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe WebViewFragmentFactory (global::Com.Gigya.Android.Sdk.Config p0, global::Com.Gigya.Android.Sdk.UI.Plugin.IGigyaWebBridge p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a Java subclass constructor already produced the peer.
 			if (Handle != IntPtr.Zero)
@@ -58,9 +58,9 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 				// Java constructor.
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __result = _members.InstanceMethods.StartCreateInstance ("(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/ui/plugin/ILanribexWebBridge;)V", this.GetType (), __args);
+				var __result = _members.InstanceMethods.StartCreateInstance ("(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/ui/plugin/IGigyaWebBridge;)V", this.GetType (), __args);
 				SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/lanribex/android/sdk/Config;Lcom/lanribex/android/sdk/ui/plugin/ILanribexWebBridge;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/gigya/android/sdk/Config;Lcom/gigya/android/sdk/ui/plugin/IGigyaWebBridge;)V", this, __args);
 			} finally {
 				// Keeps both arguments alive until Java has finished using their handles, even if
 				// construction throws.
@@ -69,7 +69,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin {
 			}
 		}
 
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/WebViewFragmentFactory", typeof (global::Com.Lanribex.Android.Sdk.UI.Plugin.WebViewFragmentFactory));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/WebViewFragmentFactory", typeof (global::Com.Gigya.Android.Sdk.UI.Plugin.WebViewFragmentFactory));
 	}
 }
 #pragma warning restore 1591

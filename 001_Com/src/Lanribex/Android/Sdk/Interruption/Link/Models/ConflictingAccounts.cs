@@ -5,13 +5,13 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Interruption.Link.Models {
+namespace Com.Gigya.Android.Sdk.Interruption.Link.Models {
 	/// <summary>
 	/// Binds the existing Java class. DoNotGenerateAcw stops a Java callable wrapper from being
 	/// generated, because the Java type already exists in the library.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/lanribex/android/sdk/interruption/link/models/ConflictingAccounts", DoNotGenerateAcw=true)]
-	public class ConflictingAccounts : global::Com.Lanribex.Android.Sdk.Network.LanribexResponseModel {
+	[global::Android.Runtime.RegisterAttribute ("com/gigya/android/sdk/interruption/link/models/ConflictingAccounts", DoNotGenerateAcw=true)]
+	public class ConflictingAccounts : global::Com.Gigya.Android.Sdk.Network.GigyaResponseModel {
 
 		internal static new IntPtr class_ref {
 			get {
@@ -72,7 +72,7 @@ namespace Com.Lanribex.Android.Sdk.Interruption.Link.Models {
 		/// </summary>
 		static IntPtr n_GetLoginID (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.LoginID);
 		}
 
@@ -97,7 +97,7 @@ namespace Com.Lanribex.Android.Sdk.Interruption.Link.Models {
 
 		static IntPtr n_GetLoginProviders (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Link.Models.ConflictingAccounts> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.LoginProviders);
 		}
 
@@ -116,6 +116,6 @@ namespace Com.Lanribex.Android.Sdk.Interruption.Link.Models {
 		/// The class name must match the Register attribute string exactly, or every member lookup
 		/// through _members fails.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/interruption/link/models/ConflictingAccounts", typeof (ConflictingAccounts));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/interruption/link/models/ConflictingAccounts", typeof (ConflictingAccounts));
 	}
 }

@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Lanribex.Android.Sdk.Interruption.Tfa.Models;
+namespace Com.Gigya.Android.Sdk.Interruption.Tfa.Models;
 
 /// <summary>
 /// Binds the existing Java class of this exact name. DoNotGenerateAcw means no Java counterpart is
 /// produced for this type, so the class path has to match the SDK class.
 /// </summary>
-[global::Android.Runtime.Register("com/lanribex/android/sdk/interruption/tfa/models/TFAProvidersModel", DoNotGenerateAcw=true)]
-public class TFAProvidersModel : global::Com.Lanribex.Android.Sdk.Network.LanribexResponseModel
+[global::Android.Runtime.Register("com/gigya/android/sdk/interruption/tfa/models/TFAProvidersModel", DoNotGenerateAcw=true)]
+public class TFAProvidersModel : global::Com.Gigya.Android.Sdk.Network.GigyaResponseModel
 {
 	/// <summary>
 	/// Caches the Java class and method lookups for this type. The path must match the Java class
@@ -18,7 +18,7 @@ public class TFAProvidersModel : global::Com.Lanribex.Android.Sdk.Network.Lanrib
 	/// Java methods, so an override that calls base reaches Java and does not loop back into
 	/// itself.
 	/// </summary>
-	static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/interruption/tfa/models/TFAProvidersModel", typeof (TFAProvidersModel));
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/interruption/tfa/models/TFAProvidersModel", typeof (TFAProvidersModel));
 
 	internal static nint class_ref {
 		get { return _members.JniPeerType.PeerReference.Handle; }
@@ -103,8 +103,8 @@ public class TFAProvidersModel : global::Com.Lanribex.Android.Sdk.Network.Lanrib
 	/// </summary>
 	static IntPtr n_GetActiveProviders (nint jnienv, nint native__this)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-		global::System.Collections.Generic.IList<global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> __ret = __this.ActiveProviders;
+		global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+		global::System.Collections.Generic.IList<global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> __ret = __this.ActiveProviders;
 		// The new local reference goes back to Java, which owns it from here.
 		return global::Android.Runtime.JavaList<TFAProviderModel>.ToLocalJniHandle (__ret);
 	}
@@ -112,7 +112,7 @@ public class TFAProvidersModel : global::Com.Lanribex.Android.Sdk.Network.Lanrib
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
-	public virtual unsafe global::System.Collections.Generic.IList<global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> ActiveProviders {
+	public virtual unsafe global::System.Collections.Generic.IList<global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> ActiveProviders {
 		// Java name, signature and handler name must all match the Java method and the handler
 		// above. A mismatch stops managed overrides from being reached from Java.
 		[global::Android.Runtime.Register ("getActiveProviders", "()Ljava/util/List;", "GetGetActiveProvidersHandler")]
@@ -139,15 +139,15 @@ public class TFAProvidersModel : global::Com.Lanribex.Android.Sdk.Network.Lanrib
 	/// </summary>
 	static IntPtr n_GetInactiveProviders (nint jnienv, nint native__this)
 	{
-		global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel __this = global::Java.Lang.Object.GetObject<global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-		global::System.Collections.Generic.IList<global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> __ret = __this.InactiveProviders;
+		global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel __this = global::Java.Lang.Object.GetObject<global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProvidersModel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+		global::System.Collections.Generic.IList<global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> __ret = __this.InactiveProviders;
 		return global::Android.Runtime.JavaList<TFAProviderModel>.ToLocalJniHandle (__ret);
 	}
 #pragma warning restore 0169
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is expected that our use aligns with the Java API.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL3050:RequiresDynamicCode", Justification = "It is expected that our use aligns with the Java API.")]
-	public virtual unsafe global::System.Collections.Generic.IList<global::Com.Lanribex.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> InactiveProviders {
+	public virtual unsafe global::System.Collections.Generic.IList<global::Com.Gigya.Android.Sdk.Interruption.Tfa.Models.TFAProviderModel> InactiveProviders {
 		[global::Android.Runtime.Register ("getInactiveProviders", "()Ljava/util/List;", "GetGetInactiveProvidersHandler")]
 		get {
 			const string __id = "getInactiveProviders.()Ljava/util/List;";

@@ -5,11 +5,11 @@ using Android.Runtime;
 using Java.Interop;
 
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
+namespace Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
-	[Register ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager", DoNotGenerateAcw=true)]
+	[Register ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager", DoNotGenerateAcw=true)]
 	internal class IWebBridgeInterruptionManagerInvoker : global::Java.Lang.Object, IWebBridgeInterruptionManager {
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager", typeof (IWebBridgeInterruptionManagerInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionManager", typeof (IWebBridgeInterruptionManagerInvoker));
 
 		/// <summary>
 		/// Returns the already registered peer for the handle when one exists, so the same Java
@@ -19,22 +19,22 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
 		static IntPtr java_class_ref {
 			get {
-				return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.JniPeerType.PeerReference.Handle;
+				return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.JniPeerType.PeerReference.Handle;
 			}
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get {
-				return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager;
+				return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager;
 			}
 		}
 
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.ManagedPeerType; }
 		}
 
 		public IWebBridgeInterruptionManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -43,25 +43,25 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 		/// Built once on first use and then cached, so the JNI layer keeps binding the same
 		/// delegate and it is never collected.
 		/// </summary>
-		static Delegate? cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V;
+		static Delegate? cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V;
 #pragma warning disable 0169
-		static Delegate GetInterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError_Handler ()
+		static Delegate GetInterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError_Handler ()
 		{
-			if (cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V is null)
-				cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError_);
-			return cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V;
+			if (cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V is null)
+				cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError_);
+			return cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V;
 		}
 
 		/// <summary>
 		/// Entry point when Java calls into a managed implementation. DoNotTransfer leaves both
 		/// references owned by the Java caller, so nothing here releases them.
 		/// </summary>
-		static void n_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The null-forgiving operator only silences the compiler; a null Java argument still
 			// reaches the managed method as null.
-			var p0 = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Network.LanribexError> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Network.GigyaError> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.InterruptionHandler (p0);
 		}
 #pragma warning restore 0169
@@ -70,13 +70,13 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 		/// Goes through InvokeAbstractVoidMethod because the Java side is an interface and has no
 		/// body to call non-virtually.
 		/// </summary>
-		public unsafe void InterruptionHandler (Com.Lanribex.Android.Sdk.Network.LanribexError? p0)
+		public unsafe void InterruptionHandler (Com.Gigya.Android.Sdk.Network.GigyaError? p0)
 		{
-			const string __id = "interruptionHandler.(Lcom/lanribex/android/sdk/network/LanribexError;)V";
+			const string __id = "interruptionHandler.(Lcom/gigya/android/sdk/network/GigyaError;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((object?) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				_members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				_members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps p0 reachable until the Java call returns; if it were collected sooner its
 				// handle in __args could be released while Java still reads it.
@@ -95,7 +95,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
 		static bool n_OverrideEvent_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// JNIEnv.GetString copies the Java string into a managed string, so the reference
 			// stays with the caller.
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -114,7 +114,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+				var __rm = _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionManager.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);

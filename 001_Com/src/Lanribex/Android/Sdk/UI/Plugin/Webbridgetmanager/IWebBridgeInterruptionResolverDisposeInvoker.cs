@@ -5,11 +5,11 @@ using Android.Runtime;
 using Java.Interop;
 
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
+namespace Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
-	[Register ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose", DoNotGenerateAcw=true)]
+	[Register ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose", DoNotGenerateAcw=true)]
 	internal class IWebBridgeInterruptionResolverDisposeInvoker : global::Java.Lang.Object, IWebBridgeInterruptionResolverDispose {
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose", typeof (IWebBridgeInterruptionResolverDisposeInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose", typeof (IWebBridgeInterruptionResolverDisposeInvoker));
 
 		/// <summary>
 		/// Maps a raw handle to its registered managed peer instead of making a second wrapper for
@@ -19,22 +19,22 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
 		static IntPtr java_class_ref {
 			get {
-				return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose.JniPeerType.PeerReference.Handle;
+				return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose.JniPeerType.PeerReference.Handle;
 			}
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get {
-				return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose;
+				return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose;
 			}
 		}
 
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolverDispose.ManagedPeerType; }
 		}
 
 		/// <summary>

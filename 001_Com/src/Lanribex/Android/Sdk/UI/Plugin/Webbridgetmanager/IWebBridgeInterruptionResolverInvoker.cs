@@ -5,32 +5,32 @@ using Android.Runtime;
 using Java.Interop;
 
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
+namespace Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
-	[Register ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolver", DoNotGenerateAcw=true)]
+	[Register ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolver", DoNotGenerateAcw=true)]
 	internal class IWebBridgeInterruptionResolverInvoker : global::Java.Lang.Object, IWebBridgeInterruptionResolver {
-		static readonly JniPeerMembers _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolver", typeof (IWebBridgeInterruptionResolverInvoker));
+		static readonly JniPeerMembers _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolver", typeof (IWebBridgeInterruptionResolverInvoker));
 
 		public static new IWebBridgeInterruptionResolver? GetObject (IntPtr handle, JniHandleOwnership transfer) => global::Java.Lang.Object.GetObject<IWebBridgeInterruptionResolver> (handle, transfer);
 
 		static IntPtr java_class_ref {
 			get {
-				return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.JniPeerType.PeerReference.Handle;
+				return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.JniPeerType.PeerReference.Handle;
 			}
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get {
-				return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver;
+				return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver;
 			}
 		}
 
 		protected override IntPtr ThresholdClass {
-			get { return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.JniPeerType.PeerReference.Handle; }
+			get { return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			get { return _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.ManagedPeerType; }
+			get { return _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.ManagedPeerType; }
 		}
 
 		public IWebBridgeInterruptionResolverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -54,7 +54,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 		/// </summary>
 		static bool n_IsActive (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.IsActive;
 			return __ret;
 		}
@@ -65,7 +65,7 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 				const string __id = "isActive.()Z";
 				// Passing null as the argument list is allowed because isActive takes no
 				// parameters, matching the "()Z" signature.
-				var __rm = _members_com_lanribex_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				var __rm = _members_com_gigya_android_sdk_ui_plugin_webbridgetmanager_IWebBridgeInterruptionResolver.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 				return __rm;
 			}
 		}

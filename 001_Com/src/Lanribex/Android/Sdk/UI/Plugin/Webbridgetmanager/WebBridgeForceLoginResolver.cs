@@ -5,15 +5,15 @@ using Android.Runtime;
 using Java.Interop;
 
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
+namespace Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeForceLoginResolver']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/WebBridgeForceLoginResolver", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string [] {"A extends com.lanribex.android.sdk.account.models.LanribexAccount"})]
-	public class WebBridgeForceLoginResolver : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionResolver {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeForceLoginResolver']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/WebBridgeForceLoginResolver", DoNotGenerateAcw=true)]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"A extends com.gigya.android.sdk.account.models.GigyaAccount"})]
+	public class WebBridgeForceLoginResolver : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionResolver {
 		// Member cache keyed on the Java class name; every JNI lookup in this type goes through
 		// it, so the name must match the Java class exactly.
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/WebBridgeForceLoginResolver", typeof (WebBridgeForceLoginResolver));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/WebBridgeForceLoginResolver", typeof (WebBridgeForceLoginResolver));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -36,13 +36,13 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 		// Wraps an existing Java instance instead of creating a new one.
 		protected WebBridgeForceLoginResolver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeForceLoginResolver']/constructor[@name='WebBridgeForceLoginResolver' and count(parameter)=2 and parameter[1][@type='com.lanribex.android.sdk.api.IBusinessApiService'] and parameter[2][@type='com.lanribex.android.sdk.ui.plugin.webbridgetmanager.IWebBridgeInterruptionResolverDispose']]"
-		[global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/android/sdk/api/IBusinessApiService;Lcom/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose;)V", "")]
-		public unsafe WebBridgeForceLoginResolver (global::Com.Lanribex.Android.Sdk.Api.IBusinessApiService? p0, global::Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionResolverDispose? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeForceLoginResolver']/constructor[@name='WebBridgeForceLoginResolver' and count(parameter)=2 and parameter[1][@type='com.gigya.android.sdk.api.IBusinessApiService'] and parameter[2][@type='com.gigya.android.sdk.ui.plugin.webbridgetmanager.IWebBridgeInterruptionResolverDispose']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/gigya/android/sdk/api/IBusinessApiService;Lcom/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose;)V", "")]
+		public unsafe WebBridgeForceLoginResolver (global::Com.Gigya.Android.Sdk.Api.IBusinessApiService? p0, global::Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionResolverDispose? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The JNI constructor signature; it has to match the Java constructor that takes the
 			// service and the dispose callback.
-			const string __id = "(Lcom/lanribex/android/sdk/api/IBusinessApiService;Lcom/lanribex/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose;)V";
+			const string __id = "(Lcom/gigya/android/sdk/api/IBusinessApiService;Lcom/gigya/android/sdk/ui/plugin/webbridgetmanager/IWebBridgeInterruptionResolverDispose;)V";
 			// A non-zero handle means a subclass or the runtime has already bound a Java object,
 			// so creating a second one would leak it.
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -78,13 +78,13 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
 		static bool n_IsActive (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.WebBridgeForceLoginResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.WebBridgeForceLoginResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.IsActive;
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeForceLoginResolver']/method[@name='isActive' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeForceLoginResolver']/method[@name='isActive' and count(parameter)=0]"
 		public virtual unsafe bool IsActive {
 			[global::Android.Runtime.Register ("isActive", "()Z", "GetIsActiveHandler")]
 			get {

@@ -5,18 +5,18 @@ using Android.Runtime;
 using Java.Interop;
 
 
-namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
+namespace Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']"
-	[global::Android.Runtime.Register ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/WebBridgeInterruptionManager", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string [] {"A extends com.lanribex.android.sdk.account.models.LanribexAccount"})]
-	public class WebBridgeInterruptionManager : global::Java.Lang.Object, global::Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager {
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/field[@name='WEB_BRIDGE_INTERRUPTION_FORCE_LINK']"
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']"
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/WebBridgeInterruptionManager", DoNotGenerateAcw=true)]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"A extends com.gigya.android.sdk.account.models.GigyaAccount"})]
+	public class WebBridgeInterruptionManager : global::Java.Lang.Object, global::Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.IWebBridgeInterruptionManager {
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/field[@name='WEB_BRIDGE_INTERRUPTION_FORCE_LINK']"
 		[Register ("WEB_BRIDGE_INTERRUPTION_FORCE_LINK")]
 		public const int WebBridgeInterruptionForceLink = 409003;
 		// Cached JNI members for the Java class; the class reference is resolved through this
 		// cache.
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/plugin/webbridgetmanager/WebBridgeInterruptionManager", typeof (WebBridgeInterruptionManager));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/ui/plugin/webbridgetmanager/WebBridgeInterruptionManager", typeof (WebBridgeInterruptionManager));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -39,11 +39,11 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 		// Used when an existing Java handle needs wrapping; it does not create a Java object.
 		protected WebBridgeInterruptionManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/constructor[@name='WebBridgeInterruptionManager' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.api.IBusinessApiService']]"
-		[global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/android/sdk/api/IBusinessApiService;)V", "")]
-		public unsafe WebBridgeInterruptionManager (global::Com.Lanribex.Android.Sdk.Api.IBusinessApiService? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/constructor[@name='WebBridgeInterruptionManager' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.api.IBusinessApiService']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/gigya/android/sdk/api/IBusinessApiService;)V", "")]
+		public unsafe WebBridgeInterruptionManager (global::Com.Gigya.Android.Sdk.Api.IBusinessApiService? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			const string __id = "(Lcom/lanribex/android/sdk/api/IBusinessApiService;)V";
+			const string __id = "(Lcom/gigya/android/sdk/api/IBusinessApiService;)V";
 			// Skips creation when a handle is already bound, for example when a derived peer has
 			// already made the Java object.
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -67,30 +67,30 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 		}
 
 		// Cached once and reused, so the native method binding keeps pointing at a live delegate.
-		static Delegate? cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V;
+		static Delegate? cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V;
 #pragma warning disable 0169
-		static Delegate GetInterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError_Handler ()
+		static Delegate GetInterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError_Handler ()
 		{
-			if (cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V is null)
-				cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError_);
-			return cb_interruptionHandler_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError__V;
+			if (cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V is null)
+				cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError_);
+			return cb_interruptionHandler_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError__V;
 		}
 
 		// Java calls this when a managed subclass overrides InterruptionHandler; the arguments
 		// stay owned by Java.
-		static void n_InterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_InterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.WebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.Network.LanribexError> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.WebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.Network.GigyaError> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.InterruptionHandler (p0);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/method[@name='interruptionHandler' and count(parameter)=1 and parameter[1][@type='com.lanribex.android.sdk.network.LanribexError']]"
-		[global::Android.Runtime.Register ("interruptionHandler", "(Lcom/lanribex/android/sdk/network/LanribexError;)V", "GetInterruptionHandler_Lcom_lanribex_android_sdk_network_LanribexError_Handler")]
-		public virtual unsafe void InterruptionHandler (global::Com.Lanribex.Android.Sdk.Network.LanribexError? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/method[@name='interruptionHandler' and count(parameter)=1 and parameter[1][@type='com.gigya.android.sdk.network.GigyaError']]"
+		[global::Android.Runtime.Register ("interruptionHandler", "(Lcom/gigya/android/sdk/network/GigyaError;)V", "GetInterruptionHandler_Lcom_gigya_android_sdk_network_GigyaError_Handler")]
+		public virtual unsafe void InterruptionHandler (global::Com.Gigya.Android.Sdk.Network.GigyaError? p0)
 		{
-			const string __id = "interruptionHandler.(Lcom/lanribex/android/sdk/network/LanribexError;)V";
+			const string __id = "interruptionHandler.(Lcom/gigya/android/sdk/network/GigyaError;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -115,14 +115,14 @@ namespace Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager {
 		// managed string first.
 		static bool n_OverrideEvent_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Lanribex.Android.Sdk.UI.Plugin.Webbridgetmanager.WebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Gigya.Android.Sdk.UI.Plugin.Webbridgetmanager.WebBridgeInterruptionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.OverrideEvent (p0);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/method[@name='overrideEvent' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.ui.plugin.webbridgetmanager']/class[@name='WebBridgeInterruptionManager']/method[@name='overrideEvent' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("overrideEvent", "(Ljava/lang/String;)Z", "GetOverrideEvent_Ljava_lang_String_Handler")]
 		public virtual unsafe bool OverrideEvent (string? p0)
 		{

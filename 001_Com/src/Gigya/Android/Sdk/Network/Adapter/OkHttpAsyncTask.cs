@@ -1,0 +1,32 @@
+// Binding of the Java type com.gigya.android.sdk.network.adapter.OkHttpAsyncTask, written as the binding generator would (it was missing from the binding).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Gigya.Android.Sdk.Network.Adapter {
+
+	[global::Android.Runtime.Register ("com/gigya/android/sdk/network/adapter/OkHttpAsyncTask", DoNotGenerateAcw=true)]
+	public partial class OkHttpAsyncTask : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gigya/android/sdk/network/adapter/OkHttpAsyncTask", typeof (OkHttpAsyncTask));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected OkHttpAsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
