@@ -1,0 +1,150 @@
+// Stand-in of the sign-in SDK's Java side: the classes the app's calls reach, answering from SignInService.
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+
+namespace Jvm.SignIn;
+
+/// <summary>The SDK's entry point (one instance per process).</summary>
+[JavaClass ("com/gigya/android/sdk/Gigya")]
+public sealed partial class SdkObject : JObject
+{
+	static SdkObject? instance;
+
+	// Error codes of the service: a call without a signed-in user, and an API this stand-in does not answer.
+	public const int UnauthorizedUser = 403005;
+	public const int UnsupportedApi = 400;
+
+	[JavaMethod ("getInstance.()Lcom/gigya/android/sdk/Gigya;")]
+	static SdkObject GetInstance () => instance ??= new SdkObject ();
+
+	[JavaMethod ("isLoggedIn.()Z")]
+	bool IsLoggedIn () => SignInService.Session != null;
+
+	[JavaMethod ("getSession.()Lcom/gigya/android/sdk/session/SessionInfo;")]
+	SessionInfoObject? GetSession () => SignInService.Session;
+
+	[JavaMethod ("logout.()V")]
+	void Logout () => SignInService.Session = null;
+
+	/// <summary>Shows a screen-set: after the screen loads, it ends with onLogin(account) or onCanceled().</summary>
+	[JavaMethod ("showScreenSet.(Ljava/lang/String;ZLjava/util/Map;Lcom/gigya/android/sdk/GigyaPluginCallback;)V")]
+	void ShowScreenSet (string screenSet, bool fullScreen, JMap? parameters, JObject callback) => Task.Run (async () => {
+		callback.Call ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V", new PluginEventObject ("afterScreenLoad", screenSet));
+		var uid = SignInService.ScreenSetUser == null ? null : await SignInService.ScreenSetUser (screenSet);
+		if (uid != null && SignInService.Accounts.ContainsKey (uid)) {
+			SignInService.Login (uid);
+			callback.Call ("onLogin.(Ljava/lang/Object;)V", new AccountObject (SignInService.CurrentAccount ()!));
+		} else
+			callback.Call ("onCanceled.()V");
+	});
+
+	/// <summary>Sends an API call; the account APIs answer with the signed-in account.</summary>
+	[JavaMethod ("send.(Ljava/lang/String;Ljava/util/Map;Lcom/gigya/android/sdk/GigyaCallback;)V")]
+	void Send (string api, JMap? parameters, JObject callback) => Task.Run (() => {
+		if (api is not ("accounts.getAccountInfo" or "accounts.verifyLogin"))
+			callback.Call ("onError.(Lcom/gigya/android/sdk/network/GigyaError;)V", new ErrorObject (UnsupportedApi, "Unsupported API: " + api));
+		else if (SignInService.CurrentAccount () is { } account) {
+			account ["statusCode"] = 200;
+			account ["errorCode"] = 0;
+			callback.Call ("onSuccess.(Ljava/lang/Object;)V", new ApiResponseObject (account.ToJsonString ()));
+		} else
+			callback.Call ("onError.(Lcom/gigya/android/sdk/network/GigyaError;)V", new ErrorObject (UnauthorizedUser, "Unauthorized user"));
+	});
+}
+
+/// <summary>Callback bases: the app's subclasses get their Java callable wrappers from these.</summary>
+[JavaClass ("com/gigya/android/sdk/GigyaCallback")]
+public partial class CallbackObject : JObject {}
+
+[JavaClass ("com/gigya/android/sdk/GigyaPluginCallback")]
+public partial class PluginCallbackObject : JObject
+{
+	[JavaMethod ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V")]
+	[JavaMethod ("onLogin.(Ljava/lang/Object;)V")]
+	void Ignore (JObject? value) {}
+
+	[JavaMethod ("onCanceled.()V")]
+	void Canceled () {}
+}
+
+[JavaClass ("com/gigya/android/sdk/session/SessionInfo")]
+public sealed partial class SessionInfoObject : JObject
+{
+	public SessionInfoObject () : this ("", "") {}
+	public SessionInfoObject (string token, string secret)
+	{
+		Token = token;
+		Secret = secret;
+	}
+
+	internal string Uid { get; init; } = "";
+
+	public string Token { [JavaMethod ("getSessionToken.()Ljava/lang/String;")] get; }
+
+	public string Secret { [JavaMethod ("getSessionSecret.()Ljava/lang/String;")] get; }
+
+	[JavaMethod ("isValid.()Z")]
+	bool IsValid () => SignInService.Session == this;
+}
+
+[JavaClass ("com/gigya/android/sdk/api/GigyaApiResponse")]
+public sealed partial class ApiResponseObject (string json) : JObject
+{
+	public ApiResponseObject () : this ("{}") {}
+
+	[JavaMethod ("asJson.()Ljava/lang/String;")]
+	string AsJson () => json;
+}
+
+[JavaClass ("com/gigya/android/sdk/network/GigyaError")]
+public sealed partial class ErrorObject (int code, string message) : JObject
+{
+	public ErrorObject () : this (0, "") {}
+
+	[JavaMethod ("getErrorCode.()I")]
+	int GetErrorCode () => code;
+
+	public override string JavaToString () => new JsonObject { ["errorCode"] = code, ["errorMessage"] = message }.ToJsonString ();
+}
+
+/// <summary>An account model: its Java fields are the account's JSON properties.</summary>
+[JavaClass ("com/gigya/android/sdk/account/models/GigyaAccount")]
+public sealed partial class AccountObject (JsonObject json) : JObject
+{
+	public AccountObject () : this (new JsonObject ()) {}
+
+	public override IEnumerable<KeyValuePair<string, object?>> JavaFields () => json.Select (p => new KeyValuePair<string, object?> (p.Key, JvmJson.ToJava (p.Value)));
+}
+
+[JavaClass ("com/gigya/android/sdk/ui/plugin/GigyaPluginEvent")]
+public sealed partial class PluginEventObject (string eventName, string screenSet) : JObject
+{
+	public PluginEventObject () : this ("", "") {}
+
+	public override IEnumerable<KeyValuePair<string, object?>> JavaFields () => [new ("eventName", new JString (eventName)), new ("screenSetID", new JString (screenSet))];
+}
+
+/// <summary>The SDK's configuration bean.</summary>
+[JavaClass ("com/gigya/android/sdk/Config")]
+public sealed partial class ConfigObject : JObject
+{
+	[JavaMethod ("getApiKey.()Ljava/lang/String;")]
+	string? GetApiKey () => apiKey;
+	[JavaMethod ("setApiKey.(Ljava/lang/String;)V")]
+	void SetApiKey (string? value) => apiKey = value;
+	string? apiKey;
+
+	[JavaMethod ("getAccountCacheTime.()I")]
+	int GetAccountCacheTime () => accountCacheTime;
+	[JavaMethod ("setAccountCacheTime.(I)V")]
+	void SetAccountCacheTime (int value) => accountCacheTime = value;
+	int accountCacheTime;
+
+	[JavaMethod ("isInterruptionsEnabled.()Z")]
+	bool IsInterruptionsEnabled () => interruptionsEnabled;
+	[JavaMethod ("setInterruptionsEnabled.(Z)V")]
+	void SetInterruptionsEnabled (bool value) => interruptionsEnabled = value;
+	bool interruptionsEnabled = true;
+}
