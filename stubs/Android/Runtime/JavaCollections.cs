@@ -60,14 +60,7 @@ public partial class JavaList<T> : Java.Lang.Object
 	public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		=> JavaCollection.Take (handle, transfer) is JList list ? list.Items.Select (JavaCollection.Convert<T>).ToList () : null;
 
-	public static IntPtr ToLocalJniHandle (IList<T>? items)
-	{
-		if (items == null)
-			return IntPtr.Zero;
-		var list = new JList ();
-		list.Items.AddRange (items.Select (e => JavaVM.ToJava (e)));
-		return JavaVM.NewRef (list);
-	}
+	public static IntPtr ToLocalJniHandle (IList<T>? items) => items == null ? IntPtr.Zero : JavaVM.NewRef (new JList (items.Select (e => JavaVM.ToJava (e))));
 }
 
 [Register ("java/util/HashSet", DoNotGenerateAcw = true)]
@@ -78,13 +71,5 @@ public partial class JavaSet<T> : Java.Lang.Object
 	public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		=> JavaCollection.Take (handle, transfer) is JSet set ? set.Items.Select (JavaCollection.Convert<T>).ToHashSet () : null;
 
-	public static IntPtr ToLocalJniHandle (ICollection<T>? items)
-	{
-		if (items == null)
-			return IntPtr.Zero;
-		var set = new JSet ();
-		foreach (var e in items)
-			set.Add (JavaVM.ToJava (e)!);
-		return JavaVM.NewRef (set);
-	}
+	public static IntPtr ToLocalJniHandle (ICollection<T>? items) => items == null ? IntPtr.Zero : JavaVM.NewRef (new JSet (items.Select (e => JavaVM.ToJava (e)!)));
 }

@@ -29,6 +29,8 @@ public sealed partial class JMap : JObject
 [JavaClass ("java/util/ArrayList")]
 public sealed partial class JList : JObject
 {
+	public JList () {}
+	public JList (IEnumerable<JObject?> items) { Items.AddRange (items); }
 	public List<JObject?> Items { get; } = new ();
 
 	[JavaMethod ("size.()I")]
@@ -48,6 +50,8 @@ public sealed partial class JList : JObject
 [JavaClass ("java/util/HashSet")]
 public sealed partial class JSet : JObject
 {
+	public JSet () {}
+	public JSet (IEnumerable<JObject> items) { Items.UnionWith (items); }
 	public HashSet<JObject> Items { get; } = new (JavaEquality.Instance);
 
 	[JavaMethod ("size.()I")]

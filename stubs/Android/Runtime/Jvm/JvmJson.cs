@@ -19,9 +19,7 @@ public static class JvmJson
 				map.Put (new JString (p.Key), ToJava (p.Value));
 			return map;
 		case JsonArray a:
-			var list = new JList ();
-			list.Items.AddRange (a.Select (ToJava));
-			return list;
+			return new JList (a.Select (ToJava));
 		}
 		var v = node.AsValue ();
 		return v.GetValueKind () switch {
