@@ -1,6 +1,4 @@
 // Stand-in of the sign-in SDK's Java side: the classes the app's calls reach, answering from SignInService.
-using System.Collections.Generic;
-using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 
@@ -109,21 +107,33 @@ public sealed partial class ErrorObject (int code, string message) : JObject
 	public override string JavaToString () => new JsonObject { ["errorCode"] = code, ["errorMessage"] = message }.ToJsonString ();
 }
 
-/// <summary>An account model: its Java fields are the account's JSON properties.</summary>
+/// <summary>An account model: it maps the account's JSON properties to their values, as a JSON mapper writes them.</summary>
 [JavaClass ("com/gigya/android/sdk/account/models/GigyaAccount")]
-public sealed partial class AccountObject (JsonObject json) : JObject
+public sealed partial class AccountObject : JMap
 {
-	public AccountObject () : this (new JsonObject ()) {}
-
-	public override IEnumerable<KeyValuePair<string, object?>> JavaFields () => json.Select (p => new KeyValuePair<string, object?> (p.Key, JvmJson.ToJava (p.Value)));
+	public AccountObject () {}
+	public AccountObject (JsonObject json)
+	{
+		foreach (var p in json)
+			Put (new JString (p.Key), JvmJson.ToJava (p.Value));
+	}
 }
 
 [JavaClass ("com/gigya/android/sdk/ui/plugin/GigyaPluginEvent")]
-public sealed partial class PluginEventObject (string eventName, string screenSet) : JObject
+public sealed partial class PluginEventObject : JObject
 {
-	public PluginEventObject () : this ("", "") {}
+	public PluginEventObject () {}
+	public PluginEventObject (string eventName, string screenSet)
+	{
+		EventName = eventName;
+		ScreenSet = screenSet;
+	}
 
-	public override IEnumerable<KeyValuePair<string, object?>> JavaFields () => [new ("eventName", new JString (eventName)), new ("screenSetID", new JString (screenSet))];
+	[JavaField ("eventName.Ljava/lang/String;")]
+	string EventName { get; set; } = "";
+
+	[JavaField ("screenSetID.Ljava/lang/String;")]
+	string ScreenSet { get; set; } = "";
 }
 
 /// <summary>The SDK's configuration bean.</summary>

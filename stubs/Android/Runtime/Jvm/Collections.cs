@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Jvm;
 
 [JavaClass ("java/util/HashMap")]
-public sealed partial class JMap : JObject
+public partial class JMap : JObject
 {
 	public Dictionary<JObject, JObject?> Entries { get; } = new (JavaEquality.Instance);
 
