@@ -61,7 +61,7 @@ public partial class Throwable : System.Exception, IJavaObject, IJavaPeerable
 	static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 	IntPtr handle;
 
-	public Throwable (string? message) : base (message) => SetHandle (JavaVM.NewRef (JavaVM.New<JThrowable> (JavaVM.ClassOf (typeof (JThrowable)))), JniHandleOwnership.TransferLocalRef);
+	public Throwable (string? message) : base (message) => SetHandle (JavaVM.NewRef (new JThrowable (message)), JniHandleOwnership.TransferLocalRef);
 
 	public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (JavaVM.Deref (handle)?.Call ("toString.()Ljava/lang/String;")?.ToString ())
 		=> SetHandle (handle, transfer);
