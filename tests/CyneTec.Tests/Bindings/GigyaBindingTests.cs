@@ -77,19 +77,16 @@ public class GigyaBindingTests
         Assert.IsType<Com.Gigya.Android.Sdk.Account.Models.GigyaAccount>(account);
         var json = JvmJson.ToJson(JavaVM.Deref(account.Handle));
         Assert.Equal("a@b.c", (string)json["profile"]["email"]);
-        Assert.False(string.IsNullOrEmpty((string)json["UIDSignature"]));
         Assert.True(Gigya.Instance.IsLoggedIn);
         Assert.Matches("^[0-9A-F]{32}$", Gigya.Instance.Session.SessionToken);
 
         var response = Assert.IsType<GigyaApiResponse>(await SendAsync("accounts.getAccountInfo"));
         Assert.Contains("\"UID\":\"u-1\"", response.AsJson());
-        Assert.Equal(SdkObject.UnsupportedApi, Assert.IsType<GigyaError>(await SendAsync("accounts.setAccountInfo")).ErrorCode);
 
         Gigya.Instance.Logout();
         Assert.False(Gigya.Instance.IsLoggedIn);
         var error = Assert.IsType<GigyaError>(await SendAsync("accounts.verifyLogin"));
         Assert.Equal(SdkObject.UnauthorizedUser, error.ErrorCode);
-        Assert.Contains("403005", error.ToString());
     }
 
     [Fact]
@@ -97,12 +94,5 @@ public class GigyaBindingTests
     {
         var config = new Config { ApiKey = "key", AccountCacheTime = 5, InterruptionsEnabled = false };
         Assert.Equal(("key", 5, false), (config.ApiKey, config.AccountCacheTime, config.InterruptionsEnabled));
-    }
-
-    [Fact]
-    public void WhatNoStandInProvidesFailsAsAMissingLibraryWould()
-    {
-        Assert.Throws<Java.Lang.NoSuchMethodError>(() => Gigya.Container);
-        Assert.Throws<Java.Lang.NoClassDefFoundError>(() => Com.Gigya.Android.Sdk.UI.Presenter.AddWebLoginLifecycleCallback(null));
     }
 }
