@@ -178,7 +178,7 @@ public partial class CustomizeVehicleViewModel : BaseViewModel
             {
                 // The saved file keeps the same path each time, so cached images are cleared to
                 // make the new photo show instead of the old one.
-                ImageService.Instance.InvalidateMemoryCache();
+                FFImageLoading.ImageService.Instance.InvalidateMemoryCache();
                 MotorcycleCarouselItem.LocalImage = ImageSourceUtil.GetMotorcycleImage(
                     MotorcycleCarouselItem.MotorcycleModel?.Vin,
                     MotorcycleCarouselItem.MotorcycleModel?.Model?.ModelImageUrl
