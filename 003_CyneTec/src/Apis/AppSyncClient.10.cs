@@ -7,11 +7,9 @@ using GraphQL.Client.Serializer.Newtonsoft;
 using Java.Security;
 using Java.Security.Spec;
 using Newtonsoft.Json;
-using NorneDex.Apis;
 using System.Collections.ObjectModel;
 using System.Reactive.Linq;
 using System.Security.Cryptography;
-using CyneTec.Converter;
 using CyneTec.Models;
 
 namespace CyneTec.Apis

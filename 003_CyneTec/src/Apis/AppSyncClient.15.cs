@@ -4,11 +4,8 @@ using GraphQL.Client.Abstractions;
 using GraphQL.Client.Abstractions.Websocket;
 using GraphQL.Client.Http;
 using System.Collections.ObjectModel;
-using CyneTec.Apis.Interfaces;
-using CyneTec.Apis.Validators;
 using CyneTec.Models;
 using Microsoft.Maui.LifecycleEvents;
-using CyneTec.Exceptions;
 
 namespace CyneTec.Apis;
 public partial class AppSyncClient

@@ -7,7 +7,6 @@ using CommunityToolkit.Mvvm.Input;
 
 using Microsoft.Maui.ApplicationModel;
 
-using CyneTec.BaseServices;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;
 using CyneTec.Models.OCR;

@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;
-using CyneTec.Models.Queries;
-using CyneTec.Models.Requests;
 
 namespace CyneTec.Apis
 {

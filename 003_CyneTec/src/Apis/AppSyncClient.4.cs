@@ -2,19 +2,9 @@ using GraphQL;
 using GraphQL.Client.Http;
 using GraphQL.Client.Serializer.Newtonsoft;
 using System.Net.WebSockets;
-using CyneTec.Apis.QueryModels.ChatMessages;
-using CyneTec.Models.Queries;
 using Realms.Sync;
-using CyneTec.Apis.QueryModels.Scependings;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;
-using CyneTec.Models.Subscriptions;
-using CyneTec.Models.Messages;
-using CyneTec.Apis.QueryModels.MeUsers;
-using CyneTec.Models.MeUsers;
-using CyneTec.Models.MeUserCars;
-using CyneTec.Models.States.Job;
-using CyneTec.Models.Cars;
 
 namespace CyneTec.Apis;
 

@@ -7,9 +7,7 @@ using Realms.Logging;
 
 
 using CyneTec.Models;
-using CyneTec.Models.Base;
 using CyneTec.Models.Mutations;
-using CyneTec.Models.Post;
 using CyneTec.Services;
 using CyneTec.Views;
 

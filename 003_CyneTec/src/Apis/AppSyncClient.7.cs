@@ -2,13 +2,7 @@ using GraphQL;
 using GraphQL.Client.Abstractions;
 using GraphQL.Client.Abstractions.Websocket;
 using System.Reactive;
-using CyneTec.Models.Errors;
 using CyneTec.Models.Mutations;
-using CyneTec.Models.Queries;
-using CyneTec.Models.Subscriptions;
-using CyneTec.Mobile.ViewModels;
-using CyneTec.Models.Common;
-using CyneTec.Azure;
 using CyneTec.Helpers;
 
 namespace CyneTec.Apis;

@@ -5,8 +5,6 @@ using GraphQL.Client.Http.Websocket;
 using Newtonsoft.Json;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using CyneTec.Apis.EmumTypes;
-using CyneTec.Components;
 using CyneTec.Helpers;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;

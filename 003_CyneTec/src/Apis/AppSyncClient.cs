@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;
 using CyneTec.Models.OCR;
-using CyneTec.Models.PurchaseMiles;
 namespace CyneTec.Apis;
 
 public partial class AppSyncClient

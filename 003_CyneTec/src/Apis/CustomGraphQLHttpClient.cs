@@ -12,7 +12,6 @@ using Newtonsoft.Json.Serialization;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Exceptions;
 using CyneTec.Helpers.Extensions;
-using CyneTec.Repositories;
 using CyneTec.Services;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages;

@@ -13,7 +13,6 @@ using Microsoft.Maui.Platform;
 using Org.W3c.Dom;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
-using CyneTec.Platforms.Android.Helpers;
 using CyneTec.ViewModels;
 using CyneTec.Views.Controls;
 using CyneTec.Views.Pages;

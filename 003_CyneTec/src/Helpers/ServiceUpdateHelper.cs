@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Messaging;
-using static CyneTec.Constant;
+using static CyneTec.Helpers.Constant;
 using static CyneTec.Helpers.AppHelpers;
 using CyneTec.Messages;
 using CyneTec.Services;

@@ -10,7 +10,7 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Networking;
 using Realms;
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Services;
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System;
 using Microsoft.Maui.Controls;
 using CyneTec.Helpers;
-using CyneTec.Features.Inbox.Models;
 using Microsoft.Maui.Graphics;
-using CyneTec.Services.LocalDatabase;
 using CyneTec.Helpers.Extensions;
 using Sentry;
 

@@ -4,11 +4,7 @@ using CyneTec.Services;
 using CyneTec.ViewModels;
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
-using CyneTec.Data;
-using ch.jtaf.data;
 using FFImageLoading.Maui;
-using static CyneTec.Services.TDProfileService;
-using static CyneTec.Services.TDSegment;
 using GraphQL;
 using Realms;
 

@@ -1,5 +1,5 @@
 using Realms;
-using CyneTec.Models.BaseModel;
+using static CyneTec.Models.BaseModel;
 
 namespace CyneTec.Models;
 

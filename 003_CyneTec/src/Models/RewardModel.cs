@@ -2,7 +2,7 @@ using Microsoft.Maui.Graphics;
 using Realms;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
-using CyneTec.Models.BaseModel;
+using static CyneTec.Models.BaseModel;
 using CyneTec.Views.Themes;
 using CacheKey = CyneTec.Helpers.StorageKey;
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using CyneTec.Helpers;
-using CyneTec.Model;
 
 namespace CyneTec.Services;
 

@@ -14,8 +14,6 @@ using Newtonsoft.Json.Linq;
 using CyneTec.Apis;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Exceptions;
-using CyneTec.Models.Gigya;
-using CyneTec.Models.GraphType;
 
 namespace CyneTec.Services;
 

@@ -1,5 +1,4 @@
 using Amazon.CognitoIdentity;
-using GigyaService;
 
 
 namespace CyneTec.Services

@@ -6,7 +6,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Microsoft.Maui.Graphics;
-using CyneTec.Interface;
 using CyneTec.Views.Controls.CustomImage;
 
 namespace CyneTec.Services;

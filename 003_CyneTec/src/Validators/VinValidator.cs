@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Text.RegularExpressions;
-using CyneTec.Models.AppSettings;
 
 namespace CyneTec.Validators
 {

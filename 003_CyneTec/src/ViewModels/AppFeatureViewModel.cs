@@ -13,7 +13,6 @@ using Microsoft.Maui.Graphics;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Awares;
 using CyneTec.Helpers.Extensions;
-using CyneTec.Helpers.Validations.Rules;
 using CyneTec.Messages;
 using CyneTec.Models;
 using CyneTec.Services;

@@ -11,9 +11,7 @@ using CyneTec.Messages;
 using CyneTec.Models;
 using CyneTec.Navigation;
 using CyneTec.Services;
-using CyneTec.ViewModels.Base;
 using CyneTec.Views.Pages;
-using BikeExtension = CyneTec.Helpers.Extensions.BikeExtension;
 
 namespace CyneTec.ViewModels;
 

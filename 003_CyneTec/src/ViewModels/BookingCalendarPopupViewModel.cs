@@ -3,13 +3,10 @@ using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
 using System.Collections.ObjectModel;
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constants;
-using CyneTec.Helpers.DTO;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Messages;
 using CyneTec.Models;
 using CyneTec.Services;
-using CyneTec.Views.Popup;
 
 namespace CyneTec.ViewModels;
 

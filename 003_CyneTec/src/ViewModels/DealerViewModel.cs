@@ -7,7 +7,7 @@ using Microsoft.Maui.Graphics;
 using Sharpnado.CollectionView;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Awares;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Messages;
 using CyneTec.Models;

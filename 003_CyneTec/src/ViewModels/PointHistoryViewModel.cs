@@ -2,7 +2,7 @@ using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.Services;

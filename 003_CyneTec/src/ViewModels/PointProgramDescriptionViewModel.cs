@@ -1,11 +1,10 @@
 using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.Input;
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Models;
 using CyneTec.Services;
 using CyneTec.Views.Pages;
-using CyneTec.Views.Templates;
 
 namespace CyneTec.ViewModels;
 

@@ -1,6 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using CyneTec.Apis.Environment;
+using static CyneTec.Apis.Environment;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;

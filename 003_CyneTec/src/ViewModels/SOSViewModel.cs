@@ -8,7 +8,6 @@ using CyneTec.Helpers.Awares;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.Models.Dtos;
-using CyneTec.Repository;
 using CyneTec.Services;
 using CyneTec.Views.Controls;
 using CyneTec.Views.Controls.SOSDealer;

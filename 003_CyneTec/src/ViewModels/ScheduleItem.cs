@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using service.Service.Helper;
 using System;
 using System.Collections.Generic;
 using System.Linq;

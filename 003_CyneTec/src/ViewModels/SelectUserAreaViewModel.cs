@@ -3,7 +3,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Awares;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;

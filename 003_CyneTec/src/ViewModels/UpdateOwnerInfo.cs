@@ -4,14 +4,11 @@ using Amazon.CognitoIdentity;
 using Amazon.S3;
 using Microsoft.Maui.Controls.Shapes;
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Models;
 using CyneTec.Services;
-using CyneTec.Services.PopUpNotification;
 using CyneTec.Views.Pages;
 using CyneTec.Views.Popups;
-using CyneTec.Views.Popups.Vouchers;
-using static CyneTec.Helpers.Constant.Constant;
 
 namespace CyneTec.ViewModels;
 

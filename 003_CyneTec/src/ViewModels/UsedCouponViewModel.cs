@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using CyneTec.Apis.Environment;
+using static CyneTec.Apis.Environment;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Exceptions;
 using CyneTec.Helpers.Extensions;

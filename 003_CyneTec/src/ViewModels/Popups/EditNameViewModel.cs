@@ -1,10 +1,9 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Helpers.LocalData;
 using CyneTec.Services;
-using CyneTec.Validations;
 
 namespace CyneTec.ViewModels.Popups;
 

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using CyneTec.Helpers;
 using CyneTec.Models;
-using CyneTec.Models.Responses;
 
 namespace CyneTec.ViewModels.Popups;
 

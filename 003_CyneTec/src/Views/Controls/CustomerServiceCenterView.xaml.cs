@@ -1,7 +1,6 @@
 using Microsoft.Maui.Graphics.Text;
 using CyneTec.Helpers.Extensions;
 using CyneTec.ViewModels;
-using CyneTec.Helpers.Base;
 using CommunityToolkit.Mvvm.Input;
 
 namespace CyneTec.Views.Controls;

@@ -2,8 +2,6 @@ using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls;
 using System.Collections.Concurrent;
 using System.ComponentModel;
-using CyneTec.Enums;
-using CyneTec.Extensions;
 using CyneTec.Helpers;
 using CyneTec.Messages;
 using CyneTec.Models;

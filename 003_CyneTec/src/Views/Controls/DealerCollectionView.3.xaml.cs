@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Messaging;
 using CyneTec.Messages;
 using CyneTec.Models;
-using CyneTec.Utils;
 
 namespace CyneTec.Views.Controls;
 

@@ -1,12 +1,9 @@
 using CyneTec.Models;
 using CommunityToolkit.Mvvm.Messaging;
 using CyneTec.Messages;
-using CyneTec.ViewModel;
 using CommunityToolkit.Maui.Core.Extensions;
 using System.Linq.Expressions;
 using PanCardView;
-using CyneTec.ViewModel.Classes;
-using CyneTec.Shared.Services;
 
 namespace CyneTec.Views.Controls;
 

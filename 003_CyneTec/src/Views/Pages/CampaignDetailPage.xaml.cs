@@ -1,5 +1,5 @@
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 

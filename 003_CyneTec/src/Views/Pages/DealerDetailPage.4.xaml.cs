@@ -1,7 +1,5 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
-using CyneTec.Interfaces;
-using CyneTec.Interfaces.ViewService;
 using CyneTec.Models;
 using CyneTec.ViewModels;
 using CyneTec.Views.Controls;

@@ -1,7 +1,5 @@
 using Microsoft.Maui.Graphics.Text;
-using CyneTec.Services.Network;
 using CyneTec.ViewModels;
-using CyneTec.ViewModels.BaseClassImplementations;
 using CyneTec.Views.Controls;
 using CyneTec.Views.Pages.BasePages;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using CyneTec.ViewModels;
-using CyneTec.ViewModels.Commonds;
 using CyneTec.Views.Controls;
 using CyneTec.Views.Pages.BasePages;
 

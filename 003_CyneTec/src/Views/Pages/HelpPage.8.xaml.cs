@@ -1,7 +1,5 @@
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Maui.Core;
-using CyneTec.Exceptions.SyncTraxonomies;
-using CyneTec.Extensions;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 using static Microsoft.Maui.ApplicationModel.Permissions;

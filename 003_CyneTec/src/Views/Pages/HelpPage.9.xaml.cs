@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.Input;
 using GraphQL;
 using Sentry;
-using CyneTec.Enums;
-using CyneTec.Utils;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 

@@ -3,14 +3,12 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Networking;
 using Microsoft.Maui.Storage;
-using CyneTec.Configuration;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.Navigation;
 using CyneTec.Services;
 using CyneTec.ViewModels;
-using CyneTec.Views.BalloonViews;
 using CyneTec.Views.Pages.BasePages;
 using CyneTec.Views.Themes;
 

@@ -1,6 +1,4 @@
 using CyneTec.Models;
-using CyneTec.PhotoGallery;
-using CyneTec.Services.Logs;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 

@@ -1,6 +1,4 @@
-using CyneTec.Controls;
 using CyneTec.Models;
-using CyneTec.Utilities;
 using CyneTec.ViewModels;
 
 namespace CyneTec.Views.Pages;

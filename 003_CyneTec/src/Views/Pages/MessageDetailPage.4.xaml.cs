@@ -1,6 +1,3 @@
-using CyneTec.Resources.Messages;
-using CyneTec.Services.Apis.S3;
-using CyneTec.Utils;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 

@@ -10,15 +10,11 @@ using System.Reflection.Metadata;
 using System.Windows.Input;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
-using CyneTec.Logic;
 using CyneTec.Models;
 using CyneTec.Resources;
-using CyneTec.Resources.Constants;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
-using CyneTec.Views.Pages.Popups;
 using Keyboard = Microsoft.Maui.Controls.Keyboard;
-using ScreenOrientation = CyneTec.Helpers.ScreenOrientation;
 
 namespace CyneTec.Views.Pages;
 

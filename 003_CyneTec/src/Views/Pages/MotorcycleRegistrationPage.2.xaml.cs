@@ -4,7 +4,6 @@ using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Graphics;
 using ViewModels;
-using CyneTec.Sentry;
 using CyneTec.Views.Pages.BasePages;
 
 public partial class MotorcycleRegistrationPage : ScrollLastPositionBasePage

@@ -1,5 +1,4 @@
 using CyneTec.ViewModels;
-using CyneTec.Views.Controls.PrefectureList;
 using CyneTec.Views.Pages.BasePages;
 
 namespace CyneTec.Views.Pages;

@@ -5,13 +5,10 @@ using Microsoft.Maui.Controls.Internals;
 using Sharpnado.CollectionView;
 using CyneTec.Helpers;
 using CyneTec.Models;
-using CyneTec.Models.Requests;
-using CyneTec.Models.Responses;
 using CyneTec.Resources.Languages;
 using CyneTec.Services;
 using CyneTec.Views.Controls.SOSDealer;
 using CyneTec.Views.Pages.BasePages;
-using static CyneTec.Helpers.Constants;
 
 namespace CyneTec.Views.Pages;
 

@@ -6,7 +6,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using CyneTec.Resources;
 using CyneTec.Views.Pages.BasePages;
-using UIConstants;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace CyneTec.Views.Pages;

@@ -4,7 +4,6 @@ using Microsoft.Maui.Layouts;
 using PanCardView;
 using CyneTec.Helpers;
 using CyneTec.ViewModels;
-using CyneTec.Views.Behaviors;
 using CyneTec.Views.Pages.BasePages;
 
 namespace CyneTec.Views.Pages;

@@ -1,27 +1,10 @@
 namespace CyneTec.Views.Pages;
-using CyneTec.Mediators;
-using CyneTec.Common.Behaviors;
-using CyneTec.Converters;
-using CyneTec.Models.GraphQLModels;
-using CyneTec.Common.Cells;
-using CyneTec.Common.Views;
-using Entity = CyneTec.Sc801.Models.Entity;
 using ProductModel = CyneTec.Models.ProductModel;
 using Sentry;
-using CyneTec.Common.Enums;
-using CyneTec.Common.Helpers;
-using CyneTec.Contracts.PageNavigation;
-using CyneTec.GraphQL;
 using CyneTec.Models;
-using CyneTec.Sc801.Models;
-using CyneTec.Navigation.Helper;
-using CyneTec.Relay.Device.Mediators;
-using CyneTec.Relay.Device.Models;
 using CyneTec.Views.Pages.BasePages;
 using CommunityToolkit.Maui.Behaviors;
 using FluentValidation;
-using CyneTec.Technical.BaseClasses;
-using XmlDevice = Sc801.Device.Xml.Models.Device;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

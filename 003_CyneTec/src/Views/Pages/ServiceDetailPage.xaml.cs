@@ -1,7 +1,7 @@
 using SkiaSharp;
 using SkiaSharp.Views.Maui;
 using CyneTec.Helpers;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 

@@ -2,9 +2,7 @@ using CommunityToolkit.Maui.Converters;
 using FFImageLoading.Maui;
 using GraphQL;
 using CyneTec.ViewModels;
-using CyneTec.Views.Controls.PopupPages;
 using CyneTec.Views.Pages.BasePages;
-using CyneTec.Views.Controls.EmptyView;
 
 namespace CyneTec.Views.Pages;
 

@@ -1,8 +1,4 @@
 using Sharpnado.CollectionView;
-using CyneTec.Models.Business.Parameters;
-using CyneTec.Services.Trace;
-using CyneTec.Services.User;
-using CyneTec.ViewModels.Pages;
 using CyneTec.Views.Controls;
 using CyneTec.Views.Pages.BasePages;
 

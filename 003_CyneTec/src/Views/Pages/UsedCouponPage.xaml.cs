@@ -1,6 +1,6 @@
 using CyneTec.ViewModels;
 using Microsoft.Maui.Devices;
-using CyneTec.Helpers.Constant;
+using static CyneTec.Helpers.Constant;
 using CyneTec.Helpers;
 
 namespace CyneTec.Views.Pages;

@@ -1,7 +1,6 @@
 using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.Input;
 using CyneTec.ViewModels;
-using CyneTec.Views.ContentViews;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace CyneTec.Views.Controls.BikeDetails;

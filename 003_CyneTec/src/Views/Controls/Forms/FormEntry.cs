@@ -1,4 +1,3 @@
-using CyneTec.ViewModels.Base;
 using System.Diagnostics;
 using System.Reactive.Linq;
 using CyneTec.Helpers;

@@ -1,13 +1,10 @@
 using CyneTec.Helpers.Extensions;
 using CyneTec.Helpers;
 using CyneTec.Models;
-using CyneTec.Services.Navigation.Base;
-using CyneTec.Services.Navigation.Page;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 using CyneTec.Views.Controls;
 using CyneTec.Views.Controls.BikeDetails;
-using CyneTec.Views.PartialViews;
 
 namespace CyneTec.Views.Pages.BikeDetails;
 
