@@ -1,0 +1,5 @@
+namespace CyneTec.Helpers.Exceptions;
+
+public class MaintenanceException : Exception
+{
+}
