@@ -10,7 +10,7 @@ namespace CyneTec.Helpers.Extensions
         /// </summary>
         /// <param name="data">Text to be hashed</param>
         /// <returns>return the hash as a lowercase hexadecimal string</returns>
-        public static string GetHashSha256(string data)
+        public static string GetHashSha256(this string data)
         {
             // Null and empty input both yield an empty string rather than the digest of zero
             // bytes.

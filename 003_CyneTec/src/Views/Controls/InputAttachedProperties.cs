@@ -49,7 +49,7 @@ public static class InputAttachedProperties
                                                                    false);
 
     public static readonly BindableProperty IsAutoCapitalizeProperty = BindableProperty.CreateAttached("IsAutoCapitalize", typeof(bool), typeof(InputView), false);
-    public static bool GetIsAutoCapitalize(BindableObject view)
+    public static bool GetIsAutoCapitalize(this BindableObject view)
     {
         return (bool)view.GetValue(IsAutoCapitalizeProperty);
     }
@@ -61,7 +61,7 @@ public static class InputAttachedProperties
 
 
     public static readonly BindableProperty IsRemoveWriteSpaceProperty = BindableProperty.CreateAttached("IsRemoveWriteSpace", typeof(bool), typeof(InputView), false);
-    public static bool GetIsRemoveWriteSpace(BindableObject view)
+    public static bool GetIsRemoveWriteSpace(this BindableObject view)
     {
         return (bool)view.GetValue(IsRemoveWriteSpaceProperty);
     }
@@ -75,7 +75,7 @@ public static class InputAttachedProperties
         view.SetValue(IsFirstFocusProperty, value);
     }
 
-    public static bool GetIsFirstFocus(BindableObject view)
+    public static bool GetIsFirstFocus(this BindableObject view)
     {
         return (bool)view.GetValue(IsFirstFocusProperty);
     }

@@ -1,0 +1,20 @@
+using System.Diagnostics;
+
+namespace CyneTec.Helpers.Extensions;
+
+public static class ObjectExtensions
+{
+    public static void Log(this object source, string message, string caller = null)
+        => Debug.WriteLine($"[{source?.GetType().Name}] {caller}: {message}");
+
+    public static void Log(this object source, Exception exception, string caller = null)
+        => source.Log(exception?.ToString(), caller);
+
+    /// <summary>
+    /// Whether a view is still shown in a window; any other object is alive while it exists.
+    /// </summary>
+    public static bool IsAlive(this object source) => source is VisualElement element ? element.Window != null : source != null;
+
+    public static object GetPropertyValue(this object source, string propertyName)
+        => source?.GetType().GetProperty(propertyName)?.GetValue(source);
+}
