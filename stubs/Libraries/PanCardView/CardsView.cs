@@ -165,6 +165,8 @@ namespace PanCardView
 
 		void Swipe(int step)
 		{
+			if (ItemsCount == 0)
+				return;
 			var index = SelectedIndex + step;
 			if (IsCyclical)
 				SelectedIndex = (index + ItemsCount) % ItemsCount;
