@@ -343,7 +343,7 @@ public partial class App : Application
 
         CultureInfo.DefaultThreadCurrentCulture = localLang;
         CultureInfo.DefaultThreadCurrentUICulture = localLang;
-        Resources.Languages.Resources.Culture = localLang;
+        global::CyneTec.Resources.Languages.Resources.Culture = localLang;
     }
 
     public void OnActivated()

@@ -1,6 +1,7 @@
 using Microsoft.Maui.Networking;
 using Sentry;
 using CyneTec.Helpers.Exceptions;
+using CyneTec.Helpers.Extensions;
 
 namespace CyneTec.Helpers
 {

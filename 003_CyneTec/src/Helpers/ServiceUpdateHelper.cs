@@ -4,6 +4,7 @@ using static CyneTec.Helpers.Constant;
 using static CyneTec.Helpers.AppHelpers;
 using CyneTec.Messages;
 using CyneTec.Services;
+using CyneTec.Helpers.Extensions;
 
 namespace CyneTec.Helpers
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
 using Realms;
-using Treasure;
 
 namespace CyneTec.Models
 {

@@ -6,9 +6,9 @@ namespace CyneTec.Navigation
     {
         /// <summary>
         /// Modal and non-modal pages are on separate stacks, so pop with the same modal flag you
-        /// pushed with.
+        /// pushed with. navigationPage shows the page modally inside a navigation page of its own.
         /// </summary>
-        Task PushToPageAsync<T>(object param = null, bool isPushModal = false, bool animate = true)
+        Task PushToPageAsync<T>(object param = null, bool isPushModal = false, bool animate = true, bool navigationPage = false)
               where T : ContentPage;
 
         Task PopPageAsync(bool isPopModal = false, bool animate = true);

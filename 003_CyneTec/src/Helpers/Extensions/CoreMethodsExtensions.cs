@@ -3,10 +3,10 @@ namespace CyneTec.Helpers.Extensions;
 public static class CoreMethodsExtensions
 {
     /// <summary>
-    /// Shows the shell tab whose page is TPage (AppShell names each tab's route after its page).
+    /// Shows the shell tab whose page is TPage (AppShell routes each tab as its page's name with "Tab").
     /// </summary>
     public static Task SwitchTabAsync<TPage>() where TPage : Page
-        => Shell.Current?.GoToAsync($"//{typeof(TPage).Name}", false) ?? Task.CompletedTask;
+        => Shell.Current?.GoToAsync($"//{typeof(TPage).Name}Tab", false) ?? Task.CompletedTask;
 
     public static Task ForceGarbageCollectorAsync() => Task.Run(() =>
     {

@@ -12,7 +12,7 @@ namespace CyneTec.VisionONNX.YoloDataStructures
         /// first.
         /// </summary>
         public RectangleF Rect => new RectangleF(Dimensions.X, Dimensions.Y, Dimensions.Width, Dimensions.Height);
-        public Color BoxColor { get; set; }
+        public System.Drawing.Color BoxColor { get; set; }
         /// <summary>
         /// For example, X 10 with Width 40 gives a centre X of 30.
         /// </summary>

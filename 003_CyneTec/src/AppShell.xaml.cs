@@ -1,0 +1,88 @@
+using CyneTec.Helpers.Extensions;
+using CyneTec.Services;
+using CyneTec.ViewModels;
+
+namespace CyneTec;
+
+/// <summary>
+/// The app's tabs (Home, Dealer, Message, Help, Settings; each tab's route is its page's name
+/// with "Tab"). A tab page's view model gets its page when the tab is first shown, and tapping
+/// the shown tab again scrolls a page that can to its top.
+/// </summary>
+public partial class AppShell : Shell
+{
+    /// <summary>
+    /// Cleared when the shell must set up its tab pages again (app sleep, market or language
+    /// change); set once the first tab has been shown.
+    /// </summary>
+    public static bool Initialized { get; set; }
+
+    /// <summary>
+    /// True from the start of a navigation until it has ended.
+    /// </summary>
+    public bool IsNavigating { get; set; }
+
+    public AppShell()
+    {
+        InitializeComponent();
+    }
+
+    protected override void OnNavigating(ShellNavigatingEventArgs args)
+    {
+        base.OnNavigating(args);
+        IsNavigating = true;
+        if (args.Source == ShellNavigationSource.ShellSectionChanged || args.Current?.Location != args.Target?.Location)
+        {
+            return;
+        }
+
+        (CurrentPage?.BindingContext as IScrollTopOnReselect)?.ScrollToTop();
+    }
+
+    protected override async void OnNavigated(ShellNavigatedEventArgs args)
+    {
+        base.OnNavigated(args);
+        IsNavigating = false;
+        if (CurrentPage?.BindingContext is BaseViewModel viewModel && viewModel.CurrentPage != CurrentPage)
+        {
+            // The page has just appeared for the first time, before its view model could hear it.
+            viewModel.CurrentPage = CurrentPage;
+            await viewModel.OnViewAppearingAsync();
+        }
+
+        Initialized = true;
+    }
+
+    /// <summary>
+    /// Shows the number of unread messages on the Message tab; text, when given, is shown instead.
+    /// </summary>
+    public void SetTotalUnReadMessage(int total, string text)
+    {
+        var title = I18nHelper.Get("HomePage_Menu_Message");
+        var badge = string.IsNullOrEmpty(text) ? (total > 0 ? total.ToString() : null) : text;
+        messageTab.Title = badge == null ? title : $"{title} ({badge})";
+    }
+
+    /// <summary>
+    /// Closes every page the tabs have opened and lets all view models of this shell know that
+    /// their pages are gone, before the shell is replaced.
+    /// </summary>
+    public async Task RemoveRootAsync()
+    {
+        foreach (var section in Items.SelectMany(item => item.Items))
+        {
+            var pages = section.Navigation.NavigationStack.Where(p => p != null).ToList();
+            if (pages.Count > 1)
+            {
+                await section.Navigation.PopToRootAsync(false);
+            }
+
+            pages.AddRange(section.Items.Select(content => (content as IShellContentController).Page).Where(p => p != null));
+            foreach (var viewModel in pages.Select(p => p.BindingContext).OfType<BaseViewModel>().Distinct())
+            {
+                await viewModel.ViewIsRemovedAsync();
+                await viewModel.ViewIsDestroyedAsync();
+            }
+        }
+    }
+}
