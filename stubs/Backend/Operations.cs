@@ -1,0 +1,565 @@
+// Stand-in of the app's GraphQL resolvers: each operation the app sends, computed from the store, in the AppSync result envelope.
+using System.Globalization;
+using System.Text.Json.Nodes;
+using GraphQL;
+using static Stubs.Backend.Store;
+
+namespace Stubs.Backend;
+
+public sealed class Operations
+{
+    /// <summary>Selected fields that hold lists of objects.</summary>
+    public static readonly HashSet<string> ListFields =
+    [
+        "districts", "services", "fsc", "usr_parts", "products", "point_history", "contents", "voucher",
+        "biz_schedule", "time_schedule", "coupon_history",
+    ];
+
+    /// <summary>Operations (by name without market prefix) whose data is a list.</summary>
+    private static readonly HashSet<string> ListOperations =
+    [
+        "DealerRaitingDetailGet", "CampaignMessageGetList", "BenefitListGet", "AddressList", "MotorcycleList", "DealerList",
+        "SalesRatingDetailGet", "ServiceBookingList", "MessageList", "OwnersUpdateList", "PromotionList", "LauncherList",
+    ];
+
+    private static readonly string[] Prefixes = ["Comn", "Ymvn", "Yimm", "Zallevel", "Telnelix"];
+
+    private readonly Store _store;
+    private readonly Dictionary<string, Func<Call, Reply>> _handlers;
+
+    public Operations(Store store)
+    {
+        _store = store;
+        _handlers = new()
+        {
+            // Queries
+            ["AddressList"] = c => Reply.Ok(c.Market("provinces")),
+            ["DealerList"] = c => Reply.Ok(c.Market("dealers")),
+            ["DealerGet"] = DealerGet,
+            ["DealerRaitingDetailGet"] = c => Reply.Ok(new JsonArray(c.Rows("service_ratings").Where(r => Str(r, "dealer_id") == c.Arg("dealer_id"))
+                .Select(r => RatingDetail(c, r, "service_history_id")).ToArray())),
+            ["SalesRatingDetailGet"] = c => Reply.Ok(new JsonArray(c.Rows("sales_ratings").Where(r => Str(r, "dealer_id") == c.Arg("dealer_cd"))
+                .Select(r => RatingDetail(c, r, "sales_history_id")).ToArray())),
+            ["AppRatingGet"] = c => Reply.Ok(c.Owner["app_rating"]),
+            ["NotificationArea"] = c => Reply.Ok(c.Owner["notification_area"]),
+            ["UserInfoGet"] = UserInfoGet,
+            ["VehicleLimitCheck"] = c => Reply.Ok(new JsonObject
+            {
+                ["check_result"] = OwnedMotorcycles(c).Count() < (int)_store.Root["vehicle_limit"],
+                ["is_deleted_vhc"] = c.Rows("motorcycles").Any(m => Str(m, "deleted_by") == c.Uid),
+            }),
+            ["MotorcycleList"] = c => Reply.Ok(new JsonArray(OwnedMotorcycles(c).Select(m => m.DeepClone()).ToArray())),
+            ["OwnersUpdateList"] = c => Reply.Ok(new JsonArray(OwnedMotorcycles(c).Select(m => new JsonObject
+            {
+                ["vin_hin"] = Str(m, "vin"), ["engine_no"] = Str(m, "engine_no"),
+                ["model"] = m["model"]?.DeepClone(), ["sos_call"] = m["sos_call"]?.DeepClone(),
+            }).ToArray())),
+            ["ServiceDetailGet"] = c => Service(c, c.Arg("service_id")) is { } s ? Reply.Ok(s) : Reply.Fail("E001"),
+            ["ServiceRatingGet"] = ServiceRatingGet,
+            ["SalesRatindGet"] = SalesRatingGet,
+            ["FscLogGet"] = c => c.Rows("used_coupons").FirstOrDefault(u => Str(u, "vin_hin") == c.Arg("vin") && Str(u, "coupon_level_num") == c.Arg("level_number")) is { } u
+                ? Reply.Ok(u) : Reply.Fail("E001"),
+            ["JwUnitGGet"] = c => c.Rows("jw_units").FirstOrDefault(u => Str(u, "stamping_style") == c.Arg("stamping_style") && Str(u, "serial_no") == c.Arg("serial_no")) is { } u
+                ? Reply.Ok(u) : Reply.Fail("E001"),
+            ["CampaignMessageGetList"] = c => Reply.Ok(c.Market("campaigns")),
+            ["PromotionList"] = c => Reply.Ok(c.Market("promotions")),
+            ["LauncherList"] = c => Reply.Ok(c.Market("launchers")),
+            ["BenefitListGet"] = c => Reply.Ok(c.Market("rewards")),
+            ["BenefitListBenefitHistoryGet"] = c => Reply.Ok(new JsonObject
+            {
+                ["benefit_id"] = c.Arg("benefit_id"),
+                ["voucher"] = new JsonArray(c.Rows("vouchers").Where(v => Str(v, "owner") == c.Uid && Str(v, "benefit_id") == c.Arg("benefit_id")).Select(v => v.DeepClone()).ToArray()),
+            }),
+            ["CourtesyCodeGet"] = c => c.Owner["referral"] is JsonObject r ? Reply.Ok(r) : Reply.Fail("E003"),
+            ["MessageList"] = c => Reply.Ok(new JsonArray(c.Rows("messages").Where(m => Str(m, "owner") == c.Uid || (Str(m, "owner") == null && Str(m, "market") == c.MarketCode))
+                .Select(m => m.DeepClone()).ToArray())),
+            ["InquiryNoGet"] = c => Reply.Ok(new JsonObject { ["inquiry_no"] = $"{c.MarketCode}{DateTime.UtcNow:yyMMdd}{c.Next("inquiry_seq"):D4}" }),
+            ["GeneralCheck"] = GeneralCheck,
+            ["ServiceBookingCalendar"] = BookingCalendar,
+            ["ServiceBookingList"] = c => Reply.Ok(new JsonArray(c.Rows("bookings").Where(b => Str(b, "owner") == c.Uid).Select(b => b.DeepClone()).ToArray())),
+            ["ServiceBookingGet"] = c => c.Rows("bookings").FirstOrDefault(b => Str(b, "owner") == c.Uid && Str(b, "request_id") == c.Arg("request_id")) is { } b
+                ? Reply.Ok(b) : Reply.Fail("E001"),
+
+            // Mutations
+            ["MotorcycleApply"] = MotorcycleApply,
+            ["MotorcycleVerify"] = c => Verify(c, "motorcycle", r => Motorcycle(c, Str(r, "vin"))["owner"] = c.Uid),
+            ["WarrantyApply"] = WarrantyApply,
+            ["WarrantyApplyVerify"] = c => Verify(c, "warranty", r => c.Table("warranty_applications").Add(r.DeepClone())),
+            ["VerificationCodeResend"] = VerificationCodeResend,
+            ["MotorcycleDelete"] = MotorcycleDelete,
+            ["VinSend"] = c => Request(c) is { } r ? Done(r["vin_file_name"] = c.Arg("file_name")) : Reply.Fail("E004"),
+            ["VinOcrSend"] = c => Reply.Ok(new JsonObject { ["file_name"] = $"ocr_{c.Next("ocr_seq")}_{c.Arg("vin_ocr")}.png" }),
+            ["FileUploadRequest"] = FileUpload,
+            ["ServiceRatingApply"] = ServiceRatingApply,
+            ["SalesRatingApply"] = SalesRatingApply,
+            ["HelpfulApply"] = c => Helpful(c, "service_ratings", "service_history_id"),
+            ["SalesHelpfulApply"] = c => Helpful(c, "sales_ratings", "sales_history_id"),
+            ["AppRatingApply"] = c =>
+            {
+                c.Owner["app_rating"] = new JsonObject
+                {
+                    ["is_evaluable"] = false,
+                    ["last_rating"] = new JsonObject { ["rating_date"] = Now(), ["rating"] = c.Int("rating"), ["comment"] = c.Arg("comment") },
+                };
+                return Reply.Ok(null);
+            },
+            ["NotificationAreaApply"] = NotificationAreaApply,
+            ["ReferralCodeGenerate"] = c => c.Owner["referral"] != null ? Reply.Fail("E004") : Done(c.Owner["referral"] = new JsonObject
+            {
+                ["invitation_code"] = $"{c.MarketCode}{c.Next("referral_seq") + 1000}", ["invitation_use_of_time"] = 0,
+                ["invitation_limit_of_time"] = (int)_store.Root["referral_limit"], ["invited_flg"] = false,
+            }),
+            ["ReferralApply"] = ReferralApply,
+            ["EventCheckInApply"] = EventCheckIn,
+            ["MessageCheck"] = MessageCheck,
+            ["StartVerifyMail"] = MessageCheck,
+            ["FscLogApply"] = FscLogApply,
+            ["ServiceBookingApply"] = ServiceBookingApply,
+            ["PushApply"] = c =>
+            {
+                PushDelete(c);
+                c.Table("pushes").Add(new JsonObject { ["owner"] = c.Uid, ["device_id"] = c.Arg("device_id"), ["token"] = c.Arg("auth_token") });
+                return Reply.Ok(null);
+            },
+            ["PushDelete"] = PushDelete,
+        };
+    }
+
+    public static string BaseName(string name) => Prefixes.FirstOrDefault(name.StartsWith) is { } p ? name[p.Length..] : name;
+
+    public bool IsList(string name) => ListOperations.Contains(BaseName(name));
+
+    public object Run(string name, IResolveFieldContext ctx)
+    {
+        var owner = (JsonObject)ctx.UserContext["owner"];
+        var args = new JsonObject();
+        foreach (var (key, value) in ctx.Arguments ?? new Dictionary<string, GraphQL.Execution.ArgumentValue>())
+        {
+            if (key == "input" && Json.Node(value.Value) is JsonObject input)
+                foreach (var p in input)
+                    args[p.Key] = p.Value?.DeepClone();
+            else
+                args[key] = Json.Node(value.Value);
+        }
+        Reply reply;
+        lock (_store)
+            reply = _handlers[BaseName(name)](new Call(_store, owner, args));
+        return new JsonObject
+        {
+            ["result"] = new JsonObject { ["status"] = reply.Code.StartsWith('S') ? "Success" : "Failure", ["code"] = reply.Code, ["message"] = reply.Code.StartsWith('S') ? "" : "Error " + reply.Code },
+            ["data"] = reply.Data?.DeepClone(),
+            ["next_offset"] = reply.NextOffset,
+        };
+    }
+
+    public sealed record Reply(string Code, JsonNode Data, int? NextOffset = null)
+    {
+        public static Reply Ok(JsonNode data, string code = "S001") => new(code, data);
+
+        public static Reply Fail(string code) => new(code, null);
+    }
+
+    /// <summary>One call: the caller (identified by its signature), the variables by normalised name, the store.</summary>
+    public sealed class Call(Store store, JsonObject owner, JsonObject args)
+    {
+        public JsonObject Owner => owner;
+
+        public string Uid => Str(owner, "uid");
+
+        public string MarketCode => Str(owner, "market");
+
+        public string Arg(string name) => args.FirstOrDefault(p => Norm(p.Key) == Norm(name)).Value?.ToString();
+
+        public int Int(string name) => int.TryParse(Arg(name), out var i) ? i : 0;
+
+        public bool Bool(string name) => bool.TryParse(Arg(name), out var b) && b;
+
+        public JsonArray Table(string name) => store.Table(name);
+
+        public IEnumerable<JsonObject> Rows(string name) => store.Rows(name);
+
+        public JsonArray Market(string name) => new(Rows(name).Where(r => Str(r, "market") == MarketCode).Select(r => r.DeepClone()).ToArray());
+
+        public int Next(string counter)
+        {
+            var next = (int?)store.Root[counter] ?? 0;
+            store.Root[counter] = next + 1;
+            return next + 1;
+        }
+
+        private static string Norm(string s) => s.Replace("_", "").ToLowerInvariant();
+    }
+
+    private static Reply Done(JsonNode _) => Reply.Ok(null);
+
+    private static string Now() => DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss'Z'");
+
+    private static IEnumerable<JsonObject> OwnedMotorcycles(Call c) => c.Rows("motorcycles").Where(m => Str(m, "owner") == c.Uid);
+
+    private static JsonObject Motorcycle(Call c, string vin) => c.Rows("motorcycles").FirstOrDefault(m => Str(m, "vin") == vin && Str(m, "market") == c.MarketCode);
+
+    private static JsonObject Service(Call c, string serviceId) =>
+        OwnedMotorcycles(c).SelectMany(m => m["services"]?.AsArray().OfType<JsonObject>() ?? []).FirstOrDefault(s => Str(s, "service_id") == serviceId);
+
+    private static JsonObject Request(Call c) => c.Rows("requests").FirstOrDefault(r => Str(r, "request_id") == c.Arg("request_id") && Str(r, "owner") == c.Uid);
+
+    private static JsonObject RatingDetail(Call c, JsonObject r, string historyKey) => new()
+    {
+        ["skey"] = Str(r, historyKey) + Str(r, "owner"), ["category"] = Str(r, "category"), [historyKey] = Str(r, historyKey),
+        ["service_date"] = Str(r, "service_date"), ["sales_date"] = Str(r, "sales_date"), ["create_date"] = Str(r, "create_date"),
+        ["rating"] = r["rating"]?.DeepClone(), ["comment"] = Str(r, "comment"),
+        ["ev_technical"] = r["ev_technical"]?.DeepClone(), ["ev_service"] = r["ev_service"]?.DeepClone(), ["ev_waiting"] = r["ev_waiting"]?.DeepClone(),
+        ["ev_pricing"] = r["ev_pricing"]?.DeepClone(), ["ev_cleanliness"] = r["ev_cleanliness"]?.DeepClone(), ["ev_others"] = r["ev_others"]?.DeepClone(),
+        ["ev_external_clean"] = r["ev_external_clean"]?.DeepClone(), ["ev_internal_clean"] = r["ev_internal_clean"]?.DeepClone(),
+        ["ev_comp_mdl_display"] = r["ev_comp_mdl_display"]?.DeepClone(), ["ev_attitude"] = r["ev_attitude"]?.DeepClone(),
+        ["ev_explanation"] = r["ev_explanation"]?.DeepClone(), ["ev_speed"] = r["ev_speed"]?.DeepClone(),
+        ["agree_count"] = r["helpful"]?.AsObject().Count(h => (bool)h.Value) ?? 0,
+        ["disagree_count"] = r["helpful"]?.AsObject().Count(h => !(bool)h.Value) ?? 0,
+        ["is_agree"] = r["helpful"]?[c.Uid]?.DeepClone(),
+    };
+
+    private Reply DealerGet(Call c)
+    {
+        var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_id") && Str(d, "market") == c.MarketCode);
+        if (dealer == null)
+            return Reply.Fail("E001");
+        return DateTime.TryParse(Str(dealer, "expire_date"), CultureInfo.InvariantCulture, out var expire) && expire < DateTime.UtcNow
+            ? Reply.Fail("E002") : Reply.Ok(dealer);
+    }
+
+    private Reply UserInfoGet(Call c)
+    {
+        var info = c.Owner["user_info"].DeepClone().AsObject();
+        var history = info["point_history"]?.AsArray() ?? [];
+        var offset = c.Int("next_offset");
+        var limit = c.Int("limit") > 0 ? c.Int("limit") : history.Count;
+        info["point_history"] = new JsonArray(history.Skip(offset).Take(limit).Select(h => h.DeepClone()).ToArray());
+        int? next = offset + limit < history.Count ? offset + limit : null;
+        info["next_offset"] = next;
+        return new Reply("S001", info, next);
+    }
+
+    private Reply ServiceRatingGet(Call c)
+    {
+        var ratings = c.Rows("service_ratings").Where(r => Str(r, "service_history_id") == c.Arg("service_history_id")).ToList();
+        var mine = ratings.FirstOrDefault(r => Str(r, "owner") == c.Uid)?.DeepClone().AsObject() ?? new JsonObject();
+        mine["user_rating_count"] = ratings.Count;
+        return Reply.Ok(mine);
+    }
+
+    private Reply SalesRatingGet(Call c)
+    {
+        var history = c.Rows("sales_histories").FirstOrDefault(h => Str(h, "sales_history_id") == c.Arg("history_id"));
+        if (history == null)
+            return Reply.Fail("E001");
+        if (Str(history, "owner") != c.Uid)
+            return Reply.Fail("E002");
+        return Reply.Ok(c.Rows("sales_ratings").FirstOrDefault(r => Str(r, "sales_history_id") == c.Arg("history_id") && Str(r, "owner") == c.Uid));
+    }
+
+    private Reply GeneralCheck(Call c)
+    {
+        var parameters = JsonNode.Parse(c.Arg("parameters") ?? "{}");
+        var vin = Str(parameters, "vin_hin");
+        var motorcycle = Motorcycle(c, vin);
+        if (c.Arg("check_type") != "01" || motorcycle == null)
+            return Reply.Fail("E010");
+        var isOthers = (bool?)parameters["is_others"] ?? false;
+        return !isOthers && Str(motorcycle, "owner") != c.Uid ? Reply.Fail("E011") : Reply.Ok(new JsonObject { ["message_code"] = "S001" });
+    }
+
+    private Reply BookingCalendar(Call c)
+    {
+        var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_cd"));
+        if (dealer == null)
+            return Reply.Fail("E001");
+        var start = DateTime.ParseExact(c.Arg("start_date"), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+        var end = c.Arg("end_date") is { } e ? DateTime.ParseExact(e, "yyyy-MM-dd", CultureInfo.InvariantCulture) : start.AddDays(13);
+        var booked = c.Rows("bookings").Where(b => Str(b, "dealer_cd") == Str(dealer, "id") && Str(b, "reservation_status") != "Cancelled")
+            .Select(b => Str(b, "reservation_datetime")).ToHashSet();
+        var days = new JsonArray();
+        for (var day = start; day <= end; day = day.AddDays(1))
+        {
+            var open = day.DayOfWeek != DayOfWeek.Sunday || (bool?)dealer["bizday_sun_flg"] == true;
+            days.Add(new JsonObject
+            {
+                ["date"] = day.ToString("yyyy-MM-dd"),
+                ["time_schedule"] = new JsonArray(Enumerable.Range(6, 16).Select(h => (JsonNode)new JsonObject
+                {
+                    ["hour"] = h,
+                    ["can_reserve"] = open && h is >= 8 and < 17 && !booked.Contains($"{day:yyyy-MM-dd} {h:D2}:00"),
+                }).ToArray()),
+            });
+        }
+        return Reply.Ok(new JsonObject { ["biz_schedule"] = days });
+    }
+
+    private Reply MotorcycleApply(Call c)
+    {
+        var motorcycle = Motorcycle(c, c.Arg("vin_cd"));
+        if (motorcycle == null)
+            return Reply.Fail("E003");
+        if (Str(motorcycle, "owner") == c.Uid)
+            return Reply.Fail("E008");
+        var tel = Str(motorcycle, "tel");
+        if (tel != c.Arg("telno"))
+            return Reply.Ok(new JsonObject { ["tel_last_digits"] = tel[^4..] }, "E004");
+        if (OwnedMotorcycles(c).Count() >= (int)_store.Root["vehicle_limit"])
+            return Reply.Fail("E009");
+        // The phone of the signed-in account is the registered one: no SMS is needed.
+        if (c.Arg("gigya_tel_no") == tel)
+        {
+            motorcycle["owner"] = c.Uid;
+            return Reply.Ok(new JsonObject(), "S002");
+        }
+        return Reply.Ok(NewRequest(c, "motorcycle", tel, new JsonObject { ["vin"] = Str(motorcycle, "vin") }));
+    }
+
+    private Reply WarrantyApply(Call c)
+    {
+        if (c.Arg("apply_type") == "UPDATE" && Motorcycle(c, c.Arg("vin_cd")) == null)
+            return Reply.Fail("E003");
+        return Reply.Ok(NewRequest(c, "warranty", c.Arg("tel"), new JsonObject
+        {
+            ["vin"] = c.Arg("vin_cd"), ["request_no"] = c.Arg("request_no"), ["name"] = c.Arg("gigya_name"),
+            ["mail_address"] = c.Arg("mail_address"), ["apply_type"] = c.Arg("apply_type"), ["image_url"] = c.Arg("image_url"),
+        }));
+    }
+
+    /// <summary>A verification request whose code goes to the phone by SMS.</summary>
+    private JsonObject NewRequest(Call c, string type, string tel, JsonObject request)
+    {
+        var id = c.Next("request_seq");
+        var code = Random.Shared.Next(0, 1000000).ToString("D6");
+        request["request_id"] = id;
+        request["type"] = type;
+        request["owner"] = c.Uid;
+        request["tel"] = tel;
+        request["code"] = code;
+        request["expires"] = DateTime.UtcNow.AddMinutes(10).ToString("O");
+        request["attempts"] = 0;
+        request["resends"] = 0;
+        c.Table("requests").Add(request);
+        _store.Sms.Add((tel, code));
+        return new JsonObject { ["request_id"] = id, ["tel_last_digits"] = tel[^4..], ["message_id"] = $"{type}-{id}" };
+    }
+
+    private Reply Verify(Call c, string type, Action<JsonObject> onVerified)
+    {
+        var request = Request(c);
+        if (request == null || Str(request, "type") != type)
+            return Reply.Fail("E004");
+        if (DateTime.Parse(Str(request, "expires"), null, DateTimeStyles.RoundtripKind) < DateTime.UtcNow)
+            return Reply.Fail("E010");
+        if ((int)request["attempts"] >= 5)
+            return Reply.Fail("E008");
+        if (Str(request, "code") != c.Arg("verify_cd"))
+        {
+            request["attempts"] = (int)request["attempts"] + 1;
+            return Reply.Fail("E004");
+        }
+        c.Table("requests").Remove(request);
+        onVerified(request);
+        return Reply.Ok(new JsonObject { ["message_id"] = $"{type}-{Str(request, "request_id")}" });
+    }
+
+    private Reply VerificationCodeResend(Call c)
+    {
+        var request = Request(c);
+        if (request == null)
+            return Reply.Fail("E101");
+        if ((int)request["resends"] >= 3)
+            return Reply.Fail("E102");
+        var code = Random.Shared.Next(0, 1000000).ToString("D6");
+        request["code"] = code;
+        request["resends"] = (int)request["resends"] + 1;
+        request["attempts"] = 0;
+        request["expires"] = DateTime.UtcNow.AddMinutes(10).ToString("O");
+        _store.Sms.Add((Str(request, "tel"), code));
+        return Reply.Ok(null);
+    }
+
+    private Reply MotorcycleDelete(Call c)
+    {
+        var motorcycle = Motorcycle(c, c.Arg("vin_cd"));
+        if (motorcycle == null || Str(motorcycle, "owner") != c.Uid)
+            return Reply.Fail("E003");
+        motorcycle["owner"] = null;
+        motorcycle["deleted_by"] = c.Uid;
+        return Reply.Ok(null);
+    }
+
+    private Reply FileUpload(Call c)
+    {
+        var images = c.Arg("images") is { } i ? JsonNode.Parse(i).AsArray() : [];
+        if (images.Count == 0)
+            return Reply.Fail("E001");
+        var key = $"uploads/{c.Arg("request_no")}.png";
+        var bucket = (_store.Root["s3"] ??= new JsonObject())["prd-yta-appdb-comn"] ??= new JsonObject();
+        bucket[key] = images[0]?.DeepClone();
+        return Reply.Ok(new JsonObject { ["image_url"] = $"/prd-yta-appdb-comn/{key}" });
+    }
+
+    private Reply ServiceRatingApply(Call c)
+    {
+        var serviceId = c.Arg("service_id");
+        var service = Service(c, serviceId);
+        if (service == null)
+            return Reply.Fail("E001");
+        if (c.Rows("service_ratings").Any(r => Str(r, "service_history_id") == serviceId && Str(r, "owner") == c.Uid))
+            return Reply.Fail("E004");
+        if (DateTime.Parse(Str(service, "service_date"), CultureInfo.InvariantCulture) < DateTime.UtcNow.AddDays(-(int)_store.Root["rating_days"]))
+            return Reply.Fail("E008");
+        service["customer_rating_score_num"] = c.Int("rating");
+        service["customer_comment"] = c.Arg("comment");
+        c.Table("service_ratings").Add(new JsonObject
+        {
+            ["service_history_id"] = serviceId, ["owner"] = c.Uid, ["dealer_id"] = Str(service, "dealer_id"), ["category"] = "Service",
+            ["service_date"] = Str(service, "service_date"), ["create_date"] = Now(), ["rating"] = c.Int("rating"), ["comment"] = c.Arg("comment"),
+            ["ev_service"] = c.Int("improve_service"), ["ev_technical"] = c.Int("improve_technical"), ["ev_waiting"] = c.Int("improve_waiting"),
+            ["ev_pricing"] = c.Int("improve_pricing"), ["ev_cleanliness"] = c.Int("improve_cleanliness"), ["ev_others"] = c.Int("improve_others"),
+            ["helpful"] = new JsonObject(),
+        });
+        return Reply.Ok(null);
+    }
+
+    private Reply SalesRatingApply(Call c)
+    {
+        var historyId = c.Arg("sales_history_id");
+        var history = c.Rows("sales_histories").FirstOrDefault(h => Str(h, "sales_history_id") == historyId && Str(h, "owner") == c.Uid);
+        if (history == null)
+            return Reply.Fail("E001");
+        if (c.Rows("sales_ratings").Any(r => Str(r, "sales_history_id") == historyId && Str(r, "owner") == c.Uid))
+            return Reply.Fail("E005");
+        var rating = new JsonObject
+        {
+            ["sales_history_id"] = historyId, ["owner"] = c.Uid, ["dealer_id"] = Str(history, "dealer_id"), ["category"] = "Sales",
+            ["sales_date"] = Str(history, "sales_date"), ["create_date"] = Now(), ["rating"] = c.Int("rating"), ["comment"] = c.Arg("comment"),
+            ["helpful"] = new JsonObject(),
+        };
+        foreach (var ev in new[] { "ev_external_clean", "ev_internal_clean", "ev_comp_mdl_display", "ev_attitude", "ev_explanation", "ev_speed" })
+            rating[ev] = c.Int(ev);
+        c.Table("sales_ratings").Add(rating);
+        return Reply.Ok(null);
+    }
+
+    private Reply Helpful(Call c, string table, string key)
+    {
+        var rating = c.Rows(table).FirstOrDefault(r => Str(r, key) == c.Arg(key));
+        if (rating == null)
+            return Reply.Fail("E001");
+        var helpful = (JsonObject)(rating["helpful"] ??= new JsonObject());
+        helpful[c.Uid] = c.Bool("is_agree");
+        return Reply.Ok(new JsonObject { ["is_agree"] = c.Bool("is_agree") });
+    }
+
+    private Reply NotificationAreaApply(Call c)
+    {
+        var province = c.Market("provinces").OfType<JsonObject>().FirstOrDefault(p => Str(p, "id") == c.Arg("province_id"));
+        var district = province?["districts"]?.AsArray().FirstOrDefault(d => Str(d, "id") == c.Arg("district_id"));
+        if (province == null || (c.Arg("district_id") != null && district == null))
+            return Reply.Fail("E001");
+        c.Owner["notification_area"] = new JsonObject
+        {
+            ["province_id"] = Str(province, "id"), ["province_name"] = Str(province, "value"),
+            ["district_id"] = Str(district, "id"), ["district_name"] = Str(district, "value"),
+        };
+        return Reply.Ok(null);
+    }
+
+    private Reply ReferralApply(Call c)
+    {
+        var inviter = c.Rows("owners").FirstOrDefault(o => Str(o["referral"], "invitation_code") == c.Arg("invitation_code"));
+        if (inviter == null)
+            return Reply.Fail("E003");
+        if (inviter == c.Owner)
+            return Reply.Fail("E007");
+        if (c.Owner["invited_by"] != null)
+            return Reply.Fail("E008");
+        var referral = inviter["referral"];
+        if ((int)referral["invitation_use_of_time"] >= (int)referral["invitation_limit_of_time"])
+            return Reply.Fail("E009");
+        referral["invitation_use_of_time"] = (int)referral["invitation_use_of_time"] + 1;
+        c.Owner["invited_by"] = Str(inviter, "uid");
+        c.Owner["invited_name"] = c.Arg("full_name");
+        if (c.Owner["referral"] is JsonObject own)
+            own["invited_flg"] = true;
+        return Reply.Ok(null);
+    }
+
+    private Reply EventCheckIn(Call c)
+    {
+        var campaign = c.Rows("campaigns").FirstOrDefault(x => Str(x, "event_code") == c.Arg("event_cd") && Str(x, "market") == c.MarketCode);
+        if (campaign == null)
+            return Reply.Fail("E004");
+        var checkins = (JsonObject)(campaign["checkins"] ??= new JsonObject());
+        if (checkins[c.Uid] != null)
+            return Reply.Fail("E005");
+        var today = DateTime.UtcNow.ToString("yyyy-MM-dd");
+        if (string.CompareOrdinal(today, Str(campaign, "start_date")) < 0 || string.CompareOrdinal(today, Str(campaign, "end_date")) > 0)
+            return Reply.Fail("E006");
+        checkins[c.Uid] = Now();
+        return Reply.Ok(null);
+    }
+
+    private Reply MessageCheck(Call c)
+    {
+        var message = c.Rows("messages").FirstOrDefault(m => Str(m, "message_id") == c.Arg("message_id") && (Str(m, "owner") ?? c.Uid) == c.Uid);
+        if (message == null)
+            return Reply.Fail("E004");
+        var checks = (JsonObject)(message["checked"] ??= new JsonObject());
+        if (checks[c.Uid] != null)
+            return Reply.Fail("E008");
+        checks[c.Uid] = c.Arg("type");
+        return Reply.Ok(null);
+    }
+
+    private Reply FscLogApply(Call c)
+    {
+        var motorcycle = Motorcycle(c, c.Arg("vin"));
+        var fsc = motorcycle?["fsc"]?.AsArray().OfType<JsonObject>().FirstOrDefault(f => Str(f, "level_num") == c.Arg("level_num"));
+        if (fsc == null || Str(motorcycle, "owner") != c.Uid)
+            return Reply.Fail("E003");
+        if ((bool?)fsc["used_flg"] == true)
+            return Reply.Fail("E004");
+        if ((bool?)fsc["expired_flg"] == true)
+            return Reply.Fail("E006");
+        var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_id"));
+        if (dealer == null)
+            return Reply.Fail("E007");
+        fsc["used_flg"] = true;
+        fsc["service_date"] = c.Arg("service_date");
+        c.Table("used_coupons").Add(new JsonObject
+        {
+            ["id"] = $"{Str(motorcycle, "vin")}.{Str(fsc, "level_num")}", ["gigya_id"] = c.Uid, ["vin_hin"] = Str(motorcycle, "vin"),
+            ["coupon_level_num"] = fsc["level_num"]?.DeepClone(), ["engine_no"] = Str(motorcycle, "engine_no"), ["service_date"] = c.Arg("service_date"),
+            ["plan_date"] = Str(fsc, "plan_date"), ["plan_date_from"] = Str(fsc, "plan_date_from"), ["plan_date_to"] = Str(fsc, "plan_date_to"),
+            ["dealer_id"] = Str(dealer, "id"), ["dealer_name"] = Str(dealer, "name"), ["dealer_address"] = Str(dealer, "address"),
+        });
+        return Reply.Ok(null);
+    }
+
+    private Reply ServiceBookingApply(Call c)
+    {
+        var slot = c.Arg("reservation_datetime");
+        if (c.Rows("bookings").Any(b => Str(b, "dealer_cd") == c.Arg("dealer_cd") && Str(b, "reservation_datetime") == slot && Str(b, "reservation_status") != "Cancelled"
+                                        && Str(b, "request_id") != c.Arg("request_id")))
+            return Reply.Fail("E009");
+        var booking = c.Rows("bookings").FirstOrDefault(b => Str(b, "request_id") == c.Arg("request_id") && Str(b, "owner") == c.Uid);
+        if (booking == null)
+            c.Table("bookings").Add(booking = new JsonObject { ["request_id"] = $"B{c.Next("booking_seq"):D6}", ["owner"] = c.Uid, ["create_date"] = Now() });
+        var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_cd"));
+        booking["sys_owner_cd"] = c.MarketCode;
+        booking["dealer_name"] = Str(dealer, "name");
+        foreach (var key in new[] { "dealer_cd", "vin_hin", "model_name_other", "customer_name", "customer_tel_no", "reservation_datetime", "reservation_status", "method_type", "service_contents", "comment" })
+            booking[key] = c.Arg(key);
+        return Reply.Ok(new JsonObject { ["request_id"] = Str(booking, "request_id") });
+    }
+
+    private Reply PushDelete(Call c)
+    {
+        foreach (var push in c.Rows("pushes").Where(p => Str(p, "device_id") == c.Arg("device_id")).ToList())
+            c.Table("pushes").Remove(push);
+        return Reply.Ok(null);
+    }
+}
