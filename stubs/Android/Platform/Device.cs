@@ -1,0 +1,110 @@
+// Stand-in of the Android device: its screen, storage, settings and system services, in the plainest form.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.Content;
+
+namespace Android.App;
+
+/// <summary>The one device the app runs on: what it shows (activities, dialogs, toasts, notifications) and what it is set to.</summary>
+public static class AndroidDevice
+{
+	public static int SdkInt { get; set; } = 34;
+	public static int WidthPixels { get; set; } = 1080;
+	public static int HeightPixels { get; set; } = 2340;
+	public static float Density { get; set; } = 2.625f;
+	public static bool NotificationsEnabled { get; set; } = true;
+	public static bool KeyboardVisible { get; set; }
+	public static long TotalMemory { get; set; } = 4L << 30;
+	public static long AvailableMemory { get; set; } = 2L << 30;
+	public static string StorageRoot { get; set; } = Path.Combine (Path.GetTempPath (), "android-device");
+	public static HashSet<string> GrantedPermissions { get; } = new ();
+	public static HashSet<string> InstalledPackages { get; } = new ();
+	public static Dictionary<string, int> SecureSettings { get; } = new () { ["location_mode"] = 3 };
+
+	/// <summary>The activities started, oldest first; the last one is on screen.</summary>
+	public static List<Activity> Activities { get; } = new ();
+	public static Activity? Current => Activities.LastOrDefault (a => !a.IsFinishing);
+	/// <summary>Intents the device handed to other apps (browser, store, settings, share sheet).</summary>
+	public static List<Intent> ExternalIntents { get; } = new ();
+	public static List<string> Toasts { get; } = new ();
+	public static List<AlertDialog> Dialogs { get; } = new ();
+	public static List<global::Android.Service.Notification.StatusBarNotification> Notifications { get; } = new ();
+
+	/// <summary>Raised when something new appears on the screen (a toast, dialog, notification or activity).</summary>
+	public static event Action<object>? Shown;
+	internal static void Show (object what) => Shown?.Invoke (what);
+
+	/// <summary>Starts an activity as the device's activity manager does.</summary>
+	public static void StartActivity (Intent intent)
+	{
+		var type = intent.ComponentType;
+		if (type == null || !typeof (Activity).IsAssignableFrom (type)) {
+			ExternalIntents.Add (intent);
+			Show (intent);
+			return;
+		}
+		var top = Current;
+		var launchMode = (Attribute.GetCustomAttribute (type, typeof (ActivityAttribute)) as ActivityAttribute)?.LaunchMode ?? Android.Content.PM.LaunchMode.Multiple;
+		var existing = Activities.LastOrDefault (a => a.GetType () == type && !a.IsFinishing);
+		bool reuse = existing != null && (existing == top && (launchMode == Android.Content.PM.LaunchMode.SingleTop || intent.Flags.HasFlag (ActivityFlags.SingleTop))
+			|| launchMode == Android.Content.PM.LaunchMode.SingleTask || intent.Flags.HasFlag (ActivityFlags.ClearTop));
+		if (reuse) {
+			foreach (var above in Activities.SkipWhile (a => a != existing).Skip (1).ToList ())
+				above.Finish ();
+			existing!.PerformNewIntent (intent);
+			if (existing != top)
+				existing.PerformResume ();
+			return;
+		}
+		var activity = (Activity) Activator.CreateInstance (type)!;
+		activity.Intent = intent;
+		top?.PerformPause ();
+		Launch (activity);
+		top?.PerformStop ();
+	}
+
+	/// <summary>Creates, starts and resumes an activity, as a launch does.</summary>
+	public static void Launch (Activity activity)
+	{
+		activity.Intent ??= new Intent (Application.Context, activity.GetType ());
+		Activities.Add (activity);
+		activity.PerformAttach (Application.Context);
+		activity.PerformCreate (null);
+		if (activity.IsFinishing)
+			return;
+		activity.PerformStart ();
+		activity.PerformResume ();
+		Show (activity);
+	}
+
+	/// <summary>The back key.</summary>
+	public static void Back () => Current?.PerformBack ();
+
+	/// <summary>The home key: the current activity goes to the background.</summary>
+	public static void Home ()
+	{
+		Current?.PerformPause ();
+		Current?.PerformStop ();
+	}
+
+	internal static void Finished (Activity activity)
+	{
+		bool wasTop = activity == Current;
+		activity.PerformPause ();
+		activity.PerformStop ();
+		activity.PerformDestroy ();
+		Activities.Remove (activity);
+		if (wasTop)
+			Current?.PerformResume ();
+	}
+
+	/// <summary>Taps a notification: its content intent is sent and, when auto-cancel, it leaves the list.</summary>
+	public static void Tap (global::Android.Service.Notification.StatusBarNotification notification)
+	{
+		if (notification.Notification.AutoCancel)
+			Notifications.Remove (notification);
+		notification.Notification.ContentIntent?.Send ();
+	}
+}
