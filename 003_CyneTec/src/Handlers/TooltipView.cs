@@ -19,7 +19,7 @@ namespace CyneTec.Handlers
             {
                 TextAlignment = Android.Views.TextAlignment.Center,
                 TextSize = 16,
-                Text = Get("Tooltip_Action_PasteText")
+                Text = "Tooltip_Action_PasteText".Get()
             };
 
             _textView.SetBackgroundResource(Resource.Drawable.edittext_shape);

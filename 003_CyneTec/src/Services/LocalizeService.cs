@@ -1,5 +1,5 @@
 using System.Globalization;
-using Java.Util;
+using Locale = Java.Util.Locale;
 
 namespace CyneTec.Services;
 

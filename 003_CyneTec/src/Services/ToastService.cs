@@ -1,5 +1,6 @@
 using Android.App;
 using Android.Widget;
+using Application = Android.App.Application;
 
 namespace CyneTec.Services;
 
