@@ -1,5 +1,11 @@
 using AndroidX.AppCompat.Widget;
 using AndroidX.Core.View;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
 using Android.Runtime;
 using Android.Net;
 using Android.Gms.Common;

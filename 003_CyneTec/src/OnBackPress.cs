@@ -1,4 +1,5 @@
 using AndroidX.Activity;
+using Android.App;
 using Microsoft.Maui.Controls;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;

@@ -1,4 +1,6 @@
 using Android.Content;
+using Android.App;
+using Android.Content.PM;
 using Android.OS;
 using AndroidX.AppCompat.App;
 

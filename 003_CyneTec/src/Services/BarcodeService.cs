@@ -1,5 +1,7 @@
 using Android.Graphics;
 using Android.Graphics.Drawables;
+using Color = Android.Graphics.Color;
+using RectF = Android.Graphics.RectF;
 using ZXing;
 using ZXing.Common;
 using ZXing.QrCode;

@@ -1,4 +1,6 @@
 using Android.Graphics;
+using Android.App;
+using Color = Android.Graphics.Color;
 using Android.Net;
 using AndroidX.Browser.CustomTabs;
 using System.Linq;

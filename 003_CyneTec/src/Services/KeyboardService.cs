@@ -2,6 +2,7 @@ using Android.Content;
 using Android.Graphics;
 using Android.Views;
 using Android.Views.InputMethods;
+using Rect = Android.Graphics.Rect;
 using Microsoft.Maui.ApplicationModel;
 
 namespace CyneTec.Services;

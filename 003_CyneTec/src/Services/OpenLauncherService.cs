@@ -1,5 +1,7 @@
 using System.Threading.Tasks;
 using Android.Content;
+using Android.App;
+using Application = Android.App.Application;
 using Java.Lang;
 using Microsoft.Maui.ApplicationModel;
 using CyneTec.Helpers;

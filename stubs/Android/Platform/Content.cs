@@ -140,18 +140,6 @@ namespace Android.Content
 	{
 		internal static readonly ContentResolver Own = new ();
 	}
-
-	/// <summary>Declares an intent filter of an activity or service (read by the device when it routes intents).</summary>
-	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class IntentFilterAttribute (string[] actions) : Attribute
-	{
-		public string[] Actions { get; } = actions;
-		public string[]? Categories { get; set; }
-		public string? DataScheme { get; set; }
-		public string? DataHost { get; set; }
-		public string? DataPathPrefix { get; set; }
-		public bool AutoVerify { get; set; }
-	}
 }
 
 namespace Android.Content.PM

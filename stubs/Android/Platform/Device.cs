@@ -39,7 +39,7 @@ public static class AndroidDevice
 	/// <summary>Starts an activity as the device's activity manager does.</summary>
 	public static void StartActivity (Intent intent)
 	{
-		var type = intent.ComponentType;
+		var type = intent.ComponentType ?? Resolve (intent);
 		if (type == null || !typeof (Activity).IsAssignableFrom (type)) {
 			ExternalIntents.Add (intent);
 			Show (intent);
@@ -63,6 +63,19 @@ public static class AndroidDevice
 		top?.PerformPause ();
 		Launch (activity);
 		top?.PerformStop ();
+	}
+
+	/// <summary>The app's activity whose intent filter takes an implicit intent (action, scheme, host and path prefix), if any.</summary>
+	static Type? Resolve (Intent intent)
+	{
+		if (intent.Package != null || intent.Action == null)
+			return null;
+		var uri = intent.Data == null ? null : new Uri (intent.Data.ToString ());
+		return AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (a => {
+			try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.OfType<Type> (); }
+		}).FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) && t.GetCustomAttributes (typeof (IntentFilterAttribute), false).Cast<IntentFilterAttribute> ().Any (f =>
+			f.Actions.Contains (intent.Action) && (f.DataScheme == null ? uri == null : uri?.Scheme == f.DataScheme
+				&& (f.DataHost == null || uri.Host == f.DataHost) && (f.DataPathPrefix == null || uri.AbsolutePath.StartsWith (f.DataPathPrefix)))));
 	}
 
 	/// <summary>Creates, starts and resumes an activity, as a launch does.</summary>
