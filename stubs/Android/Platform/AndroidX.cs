@@ -145,6 +145,18 @@ namespace AndroidX.Core.View
 		public static WindowInsetsCompat? GetRootWindowInsets (Android.Views.View view) => view.WindowToken == null ? null : new WindowInsetsCompat ();
 	}
 
+	public static class WindowCompat
+	{
+		public static WindowInsetsControllerCompat GetInsetsController (Window window, Android.Views.View view) => window.InsetsController;
+	}
+
+	/// <summary>Whether the system bars draw dark icons (for a light bar).</summary>
+	public class WindowInsetsControllerCompat : Java.Lang.Object
+	{
+		public bool AppearanceLightStatusBars { get; set; }
+		public bool AppearanceLightNavigationBars { get; set; }
+	}
+
 	public class WindowInsetsCompat : Java.Lang.Object
 	{
 		public bool IsVisible (int typeMask) => (typeMask & Type.Ime ()) != 0 && AndroidDevice.KeyboardVisible;

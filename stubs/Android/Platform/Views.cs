@@ -210,6 +210,7 @@ namespace Android.Views
 		internal IBinder Token { get; } = new Binder ();
 		public View DecorView => decor;
 		internal ViewGroup Content { get; }
+		internal AndroidX.Core.View.WindowInsetsControllerCompat InsetsController { get; } = new ();
 		public int StatusBarColor { get; private set; }
 		public int NavigationBarColor { get; private set; }
 
