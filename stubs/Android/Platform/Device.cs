@@ -21,6 +21,8 @@ public static class AndroidDevice
 	public static string StorageRoot { get; set; } = Path.Combine (Path.GetTempPath (), "android-device");
 	public static HashSet<string> GrantedPermissions { get; } = new ();
 	public static HashSet<string> InstalledPackages { get; } = new ();
+	/// <summary>The device's current location fix; null while it has none.</summary>
+	public static Android.Locations.Location? Location { get; set; }
 	public static Dictionary<string, int> SecureSettings { get; } = new () { ["location_mode"] = 3 };
 
 	/// <summary>The activities started, oldest first; the last one is on screen.</summary>

@@ -37,6 +37,31 @@ namespace Android.Gms.Tasks
 		public Java.Lang.Object? Result { get; }
 		public bool IsComplete => true;
 	}
+
+	public class CancellationToken : Java.Lang.Object {}
+}
+
+namespace Android.Gms.Location
+{
+	public static class LocationServices
+	{
+		public static FusedLocationProviderClient GetFusedLocationProviderClient (Context context) => FusedLocationProviderClient.Own;
+	}
+
+	public static class Priority
+	{
+		public const int PriorityHighAccuracy = 100;
+		public const int PriorityBalancedPowerAccuracy = 102;
+	}
+
+	/// <summary>The fused location provider: it answers with the device's current fix, null when the device has none.</summary>
+	public class FusedLocationProviderClient : Java.Lang.Object
+	{
+		internal static readonly FusedLocationProviderClient Own = new ();
+
+		public System.Threading.Tasks.Task<Android.Locations.Location?> GetCurrentLocationAsync (int priority, Android.Gms.Tasks.CancellationToken? cancellationToken)
+			=> System.Threading.Tasks.Task.FromResult (AndroidDevice.Location);
+	}
 }
 
 namespace Android.Gms.Extensions

@@ -104,6 +104,16 @@ namespace Android.Runtime
 
 namespace Android.Locations
 {
+	public class Location (string provider) : Java.Lang.Object
+	{
+		public string Provider { get; } = provider;
+		public double Latitude { get; set; }
+		public double Longitude { get; set; }
+		public float Accuracy { get; set; }
+		/// <summary>The fix time in milliseconds since the epoch.</summary>
+		public long Time { get; set; }
+	}
+
 	public class LocationManager : Java.Lang.Object
 	{
 		internal static readonly LocationManager Own = new ();
