@@ -7,6 +7,8 @@ using Android.Content;
 
 namespace Android.App;
 
+public sealed record CameraFrame (Android.Graphics.Bitmap Image, IReadOnlyList<string> TextLines);
+
 /// <summary>The one device the app runs on: what it shows (activities, dialogs, toasts, notifications) and what it is set to.</summary>
 public static class AndroidDevice
 {
@@ -21,6 +23,9 @@ public static class AndroidDevice
 	public static string StorageRoot { get; set; } = Path.Combine (Path.GetTempPath (), "android-device");
 	public static HashSet<string> GrantedPermissions { get; } = new ();
 	public static HashSet<string> InstalledPackages { get; } = new ();
+	/// <summary>What the camera sees: a frame and the lines of text printed in it; null while it sees nothing.</summary>
+	public static CameraFrame? Camera { get; set; }
+	public static bool TorchOn { get; set; }
 	/// <summary>The device's current location fix; null while it has none.</summary>
 	public static Android.Locations.Location? Location { get; set; }
 	public static Dictionary<string, int> SecureSettings { get; } = new () { ["location_mode"] = 3 };
