@@ -282,7 +282,7 @@ namespace Android.Net.Wifi
 
 namespace Java.IO
 {
-	public class File : Java.Lang.Object
+	public partial class File
 	{
 		File (string path) => AbsolutePath = path;
 		public string AbsolutePath { get; }

@@ -14,15 +14,26 @@ namespace Java.Lang
 		public static string ToString (int i) => i.ToString (CultureInfo.InvariantCulture);
 	}
 
-	public class IllegalArgumentException (string? message) : RuntimeException (message) {}
-	public class IllegalStateException (string? message) : RuntimeException (message) {}
+	public partial class IllegalArgumentException
+	{
+		public IllegalArgumentException (string? message) : base (message) {}
+	}
+
+	public partial class IllegalStateException
+	{
+		public IllegalStateException (string? message) : base (message) {}
+	}
+
 	public class IndexOutOfBoundsException (string? message) : RuntimeException (message) {}
 	public class ClassNotFoundException (string? message) : Exception (message) {}
 }
 
 namespace Java.IO
 {
-	public class IOException (string? message) : Java.Lang.Exception (message) {}
+	public partial class IOException
+	{
+		public IOException (string? message) : base (message) {}
+	}
 }
 
 namespace Java.Util
