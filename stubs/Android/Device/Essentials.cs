@@ -1,0 +1,226 @@
+// Stand-in of the device's side of MAUI Essentials: storage in files of the device's data folder, an online network, a phone's info and display, and hand-offs to other apps recorded on the screen.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+using System.Threading.Tasks;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.Communication;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Devices.Sensors;
+using Microsoft.Maui.Networking;
+using Microsoft.Maui.Storage;
+
+namespace Stubs.Device;
+
+/// <summary>A key/value file of the device's data folder (what SharedPreferences and the keystore keep between runs).</summary>
+sealed class KeyValueFile (string path)
+{
+	readonly object _lock = new ();
+	Dictionary<string, Dictionary<string, string>>? _sets;
+
+	Dictionary<string, string> Set (string? sharedName)
+	{
+		_sets ??= File.Exists (path) ? JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>> (File.ReadAllText (path))! : new ();
+		var name = sharedName ?? "";
+		if (!_sets.TryGetValue (name, out var set))
+			_sets[name] = set = new ();
+		return set;
+	}
+
+	void Save () => File.WriteAllText (path, JsonSerializer.Serialize (_sets));
+
+	public string? Get (string key, string? sharedName = null)
+	{
+		lock (_lock)
+			return Set (sharedName).TryGetValue (key, out var value) ? value : null;
+	}
+
+	public void Put (string key, string? value, string? sharedName = null)
+	{
+		lock (_lock) {
+			if (value == null)
+				Set (sharedName).Remove (key);
+			else
+				Set (sharedName)[key] = value;
+			Save ();
+		}
+	}
+
+	public bool Remove (string key, string? sharedName = null)
+	{
+		lock (_lock) {
+			var removed = Set (sharedName).Remove (key);
+			Save ();
+			return removed;
+		}
+	}
+
+	public void Clear (string? sharedName = null)
+	{
+		lock (_lock) {
+			Set (sharedName).Clear ();
+			Save ();
+		}
+	}
+}
+
+sealed class DevicePreferences (KeyValueFile file) : IPreferences
+{
+	public bool ContainsKey (string key, string? sharedName = null) => file.Get (key, sharedName) != null;
+
+	public void Remove (string key, string? sharedName = null) => file.Remove (key, sharedName);
+
+	public void Clear (string? sharedName = null) => file.Clear (sharedName);
+
+	public void Set<T> (string key, T value, string? sharedName = null) => file.Put (key, value switch {
+		null => null,
+		DateTime d => d.ToBinary ().ToString (CultureInfo.InvariantCulture),
+		DateTimeOffset d => d.ToString ("O", CultureInfo.InvariantCulture),
+		IFormattable f => f.ToString (null, CultureInfo.InvariantCulture),
+		_ => value.ToString (),
+	}, sharedName);
+
+	public T Get<T> (string key, T defaultValue, string? sharedName = null)
+	{
+		var text = file.Get (key, sharedName);
+		if (text == null)
+			return defaultValue;
+		object value = typeof (T) == typeof (DateTime) ? DateTime.FromBinary (long.Parse (text, CultureInfo.InvariantCulture))
+			: typeof (T) == typeof (DateTimeOffset) ? DateTimeOffset.Parse (text, CultureInfo.InvariantCulture)
+			: Convert.ChangeType (text, Nullable.GetUnderlyingType (typeof (T)) ?? typeof (T), CultureInfo.InvariantCulture);
+		return (T) value;
+	}
+}
+
+sealed class DeviceSecureStorage (KeyValueFile file) : ISecureStorage
+{
+	public Task<string> GetAsync (string key) => Task.FromResult (file.Get (key)!);
+
+	public Task SetAsync (string key, string value)
+	{
+		file.Put (key, value ?? throw new ArgumentNullException (nameof (value)));
+		return Task.CompletedTask;
+	}
+
+	public bool Remove (string key) => file.Remove (key);
+
+	public void RemoveAll () => file.Clear ();
+}
+
+/// <summary>The phone's network: Wi-Fi with internet, switched off and on by the screen's <c>network</c> command.</summary>
+sealed class DeviceConnectivity : IConnectivity
+{
+	bool _online = true;
+
+	public bool Online {
+		get => _online;
+		set {
+			if (_online == value)
+				return;
+			_online = value;
+			ConnectivityChanged?.Invoke (this, new ConnectivityChangedEventArgs (NetworkAccess, ConnectionProfiles));
+		}
+	}
+
+	public IEnumerable<ConnectionProfile> ConnectionProfiles => _online ? new[] { ConnectionProfile.WiFi } : Array.Empty<ConnectionProfile> ();
+
+	public NetworkAccess NetworkAccess => _online ? NetworkAccess.Internet : NetworkAccess.None;
+
+	public event EventHandler<ConnectivityChangedEventArgs>? ConnectivityChanged;
+}
+
+sealed class DeviceInfoStandIn : IDeviceInfo
+{
+	public string Model => "Stand-in phone";
+	public string Manufacturer => "Stand-in";
+	public string Name => "Stand-in phone";
+	public string VersionString => "14";
+	public Version Version => new (14, 0);
+	public DevicePlatform Platform => DevicePlatform.Android;
+	public DeviceIdiom Idiom => DeviceIdiom.Phone;
+	public DeviceType DeviceType => DeviceType.Physical;
+}
+
+/// <summary>The installed app's info, read from the app's assembly as Android reads it from the package.</summary>
+sealed class DeviceAppInfo (Assembly app) : IAppInfo
+{
+	public string PackageName => app.GetName ().Name!.ToLowerInvariant ();
+	public string Name => app.GetCustomAttribute<AssemblyProductAttribute> ()?.Product ?? app.GetName ().Name!;
+	public string VersionString => app.GetCustomAttribute<AssemblyInformationalVersionAttribute> ()?.InformationalVersion.Split ('+')[0] ?? Version.ToString (3);
+	public Version Version => app.GetName ().Version ?? new Version (1, 0);
+	public string BuildString => Version.Revision.ToString (CultureInfo.InvariantCulture);
+	public void ShowSettingsUI () => Phone.Open ("settings:app");
+	public AppTheme RequestedTheme => AppTheme.Light;
+	public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
+	public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+}
+
+sealed class DeviceDisplayStandIn : IDeviceDisplay
+{
+	public bool KeepScreenOn { get; set; }
+	public DisplayInfo MainDisplayInfo { get; } = new (1080, 2400, 2.75, DisplayOrientation.Portrait, DisplayRotation.Rotation0, 60);
+	public event EventHandler<DisplayInfoChangedEventArgs>? MainDisplayInfoChanged { add { } remove { } }
+}
+
+/// <summary>Hand-offs to other apps (browser, dialer, mail, maps): the device shows what was opened.</summary>
+sealed class DeviceLauncher : ILauncher, IBrowser, IMap, IEmail
+{
+	public Task<bool> CanOpenAsync (Uri uri) => Task.FromResult (true);
+	public Task<bool> OpenAsync (Uri uri) => Task.FromResult (Phone.Open (uri.ToString ()));
+	public Task<bool> OpenAsync (OpenFileRequest request) => Task.FromResult (Phone.Open ("file:" + request.File?.FullPath));
+	public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
+	public Task<bool> OpenAsync (Uri uri, BrowserLaunchOptions options) => OpenAsync (uri);
+	public Task OpenAsync (double latitude, double longitude, MapLaunchOptions options) => TryOpenAsync (latitude, longitude, options);
+	public Task OpenAsync (Placemark placemark, MapLaunchOptions options) => TryOpenAsync (placemark, options);
+	public Task<bool> TryOpenAsync (double latitude, double longitude, MapLaunchOptions options) =>
+		Task.FromResult (Phone.Open (FormattableString.Invariant ($"geo:{latitude},{longitude}?q={options?.Name}")));
+	public Task<bool> TryOpenAsync (Placemark placemark, MapLaunchOptions options) =>
+		Task.FromResult (Phone.Open ($"geo:0,0?q={string.Join (", ", new[] { placemark.Thoroughfare, placemark.Locality, placemark.AdminArea, placemark.CountryName }.Where (s => !string.IsNullOrEmpty (s)))}"));
+	public bool IsComposeSupported => true;
+	public Task ComposeAsync (EmailMessage? message) =>
+		Task.FromResult (Phone.Open ($"mailto:{string.Join (",", message?.To ?? new List<string> ())}?subject={message?.Subject}"));
+}
+
+sealed class DeviceClipboard : IClipboard
+{
+	string? _text;
+	public bool HasText => !string.IsNullOrEmpty (_text);
+	public Task SetTextAsync (string? text)
+	{
+		_text = text;
+		ClipboardContentChanged?.Invoke (this, EventArgs.Empty);
+		return Task.CompletedTask;
+	}
+	public Task<string?> GetTextAsync () => Task.FromResult (_text);
+	public event EventHandler<EventArgs>? ClipboardContentChanged;
+}
+
+static class Essentials
+{
+	/// <summary>Installs the implementations through MAUI's internal hooks, as the Android build of MAUI has its own.</summary>
+	public static void Install (string dataFolder, Assembly app, DeviceConnectivity connectivity)
+	{
+		var launcher = new DeviceLauncher ();
+		Hook (typeof (Preferences), "SetDefault", new DevicePreferences (new KeyValueFile (Path.Combine (dataFolder, "preferences.json"))));
+		Hook (typeof (SecureStorage), "SetDefault", new DeviceSecureStorage (new KeyValueFile (Path.Combine (dataFolder, "secure-storage.json"))));
+		Hook (typeof (Connectivity), "SetCurrent", connectivity);
+		Hook (typeof (Microsoft.Maui.Devices.DeviceInfo), "SetCurrent", new DeviceInfoStandIn ());
+		Hook (typeof (AppInfo), "SetCurrent", new DeviceAppInfo (app));
+		Hook (typeof (DeviceDisplay), "SetCurrent", new DeviceDisplayStandIn ());
+		Hook (typeof (Launcher), "SetDefault", launcher);
+		Hook (typeof (Browser), "SetDefault", launcher);
+		Hook (typeof (Map), "SetDefault", launcher);
+		Hook (typeof (Email), "SetDefault", launcher);
+		Hook (typeof (Clipboard), "SetDefault", new DeviceClipboard ());
+		// VersionTracking's own implementation runs on the Preferences and AppInfo above; a new one reads them.
+		Hook (typeof (VersionTracking), "SetDefault", null);
+	}
+
+	static void Hook (Type type, string method, object? implementation) =>
+		type.GetMethod (method, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!.Invoke (null, new[] { implementation });
+}

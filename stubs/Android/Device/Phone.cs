@@ -1,0 +1,198 @@
+// Stand-in of the Android device for plain net10.0 MAUI: main thread, Essentials, the window's blank native side, dialogs, sensors and the text screen.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading.Tasks;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.Handlers;
+
+namespace Stubs.Device;
+
+/// <summary>Something the device shows above the app's page: an alert, an action sheet, a prompt, or a system or SDK
+/// screen (sign-in screen-set, permission request). Fields are typed into, a button answers it and closes it.</summary>
+public sealed class Dialog (string title, string? message, IEnumerable<string> buttons, Action<Dialog, string> answered)
+{
+	public string Title { get; } = title;
+	public string? Message { get; } = message;
+	public List<string> Buttons { get; } = new (buttons);
+	/// <summary>Named text fields in the order shown, with what has been typed.</summary>
+	public List<KeyValuePair<string, string>> Fields { get; } = new ();
+
+	public string this[string field] {
+		get => Fields.Find (f => f.Key == field).Value ?? "";
+		set {
+			var i = Fields.FindIndex (f => f.Key == field);
+			if (i < 0)
+				Fields.Add (new (field, value));
+			else
+				Fields[i] = new (field, value);
+		}
+	}
+
+	internal void Answer (string button)
+	{
+		Phone.Dialogs.Remove (this);
+		answered (this, button);
+	}
+}
+
+public static class Phone
+{
+	public static Looper Looper { get; } = new ();
+	public static Screen Screen { get; } = new ();
+	public static List<Exception> Crashes { get; } = new ();
+	/// <summary>Dialogs shown above the app, the last on top.</summary>
+	public static List<Dialog> Dialogs { get; } = new ();
+	/// <summary>What was handed to another app (browser, dialer, mail, maps, store) since the screen was last printed.</summary>
+	public static List<string> Opened { get; } = new ();
+	/// <summary>The app's popup stack (a popup library's pages shown above the window), when one is in use.</summary>
+	public static Func<IEnumerable<Page>>? Popups { get; set; }
+	/// <summary>The device's sensors as given to it: the location fix and the image file the camera sees.</summary>
+	public static (double Latitude, double Longitude)? Location { get; set; }
+	public static string? CameraFrame { get; set; }
+
+	internal static DeviceConnectivity Network { get; } = new ();
+	public static string DataFolder { get; private set; } = "";
+	public static Window? Window { get; private set; }
+	static LooperDispatcher? _dispatcher;
+
+	public static bool Online { get => Network.Online; set => Network.Online = value; }
+
+	/// <summary>Installs the device for the app of <paramref name="app"/>: the calling thread becomes the main thread,
+	/// <paramref name="dataFolder"/> keeps the app's data between runs.</summary>
+	public static void Install (string dataFolder, Assembly app)
+	{
+		Directory.CreateDirectory (dataFolder);
+		DataFolder = Path.GetFullPath (dataFolder);
+		Looper.Enter ();
+		_dispatcher ??= new LooperDispatcher (Looper);
+		DispatcherProvider.SetCurrent (new LooperDispatcherProvider (_dispatcher, Looper));
+		typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
+			.Invoke (null, new object[] { (Func<bool>) (() => Looper.IsMainThread), (Action<Action>) Looper.Post });
+		Essentials.Install (DataFolder, app, Network);
+		Dialogs.Clear ();
+		Opened.Clear ();
+		Crashes.Clear ();
+		Window = null;
+	}
+
+	internal static bool Open (string uri)
+	{
+		Opened.Add (uri);
+		return true;
+	}
+
+	/// <summary>The window's context: the app's services, and the device's dialogs for MAUI's alerts.</summary>
+	public static IMauiContext CreateContext (IServiceProvider services) => new MauiContext (new DeviceServices (services));
+
+	/// <summary>Opens the app's window as the activity does: the application creates it, the device gives it and its
+	/// pages their native side, then the window is created and activated (which starts the app and shows its page).</summary>
+	public static Window OpenWindow (IApplication application, IServiceProvider services)
+	{
+		var context = CreateContext (services);
+		var window = (Window) application.CreateWindow (new ActivationState (context));
+		Attach (window, context);
+		((IWindow) window).Created ();
+		((IWindow) window).Activated ();
+		return window;
+	}
+
+	/// <summary>Gives an already created window its native side (when the activity stand-in created it).</summary>
+	public static void Attach (Window window, IMauiContext context)
+	{
+		Window = window;
+		var handler = new DeviceWindowHandler ();
+		handler.SetMauiContext (context);
+		window.Handler = handler;
+		window.DescendantAdded += (_, e) => AttachPage (e.Element, context);
+		AttachPage (window.Page, context);
+	}
+
+	static void AttachPage (Element? element, IMauiContext context)
+	{
+		if (element is not Page page || page.Handler != null)
+			return;
+		var handler = new DevicePageHandler ();
+		handler.SetMauiContext (context);
+		page.Handler = handler;
+		if (page is Shell shell) {
+			ShowShellContent (shell, appear: false);
+			shell.Navigated += (_, _) => ShowShellContent (shell, appear: true);
+		}
+		foreach (var child in page.LogicalChildren)
+			AttachPage (child, context);
+	}
+
+	/// <summary>Creates the page of the shell's shown content, as the platform's shell does when it shows a tab.
+	/// A page created after the shell appeared gets its Appearing then.</summary>
+	static void ShowShellContent (Shell shell, bool appear)
+	{
+		if (shell.CurrentItem?.CurrentItem?.CurrentItem is not IShellContentController content || content.Page != null)
+			return;
+		content.GetOrCreateContent ();
+		if (appear)
+			typeof (BaseShellItem).GetMethod ("SendAppearing", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (content, null);
+	}
+
+	static Task<T> Show<T> (string title, string? message, IEnumerable<string?> buttons, Func<Dialog, string, T> result, string? field = null, string? initial = null)
+	{
+		var done = new TaskCompletionSource<T> ();
+		var dialog = new Dialog (title, message, Array.FindAll (new List<string?> (buttons).ToArray (), b => !string.IsNullOrEmpty (b))!,
+			(d, button) => done.TrySetResult (result (d, button)));
+		if (field != null)
+			dialog[field] = initial ?? "";
+		Dialogs.Add (dialog);
+		return done.Task;
+	}
+
+	internal static Task<bool> Alert (Page page, AlertArguments a) =>
+		Show (a.Title, a.Message, new[] { a.Accept, a.Cancel }, (_, b) => a.Accept != null && b == a.Accept);
+
+	internal static Task<string> ActionSheet (Page page, ActionSheetArguments a) =>
+		Show (a.Title, null, new List<string> (a.Buttons) { a.Destruction, a.Cancel }, (_, b) => b);
+
+	internal static Task<string> Prompt (Page page, PromptArguments a) =>
+		Show (a.Title, a.Message, new[] { a.Accept, a.Cancel }, (d, b) => b == a.Cancel ? null! : d[a.Placeholder ?? "value"],
+			a.Placeholder ?? "value", a.InitialValue);
+}
+
+/// <summary>The app's services, plus the device's dialogs under the keys MAUI's alert manager looks up.</summary>
+sealed class DeviceServices (IServiceProvider inner) : IServiceProvider, IKeyedServiceProvider
+{
+	public object? GetService (Type serviceType) => inner.GetService (serviceType);
+
+	public object? GetKeyedService (Type serviceType, object? serviceKey) => serviceKey switch {
+		"Microsoft.Maui.Controls.DisplayAlert" => (Func<Page, AlertArguments, Task<bool>>) Phone.Alert,
+		"Microsoft.Maui.Controls.DisplayActionSheet" => (Func<Page, ActionSheetArguments, Task<string>>) Phone.ActionSheet,
+		"Microsoft.Maui.Controls.DisplayPrompt" => (Func<Page, PromptArguments, Task<string>>) Phone.Prompt,
+		_ => (inner as IKeyedServiceProvider)?.GetKeyedService (serviceType, serviceKey),
+	};
+
+	public object GetRequiredKeyedService (Type serviceType, object? serviceKey) =>
+		GetKeyedService (serviceType, serviceKey) ?? throw new InvalidOperationException ($"No service for type '{serviceType}' with key '{serviceKey}'.");
+}
+
+/// <summary>The window's native side: blank, as the device draws the page as text.</summary>
+sealed class DeviceWindowHandler () : ElementHandler<IWindow, object> (new PropertyMapper<IWindow, DeviceWindowHandler> (), null)
+{
+	protected override object CreatePlatformElement () => new object ();
+}
+
+/// <summary>A page's native side: blank; a navigation request finishes as soon as the main thread is free, as the platform's does after its transition.</summary>
+sealed class DevicePageHandler () : ViewHandler<IView, object> (new PropertyMapper<IView, DevicePageHandler> (), Commands)
+{
+	static readonly CommandMapper<IView, DevicePageHandler> Commands = new () {
+		["RequestNavigation"] = (handler, view, args) => {
+			if (view is IStackNavigation navigation && args is NavigationRequest request)
+				Phone.Looper.Post (() => navigation.NavigationFinished (request.NavigationStack));
+		},
+	};
+
+	protected override object CreatePlatformView () => new object ();
+}
