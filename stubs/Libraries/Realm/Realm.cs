@@ -12,7 +12,6 @@ namespace Realms
 		static readonly ConcurrentDictionary<string, Store> stores = new();
 
 		readonly Store store;
-		bool inTransaction;
 
 		Realm(Store store) => this.store = store;
 
@@ -21,7 +20,7 @@ namespace Realms
 
 		public bool IsClosed { get; private set; }
 
-		public bool IsInTransaction => inTransaction;
+		public bool IsInTransaction => store.InTransaction.Value;
 
 		public void Write(Action action) => Write(() =>
 		{
@@ -142,7 +141,7 @@ namespace Realms
 
 		internal void EnsureInTransaction()
 		{
-			if (!inTransaction)
+			if (!IsInTransaction)
 				throw new InvalidOperationException("Cannot modify managed objects outside of a write transaction.");
 		}
 
@@ -150,20 +149,20 @@ namespace Realms
 
 		void EnsureNotInTransaction()
 		{
-			if (inTransaction)
+			if (IsInTransaction)
 				throw new InvalidOperationException("The realm is already in a write transaction.");
 		}
 
 		T RunTransaction<T>(Func<T> function)
 		{
-			inTransaction = true;
+			store.InTransaction.Value = true;
 			try
 			{
 				return function();
 			}
 			finally
 			{
-				inTransaction = false;
+				store.InTransaction.Value = false;
 				store.WriteLock.Release();
 			}
 		}
@@ -244,6 +243,9 @@ namespace Realms
 		readonly ConcurrentDictionary<Type, Table> tables = new();
 
 		public readonly SemaphoreSlim WriteLock = new(1, 1);
+
+		// The write transaction belongs to the flow of work that opened it; other threads wait for the lock.
+		public readonly AsyncLocal<bool> InTransaction = new();
 
 		public IEnumerable<Table> Tables => tables.Values;
 
