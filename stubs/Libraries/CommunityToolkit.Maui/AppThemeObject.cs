@@ -19,10 +19,13 @@ public class AppThemeObject<T>
 
 	public virtual BindingBase GetBinding()
 	{
+		// A theme without its own value falls back to Default, so only the values given are set.
 		var binding = (BindingBase)Activator.CreateInstance(appThemeBinding, true);
-		appThemeBinding.GetProperty(nameof(Light)).SetValue(binding, Light);
-		appThemeBinding.GetProperty(nameof(Dark)).SetValue(binding, Dark);
-		appThemeBinding.GetProperty(nameof(Default)).SetValue(binding, Default);
+		foreach (var (name, value) in new[] { (nameof(Light), Light), (nameof(Dark), Dark), (nameof(Default), Default) })
+		{
+			if (value is not null)
+				appThemeBinding.GetProperty(name).SetValue(binding, value);
+		}
 		return binding;
 	}
 }
