@@ -2,7 +2,6 @@ using Com.Gigya.Android.Sdk;
 using Com.Gigya.Android.Sdk.Api;
 using Com.Gigya.Android.Sdk.Network;
 using Com.Gigya.Android.Sdk.UI.Plugin;
-using Jvm;
 using Jvm.SignIn;
 using Xunit;
 
@@ -75,7 +74,7 @@ public class GigyaBindingTests
 
         var account = await ShowAsync(uid);
         Assert.IsType<Com.Gigya.Android.Sdk.Account.Models.GigyaAccount>(account);
-        var json = JvmJson.ToJson(JavaVM.Deref(account.Handle));
+        var json = System.Text.Json.Nodes.JsonNode.Parse(new GoogleGson.Gson().ToJson(account));
         Assert.Equal("a@b.c", (string)json["profile"]["email"]);
         Assert.True(Gigya.Instance.IsLoggedIn);
         Assert.Matches("^[0-9A-F]{32}$", Gigya.Instance.Session.SessionToken);

@@ -54,9 +54,6 @@ public partial class JObject
 	[JavaMethod ("equals.(Ljava/lang/Object;)Z")]
 	public virtual bool JavaEquals (JObject? other) => ReferenceEquals (this, other);
 
-	/// <summary>The object's Java fields by name, as reflection (and a JSON mapper such as Gson) sees them.</summary>
-	public virtual IEnumerable<KeyValuePair<string, object?>> JavaFields () => JavaVM.Fields (this);
-
 	[JavaMethod ("getClass.()Ljava/lang/Class;")]
 	public JClass GetJavaClass () => Class;
 

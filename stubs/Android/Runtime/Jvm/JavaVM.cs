@@ -172,14 +172,6 @@ public static partial class JavaVM
 		}
 	}
 
-	internal static IEnumerable<KeyValuePair<string, object?>> Fields (JObject obj)
-	{
-		for (var t = obj.GetType (); t != typeof (JObject); t = t.BaseType!)
-			foreach (var m in t.GetMembers (All & ~BindingFlags.Static | BindingFlags.DeclaredOnly))
-				if (m.GetCustomAttribute<JavaFieldAttribute> () is { } f)
-					yield return new (f.Id.Split ('.') [0], GetField (obj, obj.Class, f.Id));
-	}
-
 	static MemberInfo Field (JClass cls, string id) => Member (cls, id, true) ?? throw new Java.Lang.NoSuchFieldError (cls.Name + "." + id);
 
 	// ---- values ----

@@ -1,4 +1,4 @@
-// Stand-in of the JVM's JSON mapping: Java objects (String, boxed numbers, maps, lists, fields) to and from JSON.
+// Stand-in of the JVM's JSON mapping: JSON as Java objects (String, boxed numbers, maps, lists).
 using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -27,28 +27,5 @@ public static class JvmJson
 			JsonValueKind.True or JsonValueKind.False => new JBoolean (v.GetValue<bool> ()),
 			_ => v.TryGetValue<long> (out var j) ? new JLong (j) : new JDouble (v.GetValue<double> ()),
 		};
-	}
-
-	/// <summary>A Java object as JSON: strings, numbers and booleans as values, maps and plain objects (their fields) as objects.</summary>
-	public static JsonNode? ToJson (object? value)
-	{
-		switch (value) {
-		case null:
-			return null;
-		case JString s:
-			return JsonValue.Create (s.Value);
-		case JBox b:
-			return JsonValue.Create (b.Value);
-		case JList l:
-			return new JsonArray (l.Items.Select (ToJson).ToArray ());
-		case JArray a:
-			return new JsonArray (a.Value.Cast<object?> ().Select (ToJson).ToArray ());
-		case JMap m:
-			return new JsonObject (m.Entries.Select (e => new System.Collections.Generic.KeyValuePair<string, JsonNode?> (e.Key.JavaToString (), ToJson (e.Value))));
-		case JObject o:
-			return new JsonObject (o.JavaFields ().Select (f => new System.Collections.Generic.KeyValuePair<string, JsonNode?> (f.Key, ToJson (f.Value))));
-		default:
-			return JsonValue.Create (value);
-		}
 	}
 }
