@@ -146,7 +146,7 @@ public static partial class JavaVM
 			return CallManaged (handler, target, sig, args);
 		var cls = staticClass ?? nonvirtual ?? target!.Class;
 		if (Member (cls, id, false) is not MethodInfo m) {
-			if (id == "<init>.()V" && !cls.Type.GetMethods (All).Any (x => x.GetCustomAttributes<JavaMethodAttribute> ().Any (a => a.Id.StartsWith ("<init>.", StringComparison.Ordinal))))
+			if (id == "<init>.()V" && !cls.Type.GetMethods (All | BindingFlags.DeclaredOnly).Any (x => x.GetCustomAttributes<JavaMethodAttribute> ().Any (a => a.Id.StartsWith ("<init>.", StringComparison.Ordinal))))
 				return null;
 			throw target?.ManagedType != null ? new Java.Lang.AbstractMethodError (cls.Name + "." + id) : new Java.Lang.NoSuchMethodError (cls.Name + "." + id);
 		}
