@@ -8,9 +8,6 @@ public partial class JMap : JObject
 {
 	public Dictionary<JObject, JObject?> Entries { get; } = new (JavaEquality.Instance);
 
-	[JavaMethod ("size.()I")]
-	public int Size () => Entries.Count;
-
 	[JavaMethod ("get.(Ljava/lang/Object;)Ljava/lang/Object;")]
 	public JObject? Get (JObject? key) => key != null && Entries.TryGetValue (key, out var v) ? v : null;
 
@@ -21,9 +18,6 @@ public partial class JMap : JObject
 		Entries [key] = value;
 		return old;
 	}
-
-	[JavaMethod ("containsKey.(Ljava/lang/Object;)Z")]
-	public bool ContainsKey (JObject? key) => key != null && Entries.ContainsKey (key);
 }
 
 [JavaClass ("java/util/ArrayList")]
@@ -32,19 +26,6 @@ public sealed partial class JList : JObject
 	public JList () {}
 	public JList (IEnumerable<JObject?> items) { Items.AddRange (items); }
 	public List<JObject?> Items { get; } = new ();
-
-	[JavaMethod ("size.()I")]
-	public int Size () => Items.Count;
-
-	[JavaMethod ("get.(I)Ljava/lang/Object;")]
-	public JObject? Get (int index) => Items [index];
-
-	[JavaMethod ("add.(Ljava/lang/Object;)Z")]
-	public bool Add (JObject? item)
-	{
-		Items.Add (item);
-		return true;
-	}
 }
 
 [JavaClass ("java/util/HashSet")]
@@ -53,10 +34,4 @@ public sealed partial class JSet : JObject
 	public JSet () {}
 	public JSet (IEnumerable<JObject> items) { Items.UnionWith (items); }
 	public HashSet<JObject> Items { get; } = new (JavaEquality.Instance);
-
-	[JavaMethod ("size.()I")]
-	public int Size () => Items.Count;
-
-	[JavaMethod ("add.(Ljava/lang/Object;)Z")]
-	public bool Add (JObject item) => Items.Add (item);
 }

@@ -54,9 +54,6 @@ public partial class JObject
 	[JavaMethod ("equals.(Ljava/lang/Object;)Z")]
 	public virtual bool JavaEquals (JObject? other) => ReferenceEquals (this, other);
 
-	[JavaMethod ("getClass.()Ljava/lang/Class;")]
-	public JClass GetJavaClass () => Class;
-
 	public override string ToString () => JavaToString ();
 }
 
@@ -75,7 +72,6 @@ public sealed partial class JClass : JObject
 	public Type Type { get; }
 	public JClass? Super { get; }
 
-	[JavaMethod ("getName.()Ljava/lang/String;")]
 	public string GetName () => Name.Replace ('/', '.');
 
 	public bool IsSubclassOf (JClass other)
@@ -93,13 +89,7 @@ public sealed partial class JString : JObject
 {
 	public JString () : this ("") {}
 	public JString (string value) { Value = value; }
-	public string Value { get; private set; }
-
-	[JavaMethod ("<init>.(Ljava/lang/String;)V")]
-	void Init (string value) => Value = value;
-
-	[JavaMethod ("length.()I")]
-	public int Length () => Value.Length;
+	public string Value { get; }
 
 	public override string JavaToString () => Value;
 	public override int JavaHashCode () => Value.GetHashCode ();
@@ -112,12 +102,10 @@ public partial class JBox : JObject
 {
 	public JBox () {}
 	public JBox (object value) { Value = value; }
-	public object Value { get; protected set; } = 0;
+	public object Value { get; } = 0;
 
 	[JavaMethod ("longValue.()J")]
 	public long LongValue () => Convert.ToInt64 (Value);
-	[JavaMethod ("intValue.()I")]
-	public int IntValue () => Convert.ToInt32 (Value);
 	[JavaMethod ("doubleValue.()D")]
 	public double DoubleValue () => Convert.ToDouble (Value);
 
@@ -131,8 +119,6 @@ public sealed partial class JLong : JBox
 {
 	public JLong () {}
 	public JLong (long value) : base (value) {}
-	[JavaMethod ("<init>.(J)V")]
-	void Init (long value) => Value = value;
 }
 
 [JavaClass ("java/lang/Integer")]
@@ -154,8 +140,6 @@ public sealed partial class JBoolean : JBox
 {
 	public JBoolean () {}
 	public JBoolean (bool value) : base (value) {}
-	[JavaMethod ("booleanValue.()Z")]
-	public bool BooleanValue () => (bool) Value;
 }
 
 /// <summary>A Java array; Value holds the elements (JObject? for object arrays).</summary>
@@ -173,13 +157,7 @@ public partial class JThrowable : JObject
 {
 	public JThrowable () {}
 	public JThrowable (string? message) { Message = message; }
-	public string? Message { get; private set; }
-
-	[JavaMethod ("<init>.(Ljava/lang/String;)V")]
-	void Init (string? message) => Message = message;
-
-	[JavaMethod ("getMessage.()Ljava/lang/String;")]
-	public string? GetMessage () => Message;
+	public string? Message { get; }
 
 	public override string JavaToString () => Class.GetName () + (Message == null ? "" : ": " + Message);
 }
