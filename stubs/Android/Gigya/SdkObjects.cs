@@ -1,5 +1,7 @@
 // Stand-in of the sign-in SDK's Java side: the classes the app's calls reach, answering from SignInService.
+using System;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace Jvm.SignIn;
@@ -28,28 +30,44 @@ public sealed partial class SdkObject : JObject
 
 	/// <summary>Shows a screen-set: after the screen loads, it ends with onLogin(account) or onCanceled().</summary>
 	[JavaMethod ("showScreenSet.(Ljava/lang/String;ZLjava/util/Map;Lcom/gigya/android/sdk/GigyaPluginCallback;)V")]
-	void ShowScreenSet (string screenSet, bool fullScreen, JMap? parameters, JObject callback) => Task.Run (async () => {
-		callback.Call ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V", new PluginEventObject ("afterScreenLoad", screenSet));
+	void ShowScreenSet (string screenSet, bool fullScreen, JMap? parameters, JObject callback) => Later (async reply => {
+		reply ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V", new PluginEventObject ("afterScreenLoad", screenSet));
 		var uid = SignInService.ScreenSetUser == null ? null : await SignInService.ScreenSetUser (screenSet);
 		if (uid != null && SignInService.Accounts.ContainsKey (uid)) {
 			SignInService.Login (uid);
-			callback.Call ("onLogin.(Ljava/lang/Object;)V", new AccountObject (SignInService.CurrentAccount ()!));
+			reply ("onLogin.(Ljava/lang/Object;)V", new AccountObject (SignInService.CurrentAccount ()!));
 		} else
-			callback.Call ("onCanceled.()V");
-	});
+			reply ("onCanceled.()V", null);
+	}, callback);
 
 	/// <summary>Sends an API call; the account APIs answer with the signed-in account.</summary>
 	[JavaMethod ("send.(Ljava/lang/String;Ljava/util/Map;Lcom/gigya/android/sdk/GigyaCallback;)V")]
-	void Send (string api, JMap? parameters, JObject callback) => Task.Run (() => {
+	void Send (string api, JMap? parameters, JObject callback) => Later (reply => {
+		const string onError = "onError.(Lcom/gigya/android/sdk/network/GigyaError;)V";
 		if (api is not ("accounts.getAccountInfo" or "accounts.verifyLogin"))
-			callback.Call ("onError.(Lcom/gigya/android/sdk/network/GigyaError;)V", new ErrorObject (UnsupportedApi, "Unsupported API: " + api));
+			reply (onError, new ErrorObject (UnsupportedApi, "Unsupported API: " + api));
 		else if (SignInService.CurrentAccount () is { } account) {
 			account ["statusCode"] = 200;
 			account ["errorCode"] = 0;
-			callback.Call ("onSuccess.(Ljava/lang/Object;)V", new ApiResponseObject (account.ToJsonString ()));
+			reply ("onSuccess.(Ljava/lang/Object;)V", new ApiResponseObject (account.ToJsonString ()));
 		} else
-			callback.Call ("onError.(Lcom/gigya/android/sdk/network/GigyaError;)V", new ErrorObject (UnauthorizedUser, "Unauthorized user"));
-	});
+			reply (onError, new ErrorObject (UnauthorizedUser, "Unauthorized user"));
+		return Task.CompletedTask;
+	}, callback);
+
+	/// <summary>Runs a request off the caller's thread; its callbacks come back on the caller's thread (the main thread) when it has one.</summary>
+	static void Later (Func<Action<string, JObject?>, Task> request, JObject callback)
+	{
+		var caller = SynchronizationContext.Current;
+		Action<string, JObject?> reply = (id, arg) => {
+			object?[] args = arg == null ? [] : [arg];
+			if (caller == null)
+				callback.Call (id, args);
+			else
+				caller.Post (_ => callback.Call (id, args), null);
+		};
+		Task.Run (() => request (reply));
+	}
 }
 
 /// <summary>Callback bases: the app's subclasses get their Java callable wrappers from these.</summary>
