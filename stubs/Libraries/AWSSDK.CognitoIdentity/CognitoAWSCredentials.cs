@@ -39,9 +39,12 @@ public class CognitoAWSCredentials : RefreshingAWSCredentials
 
 	public RegionEndpoint Region { get; }
 
-	/// <summary>The identity to fetch credentials for; subclasses give their own developer login.</summary>
-	public virtual Task<IdentityState> RefreshIdentityAsync() =>
-		throw new InvalidOperationException("No identity: an unauthenticated identity of the pool is not available here.");
+	/// <summary>The identity to fetch credentials for: a new unauthenticated identity of the pool (subclasses give their own login).</summary>
+	public virtual async Task<IdentityState> RefreshIdentityAsync()
+	{
+		var answer = await CallAsync("GetId", new JObject { ["IdentityPoolId"] = IdentityPoolId }).ConfigureAwait(false);
+		return new IdentityState((string)answer["IdentityId"], null, null, false);
+	}
 
 	protected override CredentialsRefreshState GenerateNewCredentials() => GenerateNewCredentialsAsync().GetAwaiter().GetResult();
 
@@ -51,20 +54,25 @@ public class CognitoAWSCredentials : RefreshingAWSCredentials
 		var logins = new JObject();
 		if (identity.LoginSpecified)
 			logins[identity.LoginProvider] = identity.LoginToken;
-		var body = new JObject { ["IdentityId"] = identity.IdentityId, ["Logins"] = logins };
+		var answer = await CallAsync("GetCredentialsForIdentity", new JObject { ["IdentityId"] = identity.IdentityId, ["Logins"] = logins }).ConfigureAwait(false);
+		var credentials = answer["Credentials"];
+		return new CredentialsRefreshState(
+			new ImmutableCredentials((string)credentials["AccessKeyId"], (string)credentials["SecretKey"], (string)credentials["SessionToken"]),
+			DateTimeOffset.FromUnixTimeSeconds((long)(double)credentials["Expiration"]).UtcDateTime);
+	}
+
+	async Task<JObject> CallAsync(string operation, JObject body)
+	{
 		using var request = new HttpRequestMessage(HttpMethod.Post, Endpoint())
 		{
 			Content = new StringContent(body.ToString(Formatting.None), Encoding.UTF8, "application/x-amz-json-1.1"),
 		};
-		request.Headers.Add("X-Amz-Target", "AWSCognitoIdentityService.GetCredentialsForIdentity");
+		request.Headers.Add("X-Amz-Target", $"AWSCognitoIdentityService.{operation}");
 		using var response = await http.SendAsync(request).ConfigureAwait(false);
 		var answer = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 		if (!response.IsSuccessStatusCode)
-			throw new AmazonServiceException($"GetCredentialsForIdentity failed ({(int)response.StatusCode}): {answer}");
-		var credentials = JObject.Parse(answer)["Credentials"];
-		return new CredentialsRefreshState(
-			new ImmutableCredentials((string)credentials["AccessKeyId"], (string)credentials["SecretKey"], (string)credentials["SessionToken"]),
-			DateTimeOffset.FromUnixTimeSeconds((long)(double)credentials["Expiration"]).UtcDateTime);
+			throw new AmazonServiceException($"{operation} failed ({(int)response.StatusCode}): {answer}");
+		return JObject.Parse(answer);
 	}
 
 	string Endpoint() =>
