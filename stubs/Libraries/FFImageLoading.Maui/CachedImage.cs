@@ -108,8 +108,9 @@ namespace FFImageLoading.Maui
 				var bytes = await ImageService.Instance.LoadAsync(remote.Uri, CacheType ?? Cache.CacheType.All);
 				shown = ImageSource.FromStream(() => new MemoryStream(bytes));
 			}
-			catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException or IOException)
+			catch (Exception)
 			{
+				// Any failure to load shows the error placeholder.
 				shown = ErrorPlaceholder;
 			}
 			// A newer source replaces this one.
