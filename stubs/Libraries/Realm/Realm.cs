@@ -226,10 +226,12 @@ namespace Realms
 				ByKey[value] = obj;
 		}
 
+		/// <summary>Removes the object's row, whichever of the objects sharing that row is given.</summary>
 		public void Remove(RealmObjectBase obj)
 		{
-			Rows.Remove(obj);
-			foreach (var entry in ByKey.Where(entry => entry.Value == obj).ToList())
+			bool SameRow(RealmObjectBase stored) => stored == obj || stored.Row is not null && stored.Row == obj.Row;
+			Rows.RemoveAll(SameRow);
+			foreach (var entry in ByKey.Where(entry => SameRow(entry.Value)).ToList())
 				ByKey.Remove(entry.Key);
 		}
 	}
