@@ -124,9 +124,11 @@ namespace Realms
 			if (managed.Realm?.store != store)
 				throw new InvalidOperationException("The object is not managed by this realm.");
 			var table = store.Table(obj.GetType());
+			List<RealmObjectBase> removed;
 			lock (table)
-				table.Remove(managed);
-			managed.Unmanage();
+				removed = table.Remove(managed);
+			foreach (var stored in removed.Append(managed))
+				stored.Unmanage();
 		}
 
 		public void RemoveAll<T>() where T : RealmObjectBase => RemoveAll(store.Table(typeof(T)));
@@ -227,12 +229,14 @@ namespace Realms
 		}
 
 		/// <summary>Removes the object's row, whichever of the objects sharing that row is given.</summary>
-		public void Remove(RealmObjectBase obj)
+		public List<RealmObjectBase> Remove(RealmObjectBase obj)
 		{
 			bool SameRow(RealmObjectBase stored) => stored == obj || stored.Row is not null && stored.Row == obj.Row;
+			var removed = Rows.Where(SameRow).ToList();
 			Rows.RemoveAll(SameRow);
 			foreach (var entry in ByKey.Where(entry => SameRow(entry.Value)).ToList())
 				ByKey.Remove(entry.Key);
+			return removed;
 		}
 	}
 
