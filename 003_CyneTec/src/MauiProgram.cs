@@ -57,7 +57,7 @@ public static class MauiProgram
         // address.
         builder.Services.AddHttpClient<CloudFrontService>(client =>
         {
-            client.BaseAddress = new System.Uri("https://www.rider-portal.example");
+            client.BaseAddress = new System.Uri(Apis.Environment.CloudFrontDomain);
         });
 
         return builder.Build();

@@ -54,7 +54,7 @@ public sealed class BackendHost : IAsyncDisposable
             store.Root["s3"]?[bucket]?[key] is JsonNode obj
                 ? Results.Text(obj.GetValueKind() == JsonValueKind.String ? obj.GetValue<string>() : obj.ToJsonString())
                 : Results.Text("<Error><Code>NoSuchKey</Code></Error>", "application/xml", statusCode: 404));
-        app.MapPost("/mail", async (HttpRequest req) =>
+        app.MapPost("/prd/mail", async (HttpRequest req) =>
         {
             store.Mails.Add(JsonNode.Parse(await new StreamReader(req.Body).ReadToEndAsync()).AsObject());
             return Results.Json(new { sent = true });

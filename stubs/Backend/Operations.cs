@@ -19,7 +19,7 @@ public sealed class Operations
     private static readonly HashSet<string> ListOperations =
     [
         "DealerRaitingDetailGet", "CampaignMessageGetList", "BenefitListGet", "AddressList", "MotorcycleList", "DealerList",
-        "SalesRatingDetailGet", "ServiceBookingList", "MessageList", "OwnersUpdateList", "PromotionList", "LauncherList",
+        "SalesRatingDetailGet", "ServiceBookingList", "MessageList", "GeneralMessage", "OwnersUpdateList", "PromotionList", "LauncherList",
     ];
 
     private static readonly string[] Prefixes = ["Comn", "Ymvn", "Yimm", "Zallevel", "Telnelix"];
@@ -73,6 +73,7 @@ public sealed class Operations
             ["CourtesyCodeGet"] = c => c.Owner["referral"] is JsonObject r ? Reply.Ok(r) : Reply.Fail("E003"),
             ["MessageList"] = c => Reply.Ok(new JsonArray(c.Rows("messages").Where(m => Str(m, "owner") == c.Uid || (Str(m, "owner") == null && Str(m, "market") == c.MarketCode))
                 .Select(m => m.DeepClone()).ToArray())),
+            ["GeneralMessage"] = c => Reply.Ok(c.Market("general_messages")),
             ["InquiryNoGet"] = c => Reply.Ok(new JsonObject { ["inquiry_no"] = $"{c.MarketCode}{DateTime.UtcNow:yyMMdd}{c.Next("inquiry_seq"):D4}" }),
             ["GeneralCheck"] = GeneralCheck,
             ["ServiceBookingCalendar"] = BookingCalendar,

@@ -6,6 +6,7 @@ using Amazon.Runtime;
 using CommunityToolkit.Maui.Alerts;
 using GraphQL;
 using GraphQL.Client.Http;
+using GraphQL.Client.Serializer.Newtonsoft;
 using GraphQL.Primitives;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
@@ -24,6 +25,76 @@ namespace CyneTec.Apis;
 
 public partial class AppSyncClient
 {
+    private const int MaxAttempts = 3;
+    private static readonly TimeSpan RetryDelay = TimeSpan.FromMilliseconds(500);
+
+    private static IDataService _dataService;
+    private static CustomGraphQLHttpClient _client;
+
+    /// <summary>The market whose operations are sent; set by the data service from the locale.</summary>
+    public static bool IsVietnam { get; set; }
+
+    private static string CurrntOwnerId => IsVietnam ? BaseDataService.OwnerId_VN : BaseDataService.OwnerId_ID;
+
+    /// <summary>
+    /// Sends the request, and when retry is allowed sends it again after a network failure or a timeout, up to
+    /// three attempts. A timeout that outlasts the attempts is raised as <see cref="System.TimeoutException"/>.
+    /// </summary>
+    private static async Task<ApiResult<T>> AutoRetryCallQueryAsync<T>(GraphQLHttpRequest request, bool allowRetry,
+        CancellationToken cancellationToken, Action onStartCallApi, bool isSnakeCaseNamingWithNumber)
+    {
+        _client ??= new CustomGraphQLHttpClient(Environment.AppSyncEndpoint, new NewtonsoftJsonSerializer());
+        for (var attempt = 1; ; attempt++)
+        {
+            try
+            {
+                return await _client.SendHttpQueryAsync<ApiResult<T>>(request, _client.HttpClient, cancellationToken,
+                    onStartCallApi, isSnakeCaseNamingWithNumber);
+            }
+            catch (Exception ex) when (allowRetry && attempt < MaxAttempts && IsTransient(ex, cancellationToken))
+            {
+                await Task.Delay(RetryDelay * attempt, cancellationToken);
+            }
+            catch (TaskCanceledException ex) when (!cancellationToken.IsCancellationRequested)
+            {
+                throw new System.TimeoutException(ex.Message, ex);
+            }
+        }
+    }
+
+    private static bool IsTransient(Exception ex, CancellationToken cancellationToken) =>
+        ex is HttpRequestException || (ex is TaskCanceledException && !cancellationToken.IsCancellationRequested);
+
+    public static void ShowErrorTimeOutGIGYAVerifyDialog(string message, string title, Exception exception)
+    {
+        ErrorHelper.CloudTrack(exception, nameof(ShowErrorTimeOutGIGYAVerifyDialog));
+        MainThread.BeginInvokeOnMainThread(() => _ = AlertHelper.ShowErrorAlertAsync(message, title));
+    }
+
+    /// <summary>Reports the failure to the crash tracker and tells the user.</summary>
+    public static void ShowErrorSendReportDialog(string title, string message, Exception exception)
+    {
+        ErrorHelper.CloudTrack(exception, nameof(ShowErrorSendReportDialog));
+        MainThread.BeginInvokeOnMainThread(() =>
+            _ = AlertHelper.ShowErrorAlertAsync(message ?? I18nHelper.Get("Common_ApiError_Message"), title));
+    }
+
+    /// <summary>The server's error message, with a button that opens the FAQ.</summary>
+    public static void ShowErrorDialog(string message, string title, string faqButtonText)
+    {
+        MainThread.BeginInvokeOnMainThread(async () =>
+        {
+            if (await AlertHelper.ShowConfirmationAlertAsync(new AlertConfigure { Title = title, Message = message, OK = faqButtonText }))
+            {
+                await ServiceHelper.GetService<INavigationService>().PushToPageAsync<Views.Pages.HelpPage>();
+            }
+        });
+    }
+
+    /// <summary>The request's signature was refused for the device clock.</summary>
+    public static Task ShowSslError() => MainThread.InvokeOnMainThreadAsync(() =>
+        AlertHelper.ShowErrorAlertAsync(I18nHelper.Get("Common_ApiError_Message"), I18nHelper.Get("Common_ApiError_Title")));
+
     /// <summary>
     /// Runs the named embedded GraphQL document and maps failures to dialogs and exceptions. Every
     /// failure path rethrows, so callers must catch; a normal return always has non-null Data.

@@ -39,23 +39,11 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<ServiceRatingApplyModel> ApplyServiceRatingAsync(ServiceRatingApplyInput rating)
     {
-        // This stays default unless the mutation reports success, so callers get default on any
-        // failure and must check for it before use.
-        ServiceRatingApplyModel model = default;
-
         // The rating is wrapped as the single "input" field of the mutation variables.
-        var ret = await AppSyncClient.CallMutationApiAsync<ServiceRatingApplyInput>(IsVietnam ? MutationGql.YmvnServiceRatingApply : MutationGql.YimmServiceRatingApply, new Models.Mutations.MutationParts<ServiceRatingApplyInput>()
+        return await AppSyncClient.CallMutationApiAsync<ServiceRatingApplyModel>(IsVietnam ? MutationGql.YmvnServiceRatingApply : MutationGql.YimmServiceRatingApply, new Models.Mutations.MutationParts<ServiceRatingApplyInput>()
         {
             input = rating
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        // ret.Result.Data.Model is read only when Successed is true.
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -81,19 +69,10 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<AppRatingApplyModel> ApplyAppRatingAsync(AppRatingApplyInput rating)
     {
-        // This stays default when the mutation does not succeed.
-        AppRatingApplyModel model = default;
-        var ret = await AppSyncClient.CallMutationApiAsync<AppRatingApplyInput>(IsVietnam ? MutationGql.YmvnAppRatingApply : MutationGql.YimmAppRatingApply, new Models.Mutations.MutationParts<AppRatingApplyInput>()
+        return await AppSyncClient.CallMutationApiAsync<AppRatingApplyModel>(IsVietnam ? MutationGql.YmvnAppRatingApply : MutationGql.YimmAppRatingApply, new Models.Mutations.MutationParts<AppRatingApplyInput>()
         {
             input = rating
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -123,21 +102,10 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<SalesRatingApplyModel> ApplySalesRatingAsync(SalesRatingApplyInput sales)
     {
-        // This stays default when the mutation does not succeed.
-        SalesRatingApplyModel model = default;
-        var ret = await AppSyncClient.CallMutationApiAsync<SalesRatingApplyInput>(IsVietnam ? MutationGql.YmvnSalesRatingApply : MutationGql.YimmSalesRatingApply, new Models.Mutations.MutationParts<SalesRatingApplyInput>()
+        return await AppSyncClient.CallMutationApiAsync<SalesRatingApplyModel>(IsVietnam ? MutationGql.YmvnSalesRatingApply : MutationGql.YimmSalesRatingApply, new Models.Mutations.MutationParts<SalesRatingApplyInput>()
         {
             input = sales
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        // The model is taken only on success. A failed call gives the caller default with no error
-        // detail.
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -155,7 +123,7 @@ public partial class AppSyncClient
         };
 
         // The market decides which area operation receives the input.
-        return await AppSyncClient.CallMutationApiAsync<NotificationAreaApplyInput>(IsVietnam ? MutationGql.YmvnNotificationAreaApply : MutationGql.YimmNotificationAreaApply, new Models.Mutations.MutationParts<NotificationAreaApplyInput>()
+        return await AppSyncClient.CallQueryApiAsync<NotificationAreaApplyModel>(IsVietnam ? MutationGql.YmvnNotificationAreaApply : MutationGql.YimmNotificationAreaApply, new Models.Mutations.MutationParts<NotificationAreaApplyInput>()
         {
             input = inputArea
         }, option);
@@ -229,11 +197,8 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<EncryptImageModel> EncryptImageAsync(string imagePath, string requestNo)
     {
-        // This stays default unless the upload mutation succeeds.
-        EncryptImageModel model = default;
-
         // The image file is read and converted to a Base64 string before sending.
-        string base64str = Base64ImageRepository.GetBase64Image(imagePath, "");
+        string base64str = await Helpers.ImageHelper.ImageToBase64Async(imagePath);
 
         // Exactly one image is sent per call, inside a one-element list that is tied to requestNo.
         var input = new Models.Mutations.EncryptImageInput()
@@ -242,18 +207,10 @@ public partial class AppSyncClient
             images = new List<string>() { base64str }
         };
         // This uses the shared upload mutation for both markets.
-        var ret = await AppSyncClient.CallMutationApiAsync<Models.Mutations.EncryptImageInput>(MutationGql.ComnFileUploadRequest, new Models.Mutations.MutationParts<Models.Mutations.EncryptImageInput>()
+        return await AppSyncClient.CallMutationApiAsync<EncryptImageModel>(MutationGql.ComnFileUploadRequest, new Models.Mutations.MutationParts<Models.Mutations.EncryptImageInput>()
         {
             input = input
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        // The model is taken only on success. Otherwise default is returned.
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     ///バーコードラベル照会
@@ -289,13 +246,12 @@ public partial class AppSyncClient
             ShowCommonErrorDialog = false,
         };
 
-        // schedule_date is sent as the literal string "0". When there is no login setting or no
-        // dealer code, an empty dealer code is sent instead of null.
+        // schedule_date is sent as the literal string "0". This app keeps no login setting with a
+        // dealer code, so an empty dealer code is sent.
         return await AppSyncClient.CallQueryApiAsync<ObservableCollection<GeneralMessageModel>>(IsVietnam ? QueryGql.YmvnGeneralMessage : QueryGql.YimmGeneralMessage, new
         {
             schedule_date = "0",
-            dealer_code = AppSettingDataService.Shared.LoginSetting?.DealerCode ?? "",
-            marketings = AppInitialize.AppCountry.GetMarketings()
+            dealer_code = "",
         }, option);
     }
 
@@ -421,22 +377,11 @@ public partial class AppSyncClient
     ///推薦コード生成
     public static async Task<ReferralCodeGenerateModel> GenerateReferralCodeAsync()
     {
-        // This stays default when generation does not succeed.
-        ReferralCodeGenerateModel model = default;
-
         // An empty input object is sent, so the owner is not passed explicitly in the input.
-        var ret = await AppSyncClient.CallMutationApiAsync<Models.Mutations.ReferralCodeGenerateInput>(IsVietnam ? MutationGql.YmvnReferralCodeGenerate : MutationGql.YimmReferralCodeGenerate, new Models.Mutations.MutationParts<Models.Mutations.ReferralCodeGenerateInput>()
+        return await AppSyncClient.CallMutationApiAsync<ReferralCodeGenerateModel>(IsVietnam ? MutationGql.YmvnReferralCodeGenerate : MutationGql.YimmReferralCodeGenerate, new Models.Mutations.MutationParts<Models.Mutations.ReferralCodeGenerateInput>()
         {
             input = new Models.Mutations.ReferralCodeGenerateInput()
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        // The model is taken only on success. Otherwise default is returned.
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -447,11 +392,9 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<ReferralApplyModel> ApplyReferralAsync(string invitationCode, string personName)
     {
-        // This stays default when the referral is not accepted.
-        ReferralApplyModel model = default;
         // The invitation code and name are sent as invitationCode and full_name. Those member
         // names must match the input type on the server.
-        var ret = await AppSyncClient.CallMutationApiAsync<ReferralApplyInput>(IsVietnam ? MutationGql.YmvnReferralApply : MutationGql.YimmReferralApply, new Models.Mutations.MutationParts<ReferralApplyInput>()
+        return await AppSyncClient.CallMutationApiAsync<ReferralApplyModel>(IsVietnam ? MutationGql.YmvnReferralApply : MutationGql.YimmReferralApply, new Models.Mutations.MutationParts<ReferralApplyInput>()
         {
             input = new ReferralApplyInput()
             {
@@ -459,14 +402,6 @@ public partial class AppSyncClient
                 full_name = personName,
             }
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        // The model is taken only on success. Otherwise default is returned.
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -503,10 +438,8 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<HelpfulModel> ApplyHelpfulRatingAsync(string serviceHistoryId, bool isAgree)
     {
-        // This stays default when the mutation does not succeed.
-        HelpfulModel model = default;
         // isAgree is sent as is_agree for the given service history entry.
-        var ret = await AppSyncClient.CallMutationApiAsync<HelpfulApplyInput>(IsVietnam ? MutationGql.YmvnHelpfulApply : MutationGql.YimmHelpfulApply, new MutationParts<HelpfulApplyInput>()
+        return await AppSyncClient.CallMutationApiAsync<HelpfulModel>(IsVietnam ? MutationGql.YmvnHelpfulApply : MutationGql.YimmHelpfulApply, new MutationParts<HelpfulApplyInput>()
         {
             input = new HelpfulApplyInput()
             {
@@ -514,13 +447,6 @@ public partial class AppSyncClient
                 is_agree = isAgree
             }
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -530,24 +456,14 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<EventCheckInApplyModel> ApplyEventCheckInAsync(string eventCd)
     {
-        // This stays default when check-in does not succeed.
-        EventCheckInApplyModel model = default;
-
         // This always uses the Ymvn check-in whatever the market.
-        var ret = await AppSyncClient.CallMutationApiAsync<EventCheckInApplyInput>(MutationGql.YmvnEventCheckInApply, new Models.Mutations.MutationParts<EventCheckInApplyInput>()
+        return await AppSyncClient.CallMutationApiAsync<EventCheckInApplyModel>(MutationGql.YmvnEventCheckInApply, new Models.Mutations.MutationParts<EventCheckInApplyInput>()
         {
             input = new EventCheckInApplyInput()
             {
                 event_cd = eventCd
             }
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -558,12 +474,9 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<MessageCheckModel> CheckMessageAsync(string type, string messageId)
     {
-        // This stays default when the mutation does not succeed.
-        MessageCheckModel model = default;
-
         // This always uses the Ymvn operation and sends the current owner along with the message
         // type and id.
-        var ret = await AppSyncClient.CallMutationApiAsync<MessageCheckInput>(MutationGql.YmvnMessageCheck, new Models.Mutations.MutationParts<MessageCheckInput>()
+        return await AppSyncClient.CallMutationApiAsync<MessageCheckModel>(MutationGql.YmvnMessageCheck, new Models.Mutations.MutationParts<MessageCheckInput>()
         {
             input = new MessageCheckInput()
             {
@@ -572,13 +485,6 @@ public partial class AppSyncClient
                 message_id = messageId
             }
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -591,12 +497,9 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<VerificationCodeResendModel> ResendVerificationCodeAsync(int requestId, string type, string telNo, string lang)
     {
-        // This stays default when the resend does not succeed.
-        VerificationCodeResendModel model = default;
-
         // This uses the shared operation for both markets. requestId identifies the pending
         // verification request being resent.
-        var ret = await AppSyncClient.CallMutationApiAsync<VerificationCodeResendRequest>(MutationGql.ComnVerificationCodeResend, new Models.Mutations.MutationParts<VerificationCodeResendRequest>()
+        return await AppSyncClient.CallMutationApiAsync<VerificationCodeResendModel>(MutationGql.ComnVerificationCodeResend, new Models.Mutations.MutationParts<VerificationCodeResendRequest>()
         {
             input = new VerificationCodeResendRequest()
             {
@@ -606,13 +509,6 @@ public partial class AppSyncClient
                 lang = lang
             }
         }, new ApiOption() { ShowCommonErrorDialog = false });
-
-        if (ret.Successed)
-        {
-            model = ret.Result.Data.Model;
-        }
-
-        return model;
     }
 
     /// <summary>
@@ -624,12 +520,9 @@ public partial class AppSyncClient
     /// <returns></returns>
     public static async Task<VinOcrSendModel> SendVinOcrAsync(string imageData, string annotationData, string vinOCR)
     {
-        // This stays default when sending does not succeed.
-        VinOcrSendModel model = default;
-
         // This always uses the Ymvn operation. The image, the newline-joined annotation text and
         // the read VIN are sent together.
-        var ret = await AppSyncClient.CallMutationApiAsync<VinOcrSendRequest>(MutationGql.YmvnVinOcrSend, new Models.Mutations.MutationParts<VinOcrSendRequest>()
+        return await AppSyncClient.CallMutationApiAsync<VinOcrSendModel>(MutationGql.YmvnVinOcrSend, new Models.Mutations.MutationParts<VinOcrSendRequest>()
         {
             input = new VinOcrSendRequest()
             {
@@ -638,12 +531,197 @@ public partial class AppSyncClient
                 vinOCR = vinOCR
             }
         }, new ApiOption() { ShowCommonErrorDialog = false });
+    }
 
-        if (ret.Successed)
+    // The operations below come from the other versions' pieces (named in the README), written against
+    // CallQueryApiAsync/CallMutationApiAsync with the pieces' variables.
+
+    private static ApiOption NoDialog => new ApiOption() { ShowCommonErrorDialog = false };
+
+    /// <summary>住所一覧取得</summary>
+    public static async Task<ObservableCollection<ProvinceModel>> GetAdressesAsync()
+    {
+        return (await CallQueryApiAsync<ObservableCollection<ProvinceModel>>(IsVietnam ? "YmvnAddressList" : "YimmAddressList",
+            new { limit = 0, offset = 10000 }, NoDialog)).Data;
+    }
+
+    /// <summary>販売店一覧取得</summary>
+    public static async Task<ObservableCollection<DealerModel>> GetDealerListAsync(double? userLat, double? userLong)
+    {
+        return (await CallQueryApiAsync<ObservableCollection<DealerModel>>("ComnDealerList",
+            new { appCode = CurrntOwnerId, lat = userLat, lng = userLong, limit = 0, offset = 10000 }, NoDialog)).Data;
+    }
+
+    /// <summary>バイク一覧取得</summary>
+    public static async Task<ObservableCollection<MotorcycleModel>> GetMotorcycleListAsync(CancellationToken cancellationToken = default)
+    {
+        return (await CallQueryApiAsync<ObservableCollection<MotorcycleModel>>("ComnMotorcycleList",
+            new { ownerId = CurrntOwnerId }, new ApiOption() { ShowCommonErrorDialog = false, CancelToken = cancellationToken })).Data;
+    }
+
+    /// <summary>オーナー更新一覧取得</summary>
+    public static async Task<ObservableCollection<OwnersUpdateModel>> GetOwnersUpdateListAsync(CancellationToken cancellationToken = default)
+    {
+        return (await CallQueryApiAsync<ObservableCollection<OwnersUpdateModel>>("ComnOwnersUpdateList",
+            new { profileOwnerId = CurrntOwnerId }, new ApiOption() { ShowCommonErrorDialog = false, CancelToken = cancellationToken })).Data;
+    }
+
+    /// <summary>バイク登録申請</summary>
+    public static Task<MotorcycleApplyModel> ApplyMotorcycleAsync(string tel, string vinCd, string gigyaTelNo)
+    {
+        return CallMutationApiAsync<MotorcycleApplyModel>("ComnMotorcycleApply",
+            new { userId = CurrntOwnerId, telno = tel, vinCd, language = UserSetting.Language, gigyaTelNo }, NoDialog);
+    }
+
+    /// <summary>バイク登録認証</summary>
+    public static Task<MotorcycleVerifyModel> VerifyMotorcycleAsync(int requestId, string verifyCd)
+    {
+        return CallMutationApiAsync<MotorcycleVerifyModel>("ComnMotorcycleVerify",
+            new { ownerId = CurrntOwnerId, requestId, verifyCd }, NoDialog);
+    }
+
+    /// <summary>VIN画像送信</summary>
+    public static Task<VinSendModel> SendVinAsync(int requestId, string fileName)
+    {
+        return CallMutationApiAsync<VinSendModel>("ComnVinSend", new { ownerId = CurrntOwnerId, requestId, fileName }, NoDialog);
+    }
+
+    /// <summary>保証登録申請</summary>
+    public static Task<WarrantyApplyModel> ApplyWarrantyAsync(string requestNo, string gigyaName, string gigyaTelNo, string tel,
+        string vinCd, string mailAddress, string applyType, string imageUrl)
+    {
+        return CallMutationApiAsync<WarrantyApplyModel>("ComnWarrantyApply", new
         {
-            model = ret.Result.Data.Model;
-        }
+            ownerId = CurrntOwnerId, requestNo, gigyaName, gigyaTelNo, tel, vinCd, mailAddress, applyType, imageUrl
+        }, NoDialog);
+    }
 
-        return model;
+    /// <summary>保証登録認証</summary>
+    public static Task<WarrantyVerifyModel> VerifyWarrantyAsync(string requestId, string verifyCd)
+    {
+        return CallMutationApiAsync<WarrantyVerifyModel>("ComnWarrantyApplyVerify",
+            new { requestId, verifyCd, ownerId = CurrntOwnerId, serviceType = "2" }, NoDialog);
+    }
+
+    /// <summary>バイク削除</summary>
+    public static Task<MotorcycleDeleteModel> DeleteMotorcycleAsync(string vinCd)
+    {
+        return CallMutationApiAsync<MotorcycleDeleteModel>("ComnMotorcycleDelete", new { ownerId = CurrntOwnerId, vinCd }, NoDialog);
+    }
+
+    /// <summary>サービス詳細取得</summary>
+    public static async Task<ServiceHistoryModel> GetServiceDetailAsync(string serviceId)
+    {
+        return (await CallQueryApiAsync<ServiceHistoryModel>(IsVietnam ? "YmvnServiceDetailGet" : "YimmServiceDetailGet",
+            new { ServiceId = serviceId }, NoDialog)).Data;
+    }
+
+    /// <summary>販売評価一覧取得</summary>
+    public static async Task<ObservableCollection<SalesRatingDetailModel>> GetSalesRatingDetailAsync(string dealerCd)
+    {
+        return (await CallQueryApiAsync<ObservableCollection<SalesRatingDetailModel>>("ComnSalesRatingDetailGet",
+            new { ownerId = CurrntOwnerId, dealerCd, limit = 1000, nextToken = 0 }, NoDialog)).Data;
+    }
+
+    /// <summary>販売評価の参考になった登録</summary>
+    public static Task<SalesHelpfulApplyModel> ApplyHelpfulSalesRatingAsync(string salesHistoryId, bool isAgree)
+    {
+        return CallMutationApiAsync<SalesHelpfulApplyModel>("ComnSalesHelpfulApply",
+            new { userId = CurrntOwnerId, salesHistoryId, isAgree }, NoDialog);
+    }
+
+    /// <summary>汎用チェック</summary>
+    public static Task<ApiResult<GeneralCheckModel>> GeneralCheckAsync(string checkType, string parameters)
+    {
+        return CallQueryApiAsync<GeneralCheckModel>("ComnGeneralCheck",
+            new { applyOwnerId = CurrntOwnerId, checkType, parameters }, NoDialog);
+    }
+
+    /// <summary>サービス予約カレンダー取得</summary>
+    public static async Task<ServiceBookingCalendarModel> GetServiceBookingCalendarAsync(string dealerCd, string startDate, string endDate)
+    {
+        return (await CallQueryApiAsync<ServiceBookingCalendarModel>("ComnServiceBookingCalendar",
+            new { ownerId = CurrntOwnerId, dealerCd, startDate, endDate }, NoDialog)).Data;
+    }
+
+    /// <summary>サービス予約申請</summary>
+    public static Task<ServiceBookingApplyModel> ApplyServiceBookingAsync(string requestId, string dealerCd, string vinHin,
+        string modelNameOther, string customerName, string customerTelNo, string reservationDatetime, string reservationStatus,
+        string methodType, string serviceContents, string comment)
+    {
+        return CallMutationApiAsync<ServiceBookingApplyModel>("ComnServiceBookingApply", new
+        {
+            ownerId = CurrntOwnerId, requestId, dealerCd, vinHin, modelNameOther, customerName, customerTelNo,
+            reservationDatetime, reservationStatus, methodType, serviceContents, comment
+        }, NoDialog);
+    }
+
+    /// <summary>サービス予約一覧取得</summary>
+    public static async Task<ObservableCollection<ServiceBookingListModel>> GetServiceBookingListAsync()
+    {
+        return (await CallQueryApiAsync<ObservableCollection<ServiceBookingListModel>>("ComnServiceBookingList",
+            new { ownerId = CurrntOwnerId, limit = 2000, offset = 0 }, NoDialog)).Data;
+    }
+
+    /// <summary>サービス予約取得</summary>
+    public static async Task<ServiceBookingModel> GetServiceBookingByIdAsync(string requestId)
+    {
+        return (await CallQueryApiAsync<ServiceBookingModel>("ComnServiceBookingGet",
+            new { ownerId = CurrntOwnerId, requestId }, NoDialog)).Data;
+    }
+
+    /// <summary>FSCクーポン利用登録</summary>
+    public static Task<FscLogApplyModel> FscLogApplyAsync(string vin, int levelNum, string dealerId, string serviceDate)
+    {
+        return CallMutationApiAsync<FscLogApplyModel>("ComnFscLogApply",
+            new { ownerId = CurrntOwnerId, vin, levelNum, dealerId, serviceDate }, NoDialog);
+    }
+
+    /// <summary>お知らせ一覧取得</summary>
+    public static async Task<ObservableCollection<MessageModel>> GetMessageListAsync()
+    {
+        return (await CallQueryApiAsync<ObservableCollection<MessageModel>>("ComnMessageList", new
+        {
+            ownerId = CurrntOwnerId,
+            systemType = (string)null,
+            joinStatus = (string)null,
+            columnDate = (string)null,
+            limit = 1000,
+            nextToken = 1000,
+            sortDirection = 1000,
+        }, NoDialog)).Data;
+    }
+
+    /// <summary>プロモーション一覧取得</summary>
+    public static async Task<ObservableCollection<PromotionModel>> GetPromotionListAsync()
+    {
+        return (await CallQueryApiAsync<ObservableCollection<PromotionModel>>("PromotionList",
+            new { promotionStatus = new List<string>() { "1", "0" } }, NoDialog)).Data;
+    }
+
+    /// <summary>ランチャー一覧取得</summary>
+    public static async Task<ObservableCollection<LauncherModel>> GetLauncherListAsync()
+    {
+        return (await CallQueryApiAsync<ObservableCollection<LauncherModel>>("ComnLauncherList",
+            new { ownerId = CurrntOwnerId, launcherIds = (string[])null }, NoDialog)).Data;
+    }
+
+    /// <summary>プッシュ通知登録</summary>
+    public static Task<PushApplyModel> ApplyPushAsync(string deviceId, string authToken)
+    {
+        return CallMutationApiAsync<PushApplyModel>("ComnPushApply",
+            new { deviceId, authToken, tokenType = "FCM", OwnerId = CurrntOwnerId, OsType = "1" }, NoDialog);
+    }
+
+    /// <summary>プッシュ通知削除</summary>
+    public static Task<PushDeleteModel> DeletePushAsync(string deviceId)
+    {
+        return CallMutationApiAsync<PushDeleteModel>("ComnPushDelete", new { deviceId }, NoDialog);
+    }
+
+    /// <summary>問い合わせ番号取得</summary>
+    public static async Task<MailInquiryModel> GetMailInquiryAsync()
+    {
+        return (await CallQueryApiAsync<MailInquiryModel>("ComnInquiryNoGet", new { ownerId = CurrntOwnerId }, NoDialog)).Data;
     }
 }

@@ -170,7 +170,7 @@ public class CustomGraphQLHttpClient : GraphQLHttpClient
     private async Task<HttpRequestMessage> GenerateHttpRequestMessageAsync(GraphQLRequest request)
     {
         var serializedRequest = JsonConvert.SerializeObject(request);
-        var httpRequestMessage = new HttpRequestMessage(HttpMethod.Post, "https://YOUR_APPSYNC_API_ID.appsync-api.ap-southeast-1.amazonaws.com/graphql")
+        var httpRequestMessage = new HttpRequestMessage(HttpMethod.Post, Environment.AppSyncEndpoint)
         {
             Content = new StringContent(serializedRequest, Encoding.UTF8, "application/json"),
         };

@@ -7,9 +7,18 @@ namespace CyneTec.Apis;
 
 public class Environment
 {
-    public const string AppSyncEndpoint = "https://YOUR_APPSYNC_API_ID.appsync-api.ap-southeast-1.amazonaws.com/graphql";
-    public const string CognitoAuthApiGatewayEndpoint = "https://YOUR_API_GATEWAY_ID.execute-api.ap-southeast-1.amazonaws.com/prd/";
+    /// <summary>
+    /// The one setting that points every remote service at another host (e.g. http://127.0.0.1:5080): the AWS
+    /// SDK's own AWS_ENDPOINT_URL variable, which also redirects Cognito and S3. Unset, the production hosts are used.
+    /// </summary>
+    public static string EndpointOverride => System.Environment.GetEnvironmentVariable("AWS_ENDPOINT_URL")?.TrimEnd('/');
+
+    private static string Endpoint(string production, string path) => EndpointOverride is { } host ? host + path : production;
+
+    public static string AppSyncEndpoint => Endpoint("https://YOUR_APPSYNC_API_ID.appsync-api.ap-southeast-1.amazonaws.com/graphql", "/graphql");
+    public static string CognitoAuthApiGatewayEndpoint => Endpoint("https://YOUR_API_GATEWAY_ID.execute-api.ap-southeast-1.amazonaws.com/prd/", "/prd/");
     public const string CognitoAuthApiGatewayEndpointApiKey = "YOUR_API_GATEWAY_KEY";
+    public static string MailEndpoint => CognitoAuthApiGatewayEndpoint + "mail";
     public const string GigyaApiKey = "YOUR_GIGYA_API_KEY";
     public const string GigyaAppDomain = "eu1.gigya.com";
     public const string GigyaScreensetNameLoginiOS = "Standard-3.0-RegistrationLogin";
@@ -23,7 +32,7 @@ public class Environment
     public const string BelbeRixSchema = "global_app_log";
     public const string BelbeRixTable = "my_ralleria_motor_log";
     public const string BelbeRixOnlineApplyLogTable = "my_ralleria_motor_log_online_apply";
-    public const string BelbeRixEndPoint = "https://ap01.records.in.belberix.com";
+    public static string BelbeRixEndPoint => Endpoint("https://ap01.records.in.belberix.com", "/track");
     public const string AppGroupIdentify = "group.com.example.passport";
     public const string FacilityInfoPdfId = "https://www.passport.example/book/facility/TELNELIX/facility.pdf";
     public const string FacilityInfoPdfVn = "https://www.passport.example/book/facility/ZALLEVEL/facility.pdf";
@@ -35,7 +44,7 @@ public class Environment
     public const string PointDescription = "https://www.motor-id.example/members";
     public const string SentryDsnAndroid = "https://YOUR_SENTRY_KEY@YOUR_SENTRY_ORG.ingest.us.sentry.io/YOUR_SENTRY_PROJECT_ANDROID";
     public const string SentryDsnIos = "https://YOUR_SENTRY_KEY@YOUR_SENTRY_ORG.ingest.us.sentry.io/YOUR_SENTRY_PROJECT_IOS";
-    public const string CloudFrontDomain = "https://www.passport.example";
+    public static string CloudFrontDomain => Endpoint("https://www.passport.example", "");
     public const string AppVersionEndpoint = "/master/appVersion.json";
 
     private static readonly GetObjectRequest IDMasterRequest = new GetObjectRequest

@@ -28,6 +28,11 @@ namespace CyneTec.Helpers
 						RegionEndpoint = RegionEndpoint.APSoutheast1,
 						HttpClientFactory = httpClientFactory
 					};
+					if (Apis.Environment.EndpointOverride is { } endpoint)
+					{
+						config.ServiceURL = endpoint;
+						config.ForcePathStyle = true;
+					}
 					using (var s3Client = new AmazonS3Client(credential, config))
 					{
 						using (GetObjectResponse response = await s3Client.GetObjectAsync(request))

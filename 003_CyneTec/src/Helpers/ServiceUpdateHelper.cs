@@ -194,7 +194,7 @@ namespace CyneTec.Helpers
 				if (Connectivity.NetworkAccess == NetworkAccess.Internet)
 				{
 					appStatus = await ServiceHelper.GetService<CloudFrontService>()
-						.GetAsync<ServiceStatus>("/master/appVersion.json");
+						.GetAsync<ServiceStatus>(Apis.Environment.AppVersionEndpoint);
 				}
 			}
 			catch (Exception)

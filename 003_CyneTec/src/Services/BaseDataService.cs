@@ -8,10 +8,10 @@ public abstract class BaseDataService
     protected static JsonSerializerSettings _jsonSerializerSettings;
 
     /// <summary>Indonesia</summary>
-    protected const string OwnerId_ID = "6519";
+    protected internal const string OwnerId_ID = "6519";
 
     /// <summary>Vietnam</summary>
-    protected const string OwnerId_VN = "666N";
+    protected internal const string OwnerId_VN = "666N";
 
     static BaseDataService()
     {

@@ -316,10 +316,10 @@ public class DroidGigyaService : GigyaPluginCallback, IGigyaService
                     var request = new HttpRequestMessage()
                     {
                         Method = HttpMethod.Post,
-                        RequestUri = new Uri("https://credentials-api.example/prd/"),
+                        RequestUri = new Uri(Apis.Environment.CognitoAuthApiGatewayEndpoint),
                         Headers =
                         {
-                            {"x-api-key", "YOUR_API_KEY"}
+                            {"x-api-key", Apis.Environment.CognitoAuthApiGatewayEndpointApiKey}
                         },
                     };
                     session.ApiAccessStartTime = DateTime.UtcNow.GetDateTime();

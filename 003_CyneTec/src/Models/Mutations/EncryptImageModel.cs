@@ -21,4 +21,11 @@ namespace CyneTec.Models.Mutations
             }
         }
     }
+
+    /// <summary>The upload request: one request number and its images as Base64.</summary>
+    public class EncryptImageInput
+    {
+        public string request_no { get; set; }
+        public List<string> images { get; set; }
+    }
 }

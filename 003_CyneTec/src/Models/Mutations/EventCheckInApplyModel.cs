@@ -9,4 +9,9 @@ namespace CyneTec.Models.Mutations
     public class EventCheckInApplyModel : BaseMutationModel
     {
     }
+
+    public class EventCheckInApplyInput
+    {
+        public string event_cd { get; set; }
+    }
 }

@@ -19,3 +19,9 @@ public class HelpfulModel : BaseMutationModel
         }
     }
 }
+
+public class HelpfulApplyInput
+{
+    public string service_history_id { get; set; }
+    public bool is_agree { get; set; }
+}

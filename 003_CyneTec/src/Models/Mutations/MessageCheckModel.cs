@@ -9,4 +9,11 @@ namespace CyneTec.Models.Mutations
     public class MessageCheckModel : BaseMutationModel
     {
     }
+
+    public class MessageCheckInput
+    {
+        public string ownerid { get; set; }
+        public string type { get; set; }
+        public string message_id { get; set; }
+    }
 }

@@ -5,3 +5,9 @@ namespace CyneTec.Models.Mutations;
 public class ReferralApplyModel : BaseMutationModel
 {
 }
+
+public class ReferralApplyInput
+{
+    public string invitationCode { get; set; }
+    public string full_name { get; set; }
+}

@@ -5,3 +5,8 @@ namespace CyneTec.Models.Mutations;
 public class ReferralCodeGenerateModel : BaseMutationModel
 {
 }
+
+/// <summary>Empty: the server generates the code for the caller.</summary>
+public class ReferralCodeGenerateInput
+{
+}
