@@ -76,7 +76,7 @@ public sealed class BackendHost : IAsyncDisposable
                 return Results.Json(new { message = "Forbidden" }, statusCode: 403);
             var body = JsonNode.Parse(await new StreamReader(req.Body).ReadToEndAsync());
             var owner = store.OwnerByUid(body?["uid"]?.GetValue<string>());
-            if (owner == null || string.IsNullOrEmpty(body["uidsignature"]?.GetValue<string>()))
+            if (owner == null || !store.IsSignedUid(Store.Str(owner, "uid"), Store.Str(body, "signaturetimestamp"), Store.Str(body, "uidsignature")))
                 return Results.Json(new { data = new { message = "invalid account" } });
             var identity = store.IssueIdentity(owner);
             return Results.Json(new { data = new { identityId = identity.IdentityId, token = identity.Token, country = owner["market"].GetValue<string>() } });

@@ -39,6 +39,12 @@ public sealed class Store
 
     public JsonObject OwnerByUid(string uid) => Rows("owners").FirstOrDefault(o => Str(o, "uid") == uid);
 
+    /// <summary>The sign-in service's key that signs UIDs (UIDSignature = HMAC-SHA1 of "timestamp_uid"), shared with it.</summary>
+    public byte[] SignatureKey => Convert.FromBase64String(Root["signature_key"].GetValue<string>());
+
+    public bool IsSignedUid(string uid, string timestamp, string signature) =>
+        signature == Convert.ToBase64String(HMACSHA1.HashData(SignatureKey, System.Text.Encoding.UTF8.GetBytes(timestamp + "_" + uid)));
+
     public Identity IssueIdentity(JsonObject owner)
     {
         lock (_identities)
