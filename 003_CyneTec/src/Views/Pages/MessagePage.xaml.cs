@@ -8,6 +8,21 @@ namespace CyneTec.Views.Pages;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class MessagePage : BasePage
 {
+    private readonly ViewModels.MessageViewModel _vm;
+
+    public MessagePage(ViewModels.MessageViewModel vm)
+    {
+        BindingContext = _vm = vm;
+        InitializeComponent();
+        messageItemTemplateSelector.MessageItemTemplate = new DataTemplate(new MessageItemTemplate().LoadDataTemplate);
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        Helpers.BelbeRixHelper.Treasure(this);
+    }
+
     private sealed partial class MessageItemTemplate
     {
         /// <summary>
