@@ -8,6 +8,9 @@ namespace CyneTec.Views.Popups
     public partial class RatingCustomerPopup : PopupPage
     {
         private readonly RatingCustomerViewModel _vm;
+        private RatingCustomerPopup root;
+        private Picker ratingFilterPicker;
+        private CollectionView CollectionComment;
 
         public RatingCustomerPopup(RatingCustomerViewModel vm)
         {
@@ -57,6 +60,38 @@ namespace CyneTec.Views.Popups
                     _vm.PickerCommand.Execute(picker.IsFocused);
                 }
             }
+        }
+
+        /// <summary>
+        /// One customer comment: its category, stars, date and text; a tap shows the whole comment
+        /// or its shortened form.
+        /// </summary>
+        private object LoadDataTemplate()
+        {
+            var category = new Label { FontAttributes = FontAttributes.Bold };
+            category.SetBinding(Label.TextProperty, nameof(IRatingDetailModel.Category));
+            var rating = new Controls.RatingView();
+            rating.SetBinding(Controls.RatingView.ValueProperty, nameof(IRatingDetailModel.Rating));
+            var date = new Label();
+            date.SetBinding(Label.TextProperty, new Binding(nameof(IRatingDetailModel.DateDisplay), stringFormat: "{0:d}"));
+            var shortComment = new Label();
+            shortComment.SetBinding(Label.TextProperty, nameof(IRatingDetailModel.ShortenedComment));
+            shortComment.SetBinding(IsVisibleProperty, new Binding(nameof(IRatingDetailModel.IsVisibleAllComment), converter: new CommunityToolkit.Maui.Converters.InvertedBoolConverter()));
+            var comment = new Label();
+            comment.SetBinding(Label.TextProperty, nameof(IRatingDetailModel.Comment));
+            comment.SetBinding(IsVisibleProperty, nameof(IRatingDetailModel.IsVisibleAllComment));
+            var readMore = new Label();
+            readMore.SetBinding(Label.TextProperty, nameof(IRatingDetailModel.CollapseText));
+            readMore.SetBinding(IsVisibleProperty, nameof(IRatingDetailModel.IsVisibleReadMore));
+
+            var grid = new Grid { Padding = new Thickness(16, 8) };
+            // The handler reads the item from the first gesture recognizer's parameter.
+            var tap = new TapGestureRecognizer();
+            tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+            tap.Tapped += TapGestureRecognizer_Tapped;
+            grid.GestureRecognizers.Add(tap);
+            grid.Add(new VerticalStackLayout { Spacing = 4, Children = { category, rating, date, shortComment, comment, readMore } });
+            return grid;
         }
     }
 }

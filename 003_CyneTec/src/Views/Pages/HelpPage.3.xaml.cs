@@ -1,7 +1,0 @@
-using CyneTec.Views.Pages.BasePages;
-
-namespace CyneTec.Views.Pages;
-
-public partial class HelpPage : BasePage
-{
-}

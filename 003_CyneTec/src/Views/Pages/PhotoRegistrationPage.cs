@@ -1,9 +1,0 @@
-using CyneTec.ViewModels;
-using CyneTec.Views.Pages.BasePages;
-
-namespace CyneTec.Views.Pages;
-
-public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
-{
-
-}
