@@ -13,13 +13,13 @@ namespace CyneTec.ViewModels;
 public partial class BookingCalendarPopupViewModel : BaseViewModel
 {
     [ObservableProperty]
-    [NotifyPropertyChangedFor(nameof(MeetingSlotTappedCommand))]
+    [NotifyCanExecuteChangedFor(nameof(MeetingSlotTappedCommand))]
     ObservableCollection<ScheduleItem> _scheduleItems = new();
     [ObservableProperty]
-    [NotifyPropertyChangedFor(nameof(MeetingSlotTappedCommand))]
+    [NotifyCanExecuteChangedFor(nameof(MeetingSlotTappedCommand))]
     IList<DateTime> _days = new List<DateTime>();
     [ObservableProperty]
-    [NotifyPropertyChangedFor(nameof(MeetingSlotTappedCommand))]
+    [NotifyCanExecuteChangedFor(nameof(MeetingSlotTappedCommand))]
     MeetingSlot _selectedMeetingSlot;
     [ObservableProperty]
     [NotifyPropertyChangedFor(nameof(SelectedDayDisplay))]

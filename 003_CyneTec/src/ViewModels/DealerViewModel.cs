@@ -213,6 +213,10 @@ public partial class DealerViewModel : BaseViewModel, IScrollTopOnReselect, IRec
             
     }
 
+    public void OnSleep()
+    {
+    }
+
     public void OnResume()
     {
         MainThread.BeginInvokeOnMainThread(async () =>

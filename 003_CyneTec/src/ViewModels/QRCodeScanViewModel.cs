@@ -276,6 +276,10 @@ namespace CyneTec.ViewModels
             IsStartingPreview = false;
         }
 
+        public void OnSleep()
+        {
+        }
+
         public void OnResume()
         {
             // When user open app from a url while the preview is opening, the page still being display but is not on focus.

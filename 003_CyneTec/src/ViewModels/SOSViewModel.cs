@@ -468,6 +468,10 @@ public partial class SOSViewModel : BaseViewModel, IApplicationLifecycleAware, I
 		RefreshCommand.Execute(null);
 	}
 
+	public void OnSleep()
+	{
+	}
+
 	public void OnResume()
 	{
 		// LoadDataAsync updates bound properties, so it runs on the main thread.

@@ -9,7 +9,7 @@ public partial class DealerDetailPage : BasePage {
     public DealerDetailPage() {
         // The view model is set before InitializeComponent, so XAML bindings resolve against it
         // immediately.
-        BindingContext = new DealerDetailViewModel();
+        BindingContext = new DealerDetailViewModel(Helpers.ServiceHelper.GetService<Services.IDataService>());
         InitializeComponent();
     }
 }

@@ -8,7 +8,6 @@ using CyneTec.Views.Pages.BasePages;
 
 namespace CyneTec.Views.Pages;
 
-[XamlFilePath("Views/Pages/HomePage.xaml")]
 public partial class HomePage : BasePage
 {
 	protected override void OnBindingContextChanged()

@@ -14,7 +14,7 @@ public partial class MessagePage : BasePage
     {
         BindingContext = _vm = vm;
         InitializeComponent();
-        messageItemTemplateSelector.MessageItemTemplate = new DataTemplate(new MessageItemTemplate().LoadDataTemplate);
+        ((MessageItemTemplateSelector)Resources["MessageItemTemplateSelector"]).MessageItemTemplate = new DataTemplate(new MessageItemTemplate().LoadDataTemplate);
     }
 
     protected override void OnAppearing()
