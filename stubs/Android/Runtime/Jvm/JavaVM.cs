@@ -146,7 +146,7 @@ public static partial class JavaVM
 			return CallManaged (handler, target, sig, args);
 		var cls = staticClass ?? nonvirtual ?? target!.Class;
 		if (Member (cls, id, false) is not MethodInfo m) {
-			if (id == "<init>.()V" && !cls.Type.GetMethods (All).Any (x => x.GetCustomAttributes<JavaMethodAttribute> ().Any (a => a.Id.StartsWith ("<init>.", StringComparison.Ordinal))))
+			if (id == "<init>.()V" && !cls.Type.GetMethods (All | BindingFlags.DeclaredOnly).Any (x => x.GetCustomAttributes<JavaMethodAttribute> ().Any (a => a.Id.StartsWith ("<init>.", StringComparison.Ordinal))))
 				return null;
 			throw target?.ManagedType != null ? new Java.Lang.AbstractMethodError (cls.Name + "." + id) : new Java.Lang.NoSuchMethodError (cls.Name + "." + id);
 		}
@@ -170,14 +170,6 @@ public static partial class JavaVM
 		case FieldInfo f: f.SetValue (target, FromJavaValue (value, f.FieldType)); break;
 		case PropertyInfo p: p.SetValue (target, FromJavaValue (value, p.PropertyType)); break;
 		}
-	}
-
-	internal static IEnumerable<KeyValuePair<string, object?>> Fields (JObject obj)
-	{
-		for (var t = obj.GetType (); t != typeof (JObject); t = t.BaseType!)
-			foreach (var m in t.GetMembers (All & ~BindingFlags.Static | BindingFlags.DeclaredOnly))
-				if (m.GetCustomAttribute<JavaFieldAttribute> () is { } f)
-					yield return new (f.Id.Split ('.') [0], GetField (obj, obj.Class, f.Id));
 	}
 
 	static MemberInfo Field (JClass cls, string id) => Member (cls, id, true) ?? throw new Java.Lang.NoSuchFieldError (cls.Name + "." + id);
