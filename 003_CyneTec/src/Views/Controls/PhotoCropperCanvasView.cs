@@ -22,9 +22,9 @@ public class PhotoCropperCanvasView : SKCanvasView
     {
         _bitmap = bitmap;
         // aspectRatio is width over height: a 4000×3000 photo at 4/3 keeps the whole photo.
-        var width = Math.Min(bitmap.Width, bitmap.Height * aspectRatio);
-        var height = width / aspectRatio;
-        CropRect = SKRect.Create((bitmap.Width - width) / 2, (bitmap.Height - height) / 2, width, height);
+        var width = (float)Math.Floor(Math.Min(bitmap.Width, bitmap.Height * aspectRatio));
+        var height = (float)Math.Floor(Math.Min(bitmap.Height, width / aspectRatio));
+        CropRect = SKRect.Create((float)Math.Floor((bitmap.Width - width) / 2), (float)Math.Floor((bitmap.Height - height) / 2), width, height);
     }
 
     public bool IsValidCropArea =>
