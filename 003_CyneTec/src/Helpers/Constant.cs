@@ -910,5 +910,23 @@ namespace CyneTec.Helpers
             public const string New = "NEW";
             public const string Update = "UPDATE";
         }
+
+        // The texts and icons of the service detail page.
+        public static string VIN => I18nHelper.Get("ServiceDetailPage_ModelInfor_VINCode") + " {0}";
+        public static string EngineOriginCode => I18nHelper.Get("ServiceDetailPage_ModelInfor_EngineNo") + " {0}";
+        public static string PartsReplacement => I18nHelper.Get("ServiceDetailPage_ServiceDetail_ReplacementParts");
+        public static string NoReplacementPartInformation => I18nHelper.Get("ServiceDetailPage_NoReplacementPartInformation");
+        public static string TechnicalInformation => I18nHelper.Get("ServiceDetailPage_ServiceDetail_Items");
+        public static string SpecializeText => I18nHelper.Get("ServiceDetailPage_SpecializeText");
+        public static string NoTechnicalInformation => I18nHelper.Get("ServiceDetailPage_NoTechnicalInformation");
+        public static string Customer_Comment => I18nHelper.Get("ServiceDetailPage_ServiceDetail_CommentFromCustomer");
+        public static string NoCustomerCommentInformationMaster => I18nHelper.Get("ServiceDetailPage_NoCustomerComment");
+        public static string AddReview => I18nHelper.Get("ServiceDetailPage_AddReview");
+        public static string REVIEW_EXCELLENCY1 => I18nHelper.Get("ServiceDetailPage_ReviewExcellency1");
+        public static string REVIEW_EXCELLENCY2 => I18nHelper.Get("ServiceDetailPage_ReviewExcellency2");
+        public static string SELECTED_TECHNICIAN => I18nHelper.Get("ServiceDetailPage_ServiceDetail_TechnicianName");
+        public static string ADD_TECHNICIAN_COMMENT => I18nHelper.Get("ServiceDetailPage_ServiceDetail_CommentFromTechnician");
+        public const string NG = "NG";
+        public const string StarOutline = "\uF4D2";
     }
 }
