@@ -249,13 +249,6 @@ public partial class PointProgramDescriptionPage : BasePage
         return trigger;
     }
 
-    private static object Translate(string key)
-    {
-        // ProvideValue gets a null service provider, so this works only while TranslateExtension
-        // ignores its provider.
-        return ((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
-    }
-
     /// <summary>
     /// The page's own resources take precedence over app-wide ones. A missing key returns null, so
     /// callers that cast with `as` get a null style, and the pattern checks skip the setting.

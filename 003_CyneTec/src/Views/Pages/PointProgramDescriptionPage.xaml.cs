@@ -337,6 +337,11 @@ public partial class PointProgramDescriptionPage : BasePage
 		};
 	}
 
+	/// <summary>
+	/// One rank of the list, with the benefits that rank gives.
+	/// </summary>
+	private object LoadRankTemplate() => CreateRankBenefitView();
+
 	private static object Translate(string key)
 	{
 		return ((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
