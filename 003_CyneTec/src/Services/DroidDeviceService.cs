@@ -7,6 +7,8 @@ using Android.OS;
 using Android.Service.Notification;
 using Android.Views;
 using Android.Views.InputMethods;
+using Android.App;
+using Android.Widget;
 using AndroidX.Core.Content;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;

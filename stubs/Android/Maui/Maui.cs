@@ -55,6 +55,18 @@ namespace Microsoft.Maui
 namespace Microsoft.Maui.Platform
 {
 	public class ContentViewGroup (global::Android.Content.Context context) : global::Android.Views.ViewGroup (context) {}
+
+	public static class ElementMauiContextExtensions
+	{
+		/// <summary>The MAUI context of the element or its nearest ancestor with a handler; else, when asked, the app's.</summary>
+		public static IMauiContext? FindMauiContext (this Microsoft.Maui.Controls.Element element, bool fallbackToAppMauiContext = false)
+		{
+			for (var e = element; e != null; e = e.Parent)
+				if (e.Handler?.MauiContext is { } context)
+					return context;
+			return fallbackToAppMauiContext ? MauiApplication.Current?.MauiContext : null;
+		}
+	}
 }
 
 namespace Microsoft.Maui.ApplicationModel
