@@ -117,6 +117,7 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
     }
 
     private EntryHandler? _handler;
+    Android.Widget.EditText PlatformView => _handler?.PlatformView as Android.Widget.EditText;
 
     [Obsolete]
     private void BorderlessEntry_Focused(object sender, FocusEventArgs e)
@@ -144,17 +145,17 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
                 // On first focus after the page appears on API 27+, focus is dropped, the keyboard
                 // hidden and focus requested again. _isOnAppearing is cleared first so the refocus
                 // does not repeat this cycle.
-                if (Build.VERSION.SdkInt >= BuildVersionCodes.OMr1 && _handler.PlatformView.HasFocus && _isOnAppearing)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.OMr1 && PlatformView.HasFocus && _isOnAppearing)
                 {
                     _isOnAppearing = false;
-                    _handler.PlatformView.ClearFocus();
+                    PlatformView.ClearFocus();
                     ServiceHelper.GetService<IDeviceService>().HideKeyboard();
-                    _handler.PlatformView.RequestFocus();
+                    PlatformView.RequestFocus();
                 }
                 // These handlers are added on every focus and removed only in the unfocus handler.
                 // Focus and unfocus must stay paired, or the handlers stack up.
-                _handler.PlatformView.BeforeTextChanged += PlatformView_BeforeTextChanged;
-                _handler.PlatformView.AfterTextChanged += PlatformView_AfterTextChanged;
+                PlatformView.BeforeTextChanged += PlatformView_BeforeTextChanged;
+                PlatformView.AfterTextChanged += PlatformView_AfterTextChanged;
             }
         }
 
@@ -168,20 +169,20 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
     /// </summary>
     void PlatformView_AfterTextChanged(object? sender, Android.Text.AfterTextChangedEventArgs e)
     {
-        if (_handler?.PlatformView?.Text != MessageDetailViewModel.MessageItem.GeneralMessageCopy && !MessageDetailViewModel.MessageItem.IsShowLabelMessageCopy)
+        if (PlatformView?.Text != MessageDetailViewModel.MessageItem.GeneralMessageCopy && !MessageDetailViewModel.MessageItem.IsShowLabelMessageCopy)
         {
-            _handler!.PlatformView.Text = MessageDetailViewModel.MessageItem.GeneralMessageCopy;
+            PlatformView.Text = MessageDetailViewModel.MessageItem.GeneralMessageCopy;
         }
         if (MessageDetailViewModel.MessageItem.IsShowLabelMessageCopy)
         {
-            if (_handler?.PlatformView?.Text == MessageDetailViewModel.MessageItem.GeneralMessageCopy)
+            if (PlatformView?.Text == MessageDetailViewModel.MessageItem.GeneralMessageCopy)
             {
-                _handler!.PlatformView.Text = string.Empty;
+                PlatformView.Text = string.Empty;
                 // The field is now empty, so only position 0 is valid for the caret.
                 _cursorPosition = 0;
             }
         }
-        _handler?.PlatformView?.SetSelection(_cursorPosition);
+        PlatformView?.SetSelection(_cursorPosition);
     }
 
     private int _cursorPosition = 0;
@@ -190,7 +191,7 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
         // Records where the caret should sit after the edit. Example: caret at 5 with 3 chars
         // replaced by 1 gives 5 + (1 - 3) = 3. Clamped at 0 so SetSelection never gets a negative
         // index.
-        _cursorPosition = Math.Max(0, _handler.PlatformView.SelectionStart + (e.AfterCount - e.BeforeCount));
+        _cursorPosition = Math.Max(0, PlatformView.SelectionStart + (e.AfterCount - e.BeforeCount));
     }
 
     private void BorderlessEntry_Unfocused(object sender, FocusEventArgs e)
@@ -206,8 +207,8 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
             {
                 // Detach before dropping _handler. The text-change handlers dereference _handler,
                 // and BeforeTextChanged does so without a null check.
-                _handler.PlatformView.BeforeTextChanged -= PlatformView_BeforeTextChanged;
-                _handler.PlatformView.AfterTextChanged -= PlatformView_AfterTextChanged;
+                PlatformView.BeforeTextChanged -= PlatformView_BeforeTextChanged;
+                PlatformView.AfterTextChanged -= PlatformView_AfterTextChanged;
                 _handler = null;
             }
             _isKeycodeDel = false;

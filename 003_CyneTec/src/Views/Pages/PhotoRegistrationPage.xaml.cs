@@ -21,6 +21,7 @@ namespace CyneTec.Views.Pages;
 public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
 {
     Microsoft.Maui.Handlers.EntryHandler _handler;
+    Android.Widget.EditText PlatformView => _handler?.PlatformView as Android.Widget.EditText;
     int _cursorPosition;
 
     public PhotoRegistrationPage(PhotoRegistrationViewModel vm)
@@ -96,15 +97,15 @@ public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
         _handler = entry.Handler as Microsoft.Maui.Handlers.EntryHandler;
         // The handlers are attached on each focus and removed on unfocus, so only the focused
         // entry updates _cursorPosition and a refocus does not add them twice.
-        _handler.PlatformView.BeforeTextChanged += PlatformView_BeforeTextChanged;
-        _handler.PlatformView.AfterTextChanged += PlatformView_AfterTextChanged;
+        PlatformView.BeforeTextChanged += PlatformView_BeforeTextChanged;
+        PlatformView.AfterTextChanged += PlatformView_AfterTextChanged;
     }
 
     private void PlatformView_AfterTextChanged(object? sender, Android.Text.AfterTextChangedEventArgs e)
     {
         // Runs after the platform text has changed, restoring the caret saved in BeforeTextChanged
         // so that rewriting the bound text does not move it to the end.
-        _handler.PlatformView.SetSelection(_cursorPosition);
+        PlatformView.SetSelection(_cursorPosition);
     }
 
     private void PlatformView_BeforeTextChanged(object? sender, Android.Text.TextChangedEventArgs e)
@@ -112,14 +113,14 @@ public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
         // Cursor target is the current caret shifted by the net length change of the edit. For
         // example, a caret at 5 with 1 character replaced by 3 gives 7. The value is clamped at 0
         // so a deletion before the caret never yields a negative index.
-        _cursorPosition = Math.Max(0, _handler.PlatformView.SelectionStart + (e.AfterCount - e.BeforeCount));
+        _cursorPosition = Math.Max(0, PlatformView.SelectionStart + (e.AfterCount - e.BeforeCount));
     }
 
     private void BorderlessEntry_Unfocused(object sender, FocusEventArgs e)
     {
         this.GetViewModel<PhotoRegistrationViewModel>().IsShowImageEnd = true;
-        _handler.PlatformView.BeforeTextChanged -= PlatformView_BeforeTextChanged;
-        _handler.PlatformView.AfterTextChanged -= PlatformView_AfterTextChanged;
+        PlatformView.BeforeTextChanged -= PlatformView_BeforeTextChanged;
+        PlatformView.AfterTextChanged -= PlatformView_AfterTextChanged;
         // Cleared so that no later native callback reaches a stale handler.
         _handler = null;
     }
