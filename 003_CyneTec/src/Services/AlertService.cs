@@ -9,6 +9,33 @@ namespace CyneTec.Services
     {
         private AlertDialog? _dialog;
         private TaskCompletionSource<bool>? _tcs;
+
+        /// <summary>
+        /// Shows a dialog that only its button or Dismiss can close. The task is true when the
+        /// button was tapped, after its action ran.
+        /// </summary>
+        public Task<bool> ShowDialogAsync(string title, string message, AlertButton positiveButton)
+        {
+            var tcs = new TaskCompletionSource<bool>();
+            _tcs = tcs;
+            MainThread.BeginInvokeOnMainThread(() =>
+            {
+                _dialog = new AlertDialog.Builder(Platform.CurrentActivity)
+                    .SetTitle(title)
+                    .SetMessage(message)
+                    .SetCancelable(false)
+                    .SetPositiveButton(positiveButton.Text, (sender, args) =>
+                    {
+                        positiveButton.OnClick?.Invoke();
+                        _tcs = null;
+                        tcs.TrySetResult(true);
+                    })
+                    .Create();
+                _dialog.Show();
+            });
+            return tcs.Task;
+        }
+
         public void Dismiss()
         {
 

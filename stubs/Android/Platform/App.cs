@@ -260,6 +260,8 @@ namespace Android.App
 		public string? Title { get; private set; }
 		public string? Message { get; private set; }
 		public bool IsShowing { get; private set; }
+		/// <summary>Whether the back key (or a touch outside) closes the dialog.</summary>
+		public bool Cancelable { get; private set; } = true;
 		public Window Window { get; } = new Window ();
 		public IReadOnlyDictionary<int, string> ButtonTexts => buttons.ToDictionary (b => b.Key, b => b.Value.text);
 
@@ -308,6 +310,7 @@ namespace Android.App
 			public Builder SetCustomTitle (View? customTitleView) { dialog.Title = (customTitleView as Android.Widget.TextView)?.Text; return this; }
 			public Builder SetTitle (string? title) { dialog.Title = title; return this; }
 			public Builder SetMessage (string? message) { dialog.Message = message; return this; }
+			public Builder SetCancelable (bool cancelable) { dialog.Cancelable = cancelable; return this; }
 			public Builder SetPositiveButton (string? text, EventHandler<DialogClickEventArgs>? handler) { dialog.buttons [(int) DialogButtonType.Positive] = (text ?? "", handler); return this; }
 			public Builder SetNegativeButton (string? text, EventHandler<DialogClickEventArgs>? handler) { dialog.buttons [(int) DialogButtonType.Negative] = (text ?? "", handler); return this; }
 		}
