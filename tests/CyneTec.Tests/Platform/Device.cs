@@ -1,14 +1,7 @@
 using Application = Android.App.Application;
-using Xunit;
-
 namespace CyneTec.Tests.Platform;
 
-// The device stand-in is one per process, so the tests that use it run one at a time.
-[CollectionDefinition("Device", DisableParallelization = true)]
-public class DeviceCollection
-{
-}
-
+// The device is one per process: the tests that use it share the "Device" collection (defined with the start's tests).
 static class Device
 {
     static bool started;
