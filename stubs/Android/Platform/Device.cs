@@ -56,18 +56,20 @@ public static class AndroidDevice
 		bool reuse = existing != null && (existing == top && (launchMode == Android.Content.PM.LaunchMode.SingleTop || intent.Flags.HasFlag (ActivityFlags.SingleTop))
 			|| launchMode == Android.Content.PM.LaunchMode.SingleTask || intent.Flags.HasFlag (ActivityFlags.ClearTop));
 		if (reuse) {
+			clearing = true;
 			foreach (var above in Activities.SkipWhile (a => a != existing).Skip (1).ToList ())
 				above.Finish ();
+			clearing = false;
 			existing!.PerformNewIntent (intent);
-			if (existing != top)
-				existing.PerformResume ();
+			existing.PerformResume ();
 			return;
 		}
 		var activity = (Activity) Activator.CreateInstance (type)!;
 		activity.Intent = intent;
 		top?.PerformPause ();
 		Launch (activity);
-		top?.PerformStop ();
+		if (top != null && top != Current)
+			top.PerformStop ();
 	}
 
 	/// <summary>The app's activity whose intent filter takes an implicit intent (action, scheme, host and path prefix), if any.</summary>
@@ -107,14 +109,16 @@ public static class AndroidDevice
 		Current?.PerformStop ();
 	}
 
+	static bool clearing;
+
+	/// <summary>A finished activity is paused, stopped and destroyed; the one below it comes back (unless a launch is clearing the stack above its target).</summary>
 	internal static void Finished (Activity activity)
 	{
-		bool wasTop = activity == Current;
 		activity.PerformPause ();
 		activity.PerformStop ();
 		activity.PerformDestroy ();
 		Activities.Remove (activity);
-		if (wasTop)
+		if (!clearing)
 			Current?.PerformResume ();
 	}
 
