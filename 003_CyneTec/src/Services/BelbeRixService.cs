@@ -46,7 +46,7 @@ public class BelbeRixService : Java.Lang.Object, IBelbeRixService
     public void Init(Android.Content.Context context)
     {
         BelbeRix.InitializeEncryptionKey(ServiceHelper.GetService<IDeviceService>()?.GetDeviceId());
-        BelbeRix.InitializeSharedInstance(context, "YOUR_BELBERIX_WRITE_KEY", "https://ap01.records.in.belberix.com");
+        BelbeRix.InitializeSharedInstance(context, "YOUR_BELBERIX_WRITE_KEY", Apis.Environment.BelbeRixEndPoint);
 
         // https://belberix.github.io/mobile-android-sdk/Doc/com/belberix/android/BelbeRix.html
         BelbeRix.DisableLogging();
