@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Text.Json.Nodes;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -159,6 +160,22 @@ namespace GoogleGson
 	/// <summary>Gson: writes a Java object as JSON (maps as objects, lists as arrays, other objects by their fields).</summary>
 	public class Gson : Java.Lang.Object
 	{
-		public string ToJson (Java.Lang.Object? src) => JvmJson.ToJson (src == null ? null : JavaVM.Deref (src.Handle))?.ToJsonString () ?? "null";
+		public string ToJson (Java.Lang.Object? src) => Node (src == null ? null : JavaVM.Deref (src.Handle))?.ToJsonString () ?? "null";
+
+		static JsonNode? Node (JObject? o) => o switch {
+			null => null,
+			JString s => JsonValue.Create (s.Value),
+			JBoolean b => JsonValue.Create ((bool) b.Value),
+			JBox n => n.Value is double or float ? JsonValue.Create (n.DoubleValue ()) : JsonValue.Create (n.LongValue ()),
+			JMap m => new JsonObject (m.Entries.Select (e => KeyValuePair.Create (e.Key.JavaToString (), Node (e.Value)))),
+			JList l => new JsonArray (l.Items.Select (Node).ToArray ()),
+			JSet s => new JsonArray (s.Items.Select (Node).ToArray ()),
+			_ => new JsonObject (o.GetType ().GetMembers (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+				.Where (m => m.GetCustomAttribute<JavaFieldAttribute> () != null)
+				.Select (m => KeyValuePair.Create (m.GetCustomAttribute<JavaFieldAttribute> ()!.Id.Split ('.') [0],
+					Value (m is FieldInfo f ? f.GetValue (o) : ((PropertyInfo) m).GetValue (o))))),
+		};
+
+		static JsonNode? Value (object? v) => v is JObject j ? Node (j) : v == null ? null : JsonValue.Create (v);
 	}
 }
