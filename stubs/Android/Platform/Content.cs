@@ -36,7 +36,7 @@ namespace Android.Content
 
 		public virtual void StartActivity (Intent intent)
 		{
-			if (this is not Activity && intent.ComponentType != null && !intent.Flags.HasFlag (ActivityFlags.NewTask))
+			if (this is not Activity && !intent.Flags.HasFlag (ActivityFlags.NewTask))
 				throw new Android.Util.AndroidRuntimeException ("Calling startActivity() from outside of an Activity context requires the FLAG_ACTIVITY_NEW_TASK flag.");
 			AndroidDevice.StartActivity (intent);
 		}
