@@ -26,6 +26,8 @@ public static class AndroidDevice
 	/// <summary>What the camera sees: a frame and the lines of text printed in it; null while it sees nothing.</summary>
 	public static CameraFrame? Camera { get; set; }
 	public static bool TorchOn { get; set; }
+	/// <summary>The device's current location fix; null while it has none.</summary>
+	public static Android.Locations.Location? Location { get; set; }
 	public static Dictionary<string, int> SecureSettings { get; } = new () { ["location_mode"] = 3 };
 
 	/// <summary>The activities started, oldest first; the last one is on screen.</summary>

@@ -60,9 +60,7 @@ namespace Android.Gms.Location
 		internal static readonly FusedLocationProviderClient Own = new ();
 
 		public System.Threading.Tasks.Task<Android.Locations.Location?> GetCurrentLocationAsync (int priority, Android.Gms.Tasks.CancellationToken? cancellationToken)
-			=> System.Threading.Tasks.Task.FromResult (Stubs.Device.Phone.Location is { } fix
-				? new Android.Locations.Location ("fused") { Latitude = fix.Latitude, Longitude = fix.Longitude, Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () }
-				: null);
+			=> System.Threading.Tasks.Task.FromResult (AndroidDevice.Location);
 	}
 }
 
