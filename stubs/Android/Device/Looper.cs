@@ -67,7 +67,7 @@ public sealed class Looper : SynchronizationContext
 	public bool Loop (Func<bool> until, TimeSpan timeout)
 	{
 		Enter ();
-		var end = Stopwatch.GetTimestamp () + (long) (timeout.TotalSeconds * Stopwatch.Frequency);
+		var end = timeout == Timeout.InfiniteTimeSpan ? long.MaxValue : Stopwatch.GetTimestamp () + (long) (timeout.TotalSeconds * Stopwatch.Frequency);
 		while (true) {
 			if (until ())
 				return true;

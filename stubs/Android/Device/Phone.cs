@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.ApplicationModel;
@@ -35,13 +37,18 @@ public sealed class Dialog (string title, string? message, IEnumerable<string> b
 		}
 	}
 
+	/// <summary>The button that answered it.</summary>
+	public string? Answered { get; private set; }
+
 	internal void Answer (string button)
 	{
+		Answered = button;
 		Phone.Dialogs.Remove (this);
 		answered (this, button);
 	}
 }
 
+/// <summary>The device as the app's MAUI side sees it; <see cref="AndroidDevice"/> holds its Android side (activities, sensors, notifications).</summary>
 public static class Phone
 {
 	public static Looper Looper { get; } = new ();
@@ -49,13 +56,8 @@ public static class Phone
 	public static List<Exception> Crashes { get; } = new ();
 	/// <summary>Dialogs shown above the app, the last on top.</summary>
 	public static List<Dialog> Dialogs { get; } = new ();
-	/// <summary>What was handed to another app (browser, dialer, mail, maps, store) since the screen was last printed.</summary>
-	public static List<string> Opened { get; } = new ();
 	/// <summary>The app's popup stack (a popup library's pages shown above the window), when one is in use.</summary>
 	public static Func<IEnumerable<Page>>? Popups { get; set; }
-	/// <summary>The device's sensors as given to it: the location fix and the image file the camera sees.</summary>
-	public static (double Latitude, double Longitude)? Location { get; set; }
-	public static string? CameraFrame { get; set; }
 
 	internal static DeviceConnectivity Network { get; } = new ();
 	public static string DataFolder { get; private set; } = "";
@@ -77,14 +79,14 @@ public static class Phone
 			.Invoke (null, new object[] { (Func<bool>) (() => Looper.IsMainThread), (Action<Action>) Looper.Post });
 		Essentials.Install (DataFolder, app, Network);
 		Dialogs.Clear ();
-		Opened.Clear ();
 		Crashes.Clear ();
 		Window = null;
 	}
 
+	/// <summary>Hands a URI to whichever app takes it, as an ACTION_VIEW intent does.</summary>
 	internal static bool Open (string uri)
 	{
-		Opened.Add (uri);
+		AndroidDevice.StartActivity (new Intent (Intent.ActionView, global::Android.Net.Uri.Parse (uri)));
 		return true;
 	}
 
@@ -104,8 +106,9 @@ public static class Phone
 	}
 
 	/// <summary>Gives an already created window its native side (when the activity stand-in created it).</summary>
-	public static void Attach (Window window, IMauiContext context)
+	public static void Attach (Window window, IMauiContext appContext)
 	{
+		var context = appContext.Services is DeviceServices ? appContext : CreateContext (appContext.Services);
 		Window = window;
 		var handler = new DeviceWindowHandler ();
 		handler.SetMauiContext (context);
@@ -138,6 +141,17 @@ public static class Phone
 		content.GetOrCreateContent ();
 		if (appear)
 			typeof (BaseShellItem).GetMethod ("SendAppearing", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (content, null);
+	}
+
+	/// <summary>Shows a dialog from any thread (a system or SDK screen); completes with the button that answered it.</summary>
+	public static Task<Dialog> Ask (string title, string? message, IEnumerable<string> fields, params string[] buttons)
+	{
+		var done = new TaskCompletionSource<Dialog> ();
+		var dialog = new Dialog (title, message, buttons, (d, _) => done.TrySetResult (d));
+		foreach (var field in fields)
+			dialog[field] = "";
+		Looper.Post (() => Dialogs.Add (dialog));
+		return done.Task;
 	}
 
 	static Task<T> Show<T> (string title, string? message, IEnumerable<string?> buttons, Func<Dialog, string, T> result, string? field = null, string? initial = null)

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Input;
+using Android.App;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
@@ -21,8 +22,10 @@ public sealed class Screen
 	readonly List<(object Target, string Text)> _shown = new ();
 	readonly ConditionalWeakTable<object, Dictionary<object, View>> _itemViews = new ();
 	readonly Dictionary<View, (Element List, object Item)> _itemOf = new ();
+	readonly ConditionalWeakTable<AlertDialog, Dialog> _androidDialogs = new ();
 	Page? _page;
 	Dialog? _dialog;
+	int _toasts, _intents;
 
 	/// <summary>The page the user sees: the top popup, else the top modal page, else the window's page, each down to its shown child.</summary>
 	public Page? CurrentPage {
@@ -50,7 +53,7 @@ public sealed class Screen
 		_shown.Clear ();
 		_itemOf.Clear ();
 		var lines = new List<string> ();
-		_dialog = Phone.Dialogs.LastOrDefault ();
+		_dialog = Phone.Dialogs.LastOrDefault () ?? (AndroidDevice.Dialogs.LastOrDefault () is { } shown ? _androidDialogs.GetValue (shown, Wrap) : null);
 		_page = CurrentPage;
 		if (_dialog != null) {
 			lines.Add ($"== {_dialog.Title} ==");
@@ -74,11 +77,23 @@ public sealed class Screen
 		} else {
 			lines.Add ("(no window)");
 		}
-		foreach (var uri in Phone.Opened)
-			lines.Add ($"(opened in another app: {uri})");
-		Phone.Opened.Clear ();
+		foreach (var toast in AndroidDevice.Toasts.Skip (_toasts))
+			lines.Add ($"(toast: {toast})");
+		_toasts = AndroidDevice.Toasts.Count;
+		foreach (var intent in AndroidDevice.ExternalIntents.Skip (_intents))
+			lines.Add ($"(opened in another app: {intent.Action} {intent.DataString})");
+		_intents = AndroidDevice.ExternalIntents.Count;
+		foreach (var posted in AndroidDevice.Notifications) {
+			var text = $"{posted.Notification.ContentTitle}: {posted.Notification.ContentText}";
+			lines.Add ($"notification {Number (posted, text)} {text}");
+		}
 		return string.Join (Environment.NewLine, lines);
 	}
+
+	/// <summary>An Android dialog drawn and answered like the others: a button is tapped on it.</summary>
+	static Dialog Wrap (AlertDialog dialog) =>
+		new (dialog.Title ?? "", dialog.Message, dialog.ButtonTexts.Values.Where (t => t.Length > 0),
+			(_, text) => dialog.GetButton (dialog.ButtonTexts.First (b => b.Value == text).Key).PerformClick ());
 
 	string Number (object target, string text)
 	{
@@ -322,6 +337,9 @@ public sealed class Screen
 			return "nothing like that is on the screen";
 		case string button when _dialog != null && _dialog.Buttons.Contains (button):
 			_dialog.Answer (button);
+			return "";
+		case Android.Service.Notification.StatusBarNotification notification:
+			AndroidDevice.Tap (notification);
 			return "";
 		case ToolbarItem item:
 			((IMenuItemController) item).Activate ();

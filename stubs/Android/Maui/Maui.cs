@@ -40,7 +40,30 @@ namespace Microsoft.Maui
 			base.OnCreate (savedInstanceState);
 			var app = MauiApplication.Current;
 			MauiWindow = app.Application.CreateWindow (new ActivationState (app.MauiContext, savedInstanceState == null ? null : new PersistedState ()));
+			Stubs.Device.Phone.Attach ((Microsoft.Maui.Controls.Window) MauiWindow, app.MauiContext);
 			Window.ContentAdded ();
+			MauiWindow.Created ();
+		}
+
+		// The window follows the activity, as MAUI's Android lifecycle events make it do.
+		protected override void OnResume ()
+		{
+			base.OnResume ();
+			if (MauiWindow is Microsoft.Maui.Controls.Window { IsActivated: false })
+				MauiWindow.Activated ();
+		}
+
+		protected override void OnPause ()
+		{
+			if (MauiWindow is Microsoft.Maui.Controls.Window { IsActivated: true })
+				MauiWindow.Deactivated ();
+			base.OnPause ();
+		}
+
+		protected override void OnStop ()
+		{
+			MauiWindow?.Stopped ();
+			base.OnStop ();
 		}
 
 		protected override void OnDestroy ()

@@ -1,0 +1,59 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Hosting;
+using Stubs.Device;
+using Xunit;
+
+namespace CyneTec.Tests.Start;
+
+[CollectionDefinition("Device", DisableParallelization = true)]
+public class DeviceCollection;
+
+// The rules the start's jobs rest on: what the user types reaches the page, an alert waits for the
+// user's answer, and a page that navigation shows gets its Appearing (where the app's view models load).
+[Collection("Device")]
+public class ScreenTests
+{
+    class App : Application
+    {
+        protected override Window CreateWindow(Microsoft.Maui.IActivationState state) => new(new NavigationPage(new Form()));
+    }
+
+    class Form : ContentPage
+    {
+        public Form()
+        {
+            var name = new Entry { Placeholder = "Name" };
+            var go = new Button { Text = "Go" };
+            go.Clicked += async (_, _) =>
+            {
+                if (await DisplayAlertAsync("Sure?", name.Text, "Yes", "No"))
+                    await Navigation.PushAsync(new Welcome(name.Text));
+            };
+            Content = new VerticalStackLayout { Children = { name, go } };
+        }
+    }
+
+    class Welcome(string name) : ContentPage
+    {
+        protected override void OnAppearing() => Content = new Label { Text = "Welcome " + name };
+    }
+
+    [Fact]
+    public void Typed_text_reaches_the_page_and_the_answered_alert_leads_to_an_appearing_page()
+    {
+        Phone.Install(Path.Combine(Path.GetTempPath(), "cynetec-screen-test"), typeof(App).Assembly);
+        var builder = MauiApp.CreateBuilder();
+        builder.UseMauiApp<App>();
+        var services = builder.Build().Services;
+        Phone.OpenWindow(services.GetRequiredService<Microsoft.Maui.IApplication>(), services);
+
+        Assert.Contains("Name: «»", Phone.Screen.Render());
+        Assert.Equal("", Phone.Screen.Run("type Name Ann"));
+        Assert.Equal("", Phone.Screen.Run("tap Go"));
+        Phone.Looper.Settle(TimeSpan.FromMilliseconds(100), TimeSpan.FromSeconds(5));
+        Assert.Contains("== Sure? ==", Phone.Screen.Render());
+        Assert.Equal("", Phone.Screen.Run("answer Yes"));
+        Phone.Looper.Settle(TimeSpan.FromMilliseconds(100), TimeSpan.FromSeconds(5));
+        Assert.Contains("Welcome Ann", Phone.Screen.Render());
+    }
+}
