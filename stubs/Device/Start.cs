@@ -73,6 +73,8 @@ public sealed class Start : IDisposable
                 SignInService.AddAccount(account!.ToJsonString());
         }
         SignInService.ScreenSetUser = ScreenSetAsync;
+        // The app's popups are drawn above its pages.
+        Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack;
         var start = new Start(backend);
         foreach (var command in options.Commands)
             start.Device(command);

@@ -125,22 +125,29 @@ public static class Phone
 		handler.SetMauiContext (context);
 		page.Handler = handler;
 		if (page is Shell shell) {
-			ShowShellContent (shell, appear: false);
-			shell.Navigated += (_, _) => ShowShellContent (shell, appear: true);
+			Page? shown = null;
+			ShowShellContent (shell);
+			shell.PropertyChanged += (_, e) => {
+				if (e.PropertyName != nameof (Shell.CurrentState))
+					return;
+				// The shown page changed (a tab, a route): the platform's shell shows the new one and hides the old.
+				ShowShellContent (shell);
+				if (shell.CurrentPage == shown || shell.Window?.Navigation.ModalStack.Count > 0)
+					return;
+				shown?.SendDisappearing ();
+				shown = shell.CurrentPage;
+				shown?.SendAppearing ();
+			};
 		}
 		foreach (var child in page.LogicalChildren)
 			AttachPage (child, context);
 	}
 
-	/// <summary>Creates the page of the shell's shown content, as the platform's shell does when it shows a tab.
-	/// A page created after the shell appeared gets its Appearing then.</summary>
-	static void ShowShellContent (Shell shell, bool appear)
+	/// <summary>Creates the page of the shell's shown content, as the platform's shell does when it shows a tab.</summary>
+	static void ShowShellContent (Shell shell)
 	{
-		if (shell.CurrentItem?.CurrentItem?.CurrentItem is not IShellContentController content || content.Page != null)
-			return;
-		content.GetOrCreateContent ();
-		if (appear)
-			typeof (BaseShellItem).GetMethod ("SendAppearing", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (content, null);
+		if (shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController { Page: null } content)
+			content.GetOrCreateContent ();
 	}
 
 	/// <summary>Shows a dialog from any thread (a system or SDK screen); completes with the button that answered it.</summary>

@@ -221,7 +221,7 @@ public sealed class Screen
 			text = item?.ToString () ?? "";
 		if (!select)
 			return text;
-		var number = Number ((list, item), text);
+		var number = Number ((list, item), text) + (Equals (Property (list, "SelectedItem"), item) || Equals (Property (list, "CurrentItem"), item) ? " ✓" : "");
 		if (view != null)
 			_itemOf[view] = (list, item);
 		return $"{number} {text}";
