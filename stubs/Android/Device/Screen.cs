@@ -118,6 +118,8 @@ public sealed class Screen
 			CheckBox check => Control (check, check.IsChecked ? "[x]" : "[ ]"),
 			Switch toggle => Control (toggle, toggle.IsToggled ? "(on)" : "(off)"),
 			RadioButton radio => Control (radio, $"({(radio.IsChecked ? "•" : " ")}) {radio.Content}"),
+			ActivityIndicator { IsRunning: true } => "(loading…)",
+			WebView web => $"(web page {(web.Source as UrlWebViewSource)?.Url ?? (web.Source as HtmlWebViewSource)?.Html?.Length + " characters of HTML"})",
 			_ => null,
 		};
 		if (line != null) {
@@ -128,16 +130,20 @@ public sealed class Screen
 			DrawItems (element, items, lines);
 			return;
 		}
-		if (element is Label or Button or ImageButton or InputView or Picker or DatePicker or TimePicker or CheckBox or Switch or RadioButton)
+		if (element is Label or Button or ImageButton or InputView or Picker or DatePicker or TimePicker or CheckBox or Switch or RadioButton or ActivityIndicator or WebView)
 			return;
 		var children = ((IVisualTreeElement) element).GetVisualChildren ().OfType<Element> ();
 		if (element is Grid grid)
 			children = children.OrderBy (c => Grid.GetRow (c)).ThenBy (c => Grid.GetColumn (c));
 		var start = lines.Count;
-		if (Tappable (element) && element is not Page)
-			lines.Add (Number (element, "(tap)"));
+		var number = Tappable (element) && element is not Page ? Number (element, "(tap)") : null;
 		foreach (var child in children)
 			Draw (child, lines);
+		// A tappable area shows its number before what it holds.
+		if (number != null && lines.Count > start)
+			lines[start] = $"{number} {lines[start]}";
+		else if (number != null)
+			lines.Add (number + " (tap)");
 		// A row's pieces (a horizontal stack, a grid row) share one line, as they share one on the phone.
 		if (element is HorizontalStackLayout or StackLayout { Orientation: StackOrientation.Horizontal } or FlexLayout && lines.Count - start > 1) {
 			var row = string.Join ("  ", lines.Skip (start));
