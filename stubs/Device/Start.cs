@@ -179,5 +179,11 @@ public sealed class Start : IDisposable
     static IEnumerable<string> Split(string text) =>
         System.Text.RegularExpressions.Regex.Matches(text, "\"([^\"]*)\"|(\\S+)").Select(m => m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value);
 
-    public void Dispose() => Backend.DisposeAsync().AsTask().GetAwaiter().GetResult();
+    /// <summary>The app is closed (its activities finish) and the backend stops.</summary>
+    public void Dispose()
+    {
+        foreach (var activity in AndroidDevice.Activities.ToList())
+            activity.Finish();
+        Backend.DisposeAsync().AsTask().GetAwaiter().GetResult();
+    }
 }

@@ -78,6 +78,8 @@ public static class Phone
 		typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
 			.Invoke (null, new object[] { (Func<bool>) (() => Looper.IsMainThread), (Action<Action>) Looper.Post });
 		Essentials.Install (DataFolder, app, Network);
+		// A new process of the app: no routes registered yet.
+		typeof (Routing).GetMethod ("Clear", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke (null, null);
 		Dialogs.Clear ();
 		Crashes.Clear ();
 		Window = null;
