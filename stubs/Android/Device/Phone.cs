@@ -116,6 +116,7 @@ public static class Phone
 		handler.SetMauiContext (context);
 		window.Handler = handler;
 		window.DescendantAdded += (_, e) => AttachPage (e.Element, context);
+		window.Destroying += (_, _) => Window = Window == window ? null : Window;
 		AttachPage (window.Page, context);
 	}
 

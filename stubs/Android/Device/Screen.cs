@@ -75,7 +75,7 @@ public sealed class Screen
 					lines.Add ("tabs: " + string.Join (" | ", tabs.Select (t => $"{Number (t, t.Title)} {t.Title}{(t == shell.CurrentItem!.CurrentItem ? "*" : "")}")));
 			}
 		} else {
-			lines.Add ("(no window)");
+			lines.Add ("(home screen: the app is not open)");
 		}
 		foreach (var toast in AndroidDevice.Toasts.Skip (_toasts))
 			lines.Add ($"(toast: {toast})");

@@ -39,7 +39,7 @@ namespace Microsoft.Maui
 		{
 			base.OnCreate (savedInstanceState);
 			var app = MauiApplication.Current;
-			MauiWindow = app.Application.CreateWindow (new ActivationState (app.MauiContext, savedInstanceState == null ? null : new PersistedState ()));
+			MauiWindow = app.Application.CreateWindow (savedInstanceState == null ? new ActivationState (app.MauiContext) : new ActivationState (app.MauiContext, new PersistedState ()));
 			Stubs.Device.Phone.Attach ((Microsoft.Maui.Controls.Window) MauiWindow, app.MauiContext);
 			Window.ContentAdded ();
 			MauiWindow.Created ();
