@@ -41,6 +41,20 @@ public class ScreenTests
     [Fact]
     public void Typed_text_reaches_the_page_and_the_answered_alert_leads_to_an_appearing_page()
     {
+        // The device makes this thread its main thread; the test thread gets its own context back after.
+        var context = SynchronizationContext.Current;
+        try
+        {
+            Run();
+        }
+        finally
+        {
+            SynchronizationContext.SetSynchronizationContext(context);
+        }
+    }
+
+    static void Run()
+    {
         Phone.Install(Path.Combine(Path.GetTempPath(), "cynetec-screen-test"), typeof(App).Assembly);
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
