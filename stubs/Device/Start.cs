@@ -18,7 +18,7 @@ public sealed class StartOptions
     public string? BackendData { get; set; }
     /// <summary>Files of sign-in accounts (a JSON object, or an array of them) that the sign-in screen-set knows.</summary>
     public List<string> Accounts { get; } = new();
-    /// <summary>A link the app is opened with, or push data (key=value) it gets at start.</summary>
+    /// <summary>A link the app is opened with, or the data (key=value) of the push notification it is opened from.</summary>
     public string? Link { get; set; }
     public Dictionary<string, string>? Push { get; set; }
     public List<string> Commands { get; } = new();
@@ -91,9 +91,10 @@ public sealed class Start : IDisposable
             intent.SetAction(Intent.ActionView);
             intent.SetData(Android.Net.Uri.Parse(options.Link));
         }
+        // Opened from a tapped push notification: its data rides on the launch intent.
+        foreach (var (key, value) in options.Push ?? new())
+            intent.PutExtra(key, value);
         AndroidDevice.Launch(Create<Activity>(launcher, intent));
-        if (options.Push != null)
-            start.Device("push " + string.Join(' ', options.Push.Select(p => $"\"{p.Key}={p.Value}\"")));
         return start;
     }
 
@@ -154,8 +155,12 @@ public sealed class Start : IDisposable
                 AndroidDevice.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(rest)));
                 return "";
             case "push":
+                // The message's data: key=value pairs, or a JSON file of them (an object value is sent as its JSON text).
                 var bundle = new Bundle();
-                foreach (var pair in StartOptions.Pairs(Split(rest)))
+                var data = File.Exists(rest.Trim())
+                    ? JsonNode.Parse(File.ReadAllText(rest.Trim()))!.AsObject().ToDictionary(p => p.Key, p => p.Value is JsonValue v ? v.ToString() : p.Value?.ToJsonString() ?? "")
+                    : StartOptions.Pairs(Split(rest));
+                foreach (var pair in data)
                     bundle.PutString(pair.Key, pair.Value);
                 FirebaseMessaging.Instance.Deliver(new RemoteMessage(bundle));
                 return "";
