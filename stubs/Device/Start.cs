@@ -189,6 +189,7 @@ public sealed class Start : IDisposable
     {
         foreach (var activity in AndroidDevice.Activities.ToList())
             activity.Finish();
-        Backend.DisposeAsync().AsTask().GetAwaiter().GetResult();
+        // Off the main thread: the server's continuations must not wait for the device's queue.
+        Task.Run(() => Backend.DisposeAsync().AsTask()).GetAwaiter().GetResult();
     }
 }
