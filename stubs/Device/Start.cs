@@ -55,6 +55,8 @@ public sealed class Start : IDisposable
     public BackendHost Backend { get; }
     public Activity? Activity => AndroidDevice.Current;
 
+    readonly SynchronizationContext? _callerContext = SynchronizationContext.Current;
+
     Start(BackendHost backend) => Backend = backend;
 
     /// <summary>Starts the backend, installs the device, starts the app's Application and launches its launcher activity.</summary>
@@ -62,7 +64,22 @@ public sealed class Start : IDisposable
     {
         // Before the device's main thread exists: the server runs on its own threads.
         var backend = BackendHost.StartAsync(0, options.BackendData).GetAwaiter().GetResult();
-        System.Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", backend.BaseUrl);
+        var start = new Start(backend);
+        try
+        {
+            start.Boot(options);
+        }
+        catch
+        {
+            start.Dispose();
+            throw;
+        }
+        return start;
+    }
+
+    void Boot(StartOptions options)
+    {
+        System.Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", Backend.BaseUrl);
         var app = Assembly.Load("CyneTec");
         Phone.Install(options.DataFolder, app);
         AndroidDevice.StorageRoot = Phone.DataFolder;
@@ -75,9 +92,8 @@ public sealed class Start : IDisposable
         SignInService.ScreenSetUser = ScreenSetAsync;
         // The app's popups are drawn above its pages.
         Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack;
-        var start = new Start(backend);
         foreach (var command in options.Commands)
-            start.Device(command);
+            Device(command);
 
         // As Android does, from the app's manifest entries: its [Application] class and its MainLauncher activity.
         var application = app.GetTypes().SingleOrDefault(t => t.IsDefined(typeof(ApplicationAttribute)))
@@ -95,7 +111,6 @@ public sealed class Start : IDisposable
         foreach (var (key, value) in options.Push ?? new())
             intent.PutExtra(key, value);
         AndroidDevice.Launch(Create<Activity>(launcher, intent));
-        return start;
     }
 
     static T Create<T>(Type type, Intent? intent = null) where T : class
@@ -191,5 +206,7 @@ public sealed class Start : IDisposable
             activity.Finish();
         // Off the main thread: the server's continuations must not wait for the device's queue.
         Task.Run(() => Backend.DisposeAsync().AsTask()).GetAwaiter().GetResult();
+        // The calling thread (a test's) stops being the device's main thread.
+        SynchronizationContext.SetSynchronizationContext(_callerContext);
     }
 }
