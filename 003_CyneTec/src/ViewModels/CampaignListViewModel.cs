@@ -4,6 +4,7 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Controls;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
+using CyneTec.Resources.Fonts;
 using CyneTec.Services;
 using CyneTec.Views.Pages;
 

@@ -1,4 +1,4 @@
-namespace CyneTec.Helpers
+namespace CyneTec.Resources.Fonts
 {
     /// <summary>
     /// Glyphs of the icon font.
