@@ -257,11 +257,13 @@ public abstract partial class BaseViewModel : ObservableObject, IRecipient<Chang
     }
 
     /// <summary>
-    /// Shows the maintenance banner while the service is under maintenance.
+    /// Takes over the service's maintenance state (as ServiceUpdateHelper's check does): the
+    /// service stops, and a screen with its own title shows the maintenance banner.
     /// </summary>
     public void UnderMaintenanceChecking()
     {
-        IsShowMaintenanceBanner = ServiceUpdateHelper.IsUnderMaintenance;
+        IsServiceStop = ServiceUpdateHelper.IsUnderMaintenance;
+        IsShowMaintenanceBanner = IsServiceStop && IsCustomTitle;
     }
 
     /// <summary>
