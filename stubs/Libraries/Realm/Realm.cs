@@ -12,7 +12,6 @@ namespace Realms
 		static readonly ConcurrentDictionary<string, Store> stores = new();
 
 		readonly Store store;
-		bool inTransaction;
 
 		Realm(Store store) => this.store = store;
 
@@ -21,7 +20,7 @@ namespace Realms
 
 		public bool IsClosed { get; private set; }
 
-		public bool IsInTransaction => inTransaction;
+		public bool IsInTransaction => store.InTransaction.Value;
 
 		public void Write(Action action) => Write(() =>
 		{
@@ -125,9 +124,11 @@ namespace Realms
 			if (managed.Realm?.store != store)
 				throw new InvalidOperationException("The object is not managed by this realm.");
 			var table = store.Table(obj.GetType());
+			List<RealmObjectBase> removed;
 			lock (table)
-				table.Remove(managed);
-			managed.Unmanage();
+				removed = table.Remove(managed);
+			foreach (var stored in removed.Append(managed))
+				stored.Unmanage();
 		}
 
 		public void RemoveAll<T>() where T : RealmObjectBase => RemoveAll(store.Table(typeof(T)));
@@ -142,7 +143,7 @@ namespace Realms
 
 		internal void EnsureInTransaction()
 		{
-			if (!inTransaction)
+			if (!IsInTransaction)
 				throw new InvalidOperationException("Cannot modify managed objects outside of a write transaction.");
 		}
 
@@ -150,20 +151,20 @@ namespace Realms
 
 		void EnsureNotInTransaction()
 		{
-			if (inTransaction)
+			if (IsInTransaction)
 				throw new InvalidOperationException("The realm is already in a write transaction.");
 		}
 
 		T RunTransaction<T>(Func<T> function)
 		{
-			inTransaction = true;
+			store.InTransaction.Value = true;
 			try
 			{
 				return function();
 			}
 			finally
 			{
-				inTransaction = false;
+				store.InTransaction.Value = false;
 				store.WriteLock.Release();
 			}
 		}
@@ -227,11 +228,15 @@ namespace Realms
 				ByKey[value] = obj;
 		}
 
-		public void Remove(RealmObjectBase obj)
+		/// <summary>Removes the object's row, whichever of the objects sharing that row is given.</summary>
+		public List<RealmObjectBase> Remove(RealmObjectBase obj)
 		{
-			Rows.Remove(obj);
-			foreach (var entry in ByKey.Where(entry => entry.Value == obj).ToList())
+			bool SameRow(RealmObjectBase stored) => stored == obj || stored.Row is not null && stored.Row == obj.Row;
+			var removed = Rows.Where(SameRow).ToList();
+			Rows.RemoveAll(SameRow);
+			foreach (var entry in ByKey.Where(entry => SameRow(entry.Value)).ToList())
 				ByKey.Remove(entry.Key);
+			return removed;
 		}
 	}
 
@@ -244,6 +249,9 @@ namespace Realms
 		readonly ConcurrentDictionary<Type, Table> tables = new();
 
 		public readonly SemaphoreSlim WriteLock = new(1, 1);
+
+		// The write transaction belongs to the flow of work that opened it; other threads wait for the lock.
+		public readonly AsyncLocal<bool> InTransaction = new();
 
 		public IEnumerable<Table> Tables => tables.Values;
 
