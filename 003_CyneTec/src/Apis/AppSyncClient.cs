@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
 using Newtonsoft.Json;
+using CyneTec.Helpers;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;
 using CyneTec.Models.OCR;
@@ -26,10 +27,10 @@ public partial class AppSyncClient
 
         // The anonymous object's member names are sent as GraphQL variable names. Keep dealer_id
         // in snake_case exactly as written.
-        return await AppSyncClient.CallQueryApiAsync<ObservableCollection<DealerRatingDetailModel>>(IsVietnam ? QueryGql.YmvnDealerRaitingDetailGet : QueryGql.YimmDealerRaitingDetailGet, new
+        return (await AppSyncClient.CallQueryApiAsync<ObservableCollection<DealerRatingDetailModel>>(IsVietnam ? QueryGql.YmvnDealerRaitingDetailGet : QueryGql.YimmDealerRaitingDetailGet, new
         {
             dealer_id = dealerId
-        }, option);
+        }, option)).Data;
     }
 
     /// <summary>
@@ -248,11 +249,11 @@ public partial class AppSyncClient
 
         // schedule_date is sent as the literal string "0". This app keeps no login setting with a
         // dealer code, so an empty dealer code is sent.
-        return await AppSyncClient.CallQueryApiAsync<ObservableCollection<GeneralMessageModel>>(IsVietnam ? QueryGql.YmvnGeneralMessage : QueryGql.YimmGeneralMessage, new
+        return (await AppSyncClient.CallQueryApiAsync<ObservableCollection<GeneralMessageModel>>(IsVietnam ? QueryGql.YmvnGeneralMessage : QueryGql.YimmGeneralMessage, new
         {
             schedule_date = "0",
             dealer_code = "",
-        }, option);
+        }, option)).Data;
     }
 
     /// <summary>

@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using CyneTec.Apis;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Exceptions;
+using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.Models.Dtos;
 using CyneTec.Models.Mutations;
