@@ -49,8 +49,27 @@ public sealed class GraphQLEndpoint
             o.OperationName = request.OperationName;
             o.UserContext = new Dictionary<string, object> { ["owner"] = owner };
         });
+        // Fields the store holds no value for are left out of the answer, as the app's models take their defaults.
+        var answer = JsonNode.Parse(_serializer.Serialize(result));
+        DropNulls(answer?["data"]);
         http.Response.ContentType = "application/json";
-        await _serializer.WriteAsync(http.Response.Body, result);
+        await http.Response.WriteAsync(answer.ToJsonString());
+    }
+
+    private static void DropNulls(JsonNode node)
+    {
+        if (node is JsonObject o)
+        {
+            foreach (var key in o.Where(p => p.Value == null).Select(p => p.Key).ToList())
+                o.Remove(key);
+            foreach (var (_, value) in o)
+                DropNulls(value);
+        }
+        else if (node is JsonArray a)
+        {
+            foreach (var item in a)
+                DropNulls(item);
+        }
     }
 
     // AWS Signature V4 as AppSync checks it: keys the stand-in issued, session token, clock skew, signature.

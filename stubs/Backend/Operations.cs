@@ -37,9 +37,9 @@ public sealed class Operations
             ["DealerList"] = c => Reply.Ok(c.Market("dealers")),
             ["DealerGet"] = DealerGet,
             ["DealerRaitingDetailGet"] = c => Reply.Ok(new JsonArray(c.Rows("service_ratings").Where(r => Str(r, "dealer_id") == c.Arg("dealer_id"))
-                .Select(r => RatingDetail(c, r, "service_history_id")).ToArray())),
+                .Select((r, i) => RatingDetail(c, r, i + 1, "service_history_id")).ToArray())),
             ["SalesRatingDetailGet"] = c => Reply.Ok(new JsonArray(c.Rows("sales_ratings").Where(r => Str(r, "dealer_id") == c.Arg("dealer_cd"))
-                .Select(r => RatingDetail(c, r, "sales_history_id")).ToArray())),
+                .Select((r, i) => RatingDetail(c, r, i + 1, "sales_history_id")).ToArray())),
             ["AppRatingGet"] = c => Reply.Ok(c.Owner["app_rating"]),
             ["NotificationArea"] = c => Reply.Ok(c.Owner["notification_area"]),
             ["UserInfoGet"] = UserInfoGet,
@@ -193,7 +193,15 @@ public sealed class Operations
 
     private static Reply Done(JsonNode _) => Reply.Ok(null);
 
-    private static string Now() => DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss'Z'");
+    /// <summary>Dates on the wire are UTC "yyyy-MM-ddTHH:mm:ssZ", the form the app reads.</summary>
+    private static string Iso(DateTime time) => time.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture);
+
+    private static string Now() => Iso(DateTime.UtcNow);
+
+    private static DateTime? Date(string text) =>
+        DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var d) ? d : null;
+
+    private static string Iso(string text) => Date(text) is { } d ? Iso(d) : text;
 
     private static IEnumerable<JsonObject> OwnedMotorcycles(Call c) => c.Rows("motorcycles").Where(m => Str(m, "owner") == c.Uid);
 
@@ -204,9 +212,9 @@ public sealed class Operations
 
     private static JsonObject Request(Call c) => c.Rows("requests").FirstOrDefault(r => Str(r, "request_id") == c.Arg("request_id") && Str(r, "owner") == c.Uid);
 
-    private static JsonObject RatingDetail(Call c, JsonObject r, string historyKey) => new()
+    private static JsonObject RatingDetail(Call c, JsonObject r, int key, string historyKey) => new()
     {
-        ["s_key"] = Str(r, historyKey) + Str(r, "owner"), ["category"] = Str(r, "category"), [historyKey] = Str(r, historyKey),
+        ["s_key"] = key, ["category"] = Str(r, "category"), [historyKey] = Str(r, historyKey),
         ["service_date"] = Str(r, "service_date"), ["sales_date"] = Str(r, "sales_date"), ["create_date"] = Str(r, "create_date"),
         ["rating"] = r["rating"]?.DeepClone(), ["comment"] = Str(r, "comment"),
         ["ev_technical"] = r["ev_technical"]?.DeepClone(), ["ev_service"] = r["ev_service"]?.DeepClone(), ["ev_waiting"] = r["ev_waiting"]?.DeepClone(),
@@ -224,8 +232,7 @@ public sealed class Operations
         var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_id") && Str(d, "market") == c.MarketCode);
         if (dealer == null)
             return Reply.Fail("E001");
-        return DateTime.TryParse(Str(dealer, "expire_date"), CultureInfo.InvariantCulture, out var expire) && expire < DateTime.UtcNow
-            ? Reply.Fail("E002") : Reply.Ok(dealer);
+        return Date(Str(dealer, "expire_date")) < DateTime.UtcNow ? Reply.Fail("E002") : Reply.Ok(dealer);
     }
 
     private Reply UserInfoGet(Call c)
@@ -277,18 +284,18 @@ public sealed class Operations
         var start = DateTime.ParseExact(c.Arg("start_date"), "yyyy-MM-dd", CultureInfo.InvariantCulture);
         var end = c.Arg("end_date") is { } e ? DateTime.ParseExact(e, "yyyy-MM-dd", CultureInfo.InvariantCulture) : start.AddDays(13);
         var booked = c.Rows("bookings").Where(b => Str(b, "dealer_cd") == Str(dealer, "id") && Str(b, "reservation_status") != "Cancelled")
-            .Select(b => Str(b, "reservation_datetime")).ToHashSet();
+            .Select(b => Iso(Str(b, "reservation_datetime"))).ToHashSet();
         var days = new JsonArray();
         for (var day = start; day <= end; day = day.AddDays(1))
         {
             var open = day.DayOfWeek != DayOfWeek.Sunday || (bool?)dealer["bizday_sun_flg"] == true;
             days.Add(new JsonObject
             {
-                ["date"] = day.ToString("yyyy-MM-dd"),
+                ["date"] = Iso(day),
                 ["time_schedule"] = new JsonArray(Enumerable.Range(6, 16).Select(h => (JsonNode)new JsonObject
                 {
                     ["hour"] = h,
-                    ["can_reserve"] = open && h is >= 8 and < 17 && !booked.Contains($"{day:yyyy-MM-dd} {h:D2}:00"),
+                    ["can_reserve"] = open && h is >= 8 and < 17 && !booked.Contains(Iso(day.AddHours(h))),
                 }).ToArray()),
             });
         }
@@ -409,7 +416,7 @@ public sealed class Operations
             return Reply.Fail("E001");
         if (c.Rows("service_ratings").Any(r => Str(r, "service_history_id") == serviceId && Str(r, "owner") == c.Uid))
             return Reply.Fail("E004");
-        if (DateTime.Parse(Str(service, "service_date"), CultureInfo.InvariantCulture) < DateTime.UtcNow.AddDays(-(int)_store.Root["rating_days"]))
+        if (Date(Str(service, "service_date")) < DateTime.UtcNow.AddDays(-(int)_store.Root["rating_days"]))
             return Reply.Fail("E008");
         service["customer_rating_score_num"] = c.Int("rating");
         service["customer_comment"] = c.Arg("comment");
@@ -496,8 +503,7 @@ public sealed class Operations
         var checkins = (JsonObject)(campaign["checkins"] ??= new JsonObject());
         if (checkins[c.Uid] != null)
             return Reply.Fail("E005");
-        var today = DateTime.UtcNow.ToString("yyyy-MM-dd");
-        if (string.CompareOrdinal(today, Str(campaign, "start_date")) < 0 || string.CompareOrdinal(today, Str(campaign, "end_date")) > 0)
+        if (DateTime.UtcNow < Date(Str(campaign, "start_date")) || DateTime.UtcNow > Date(Str(campaign, "end_date"))?.AddDays(1))
             return Reply.Fail("E006");
         checkins[c.Uid] = Now();
         return Reply.Ok(null);
@@ -529,11 +535,11 @@ public sealed class Operations
         if (dealer == null)
             return Reply.Fail("E007");
         fsc["used_flg"] = true;
-        fsc["service_date"] = c.Arg("service_date");
+        fsc["service_date"] = Iso(c.Arg("service_date"));
         c.Table("used_coupons").Add(new JsonObject
         {
             ["id"] = $"{Str(motorcycle, "vin")}.{Str(fsc, "level_num")}", ["gigya_id"] = c.Uid, ["vin_hin"] = Str(motorcycle, "vin"),
-            ["coupon_level_num"] = fsc["level_num"]?.DeepClone(), ["engine_no"] = Str(motorcycle, "engine_no"), ["service_date"] = c.Arg("service_date"),
+            ["coupon_level_num"] = fsc["level_num"]?.DeepClone(), ["engine_no"] = Str(motorcycle, "engine_no"), ["service_date"] = Iso(c.Arg("service_date")),
             ["plan_date"] = Str(fsc, "plan_date"), ["plan_date_from"] = Str(fsc, "plan_date_from"), ["plan_date_to"] = Str(fsc, "plan_date_to"),
             ["dealer_id"] = Str(dealer, "id"), ["dealer_name"] = Str(dealer, "name"), ["dealer_address"] = Str(dealer, "address"),
         });
@@ -543,7 +549,7 @@ public sealed class Operations
     private Reply ServiceBookingApply(Call c)
     {
         var slot = c.Arg("reservation_datetime");
-        if (c.Rows("bookings").Any(b => Str(b, "dealer_cd") == c.Arg("dealer_cd") && Str(b, "reservation_datetime") == slot && Str(b, "reservation_status") != "Cancelled"
+        if (c.Rows("bookings").Any(b => Str(b, "dealer_cd") == c.Arg("dealer_cd") && Iso(Str(b, "reservation_datetime")) == Iso(slot) && Str(b, "reservation_status") != "Cancelled"
                                         && Str(b, "request_id") != c.Arg("request_id")))
             return Reply.Fail("E009");
         var booking = c.Rows("bookings").FirstOrDefault(b => Str(b, "request_id") == c.Arg("request_id") && Str(b, "owner") == c.Uid);
@@ -552,8 +558,9 @@ public sealed class Operations
         var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_cd"));
         booking["sys_owner_cd"] = c.MarketCode;
         booking["dealer_name"] = Str(dealer, "name");
-        foreach (var key in new[] { "dealer_cd", "vin_hin", "model_name_other", "customer_name", "customer_tel_no", "reservation_datetime", "reservation_status", "method_type", "service_contents", "comment" })
+        foreach (var key in new[] { "dealer_cd", "vin_hin", "model_name_other", "customer_name", "customer_tel_no", "reservation_status", "method_type", "service_contents", "comment" })
             booking[key] = c.Arg(key);
+        booking["reservation_datetime"] = Iso(slot);
         return Reply.Ok(new JsonObject { ["request_id"] = Str(booking, "request_id") });
     }
 

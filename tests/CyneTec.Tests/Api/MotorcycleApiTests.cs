@@ -25,8 +25,8 @@ public class MotorcycleApiTests(ApiFixture api)
     [Fact]
     public async Task ACouponIsUsedOnce()
     {
-        Assert.True((await api.Data.FscLogApplyAsync("MH3SG3190NK000001", 2, "ID001", "2026-12-13")).IsSuccess);
-        Assert.Equal("E004", (await api.Data.FscLogApplyAsync("MH3SG3190NK000001", 2, "ID001", "2026-12-13")).Code);
+        Assert.True((await api.Data.FscLogApplyAsync("MH3SG3190NK000001", 2, "ID001", "2026-12-13T00:00:00Z")).IsSuccess);
+        Assert.Equal("E004", (await api.Data.FscLogApplyAsync("MH3SG3190NK000001", 2, "ID001", "2026-12-13T00:00:00Z")).Code);
         Assert.Equal("Dealer Cilandak", (await api.Data.GetFscLogAsync("MH3SG3190NK000001", 2)).DealerName);
     }
 }

@@ -20,7 +20,7 @@ public class ServiceApiTests(ApiFixture api)
         Assert.True(Free(await api.Data.GetServiceBookingCalendarAsync("ID001", day, day)));
 
         Task<ServiceBookingApplyModel> Book() => api.Data.ApplyServiceBookingAsync(null, "ID001", "MH3SG3190NK000001", null,
-            "Budi Santoso", "081234567890", $"{day} 10:00", "Waiting", "0", "Periodic service", "");
+            "Budi Santoso", "081234567890", $"{day}T10:00:00Z", "Waiting", "0", "Periodic service", "");
         var booked = await Book();
         Assert.True(booked.IsSuccess);
         Assert.False(Free(await api.Data.GetServiceBookingCalendarAsync("ID001", day, day)));
