@@ -578,7 +578,7 @@ namespace CyneTec.ViewModels
 
             // This registration for rating messages is paired with the Unregister call in
             // ViewIsRemovedAsync.
-            WeakReferenceMessenger.Default.Register(this);
+            WeakReferenceMessenger.Default.Register<LoadCommentRatingCustomerMessage>(this);
         }
 
         public override async Task ViewIsDestroyedAsync()

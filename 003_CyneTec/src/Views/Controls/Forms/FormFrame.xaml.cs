@@ -161,8 +161,8 @@ public partial class FormFrame : Grid, IRecipient<ChangeAppThemeMessage>, IFormV
             if (ImageStart != null)
             {
                 imgStart.IsVisible = true;
-                imgStart.SetAppTheme(Image.SourceProperty,
-                    ThemeUtil.GetAppThemeObjectByKey(ImageStart));
+                imgStart.SetBinding(Image.SourceProperty,
+                    ThemeUtil.GetAppThemeObjectByKey(ImageStart)?.GetBinding());
             }
 
             // When both are set, the label icon wins because this block runs after the image block
