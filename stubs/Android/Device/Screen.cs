@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Input;
+using Android.App;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
@@ -21,8 +22,10 @@ public sealed class Screen
 	readonly List<(object Target, string Text)> _shown = new ();
 	readonly ConditionalWeakTable<object, Dictionary<object, View>> _itemViews = new ();
 	readonly Dictionary<View, (Element List, object Item)> _itemOf = new ();
+	readonly ConditionalWeakTable<AlertDialog, Dialog> _androidDialogs = new ();
 	Page? _page;
 	Dialog? _dialog;
+	int _toasts, _intents;
 
 	/// <summary>The page the user sees: the top popup, else the top modal page, else the window's page, each down to its shown child.</summary>
 	public Page? CurrentPage {
@@ -50,7 +53,7 @@ public sealed class Screen
 		_shown.Clear ();
 		_itemOf.Clear ();
 		var lines = new List<string> ();
-		_dialog = Phone.Dialogs.LastOrDefault ();
+		_dialog = Phone.Dialogs.LastOrDefault () ?? (AndroidDevice.Dialogs.LastOrDefault () is { } shown ? _androidDialogs.GetValue (shown, Wrap) : null);
 		_page = CurrentPage;
 		if (_dialog != null) {
 			lines.Add ($"== {_dialog.Title} ==");
@@ -72,13 +75,25 @@ public sealed class Screen
 					lines.Add ("tabs: " + string.Join (" | ", tabs.Select (t => $"{Number (t, t.Title)} {t.Title}{(t == shell.CurrentItem!.CurrentItem ? "*" : "")}")));
 			}
 		} else {
-			lines.Add ("(no window)");
+			lines.Add ("(home screen: the app is not open)");
 		}
-		foreach (var uri in Phone.Opened)
-			lines.Add ($"(opened in another app: {uri})");
-		Phone.Opened.Clear ();
+		foreach (var toast in AndroidDevice.Toasts.Skip (_toasts))
+			lines.Add ($"(toast: {toast})");
+		_toasts = AndroidDevice.Toasts.Count;
+		foreach (var intent in AndroidDevice.ExternalIntents.Skip (_intents))
+			lines.Add ($"(opened in another app: {intent.Action} {intent.DataString})");
+		_intents = AndroidDevice.ExternalIntents.Count;
+		foreach (var posted in AndroidDevice.Notifications) {
+			var text = $"{posted.Notification.ContentTitle}: {posted.Notification.ContentText}";
+			lines.Add ($"notification {Number (posted, text)} {text}");
+		}
 		return string.Join (Environment.NewLine, lines);
 	}
+
+	/// <summary>An Android dialog drawn and answered like the others: a button is tapped on it.</summary>
+	static Dialog Wrap (AlertDialog dialog) =>
+		new (dialog.Title ?? "", dialog.Message, dialog.ButtonTexts.Values.Where (t => t.Length > 0),
+			(_, text) => dialog.GetButton (dialog.ButtonTexts.First (b => b.Value == text).Key).PerformClick ());
 
 	string Number (object target, string text)
 	{
@@ -103,6 +118,8 @@ public sealed class Screen
 			CheckBox check => Control (check, check.IsChecked ? "[x]" : "[ ]"),
 			Switch toggle => Control (toggle, toggle.IsToggled ? "(on)" : "(off)"),
 			RadioButton radio => Control (radio, $"({(radio.IsChecked ? "•" : " ")}) {radio.Content}"),
+			ActivityIndicator { IsRunning: true } => "(loading…)",
+			WebView web => $"(web page {(web.Source as UrlWebViewSource)?.Url ?? (web.Source as HtmlWebViewSource)?.Html?.Length + " characters of HTML"})",
 			_ => null,
 		};
 		if (line != null) {
@@ -113,16 +130,20 @@ public sealed class Screen
 			DrawItems (element, items, lines);
 			return;
 		}
-		if (element is Label or Button or ImageButton or InputView or Picker or DatePicker or TimePicker or CheckBox or Switch or RadioButton)
+		if (element is Label or Button or ImageButton or InputView or Picker or DatePicker or TimePicker or CheckBox or Switch or RadioButton or ActivityIndicator or WebView)
 			return;
 		var children = ((IVisualTreeElement) element).GetVisualChildren ().OfType<Element> ();
 		if (element is Grid grid)
 			children = children.OrderBy (c => Grid.GetRow (c)).ThenBy (c => Grid.GetColumn (c));
 		var start = lines.Count;
-		if (Tappable (element) && element is not Page)
-			lines.Add (Number (element, "(tap)"));
+		var number = Tappable (element) && element is not Page ? Number (element, "(tap)") : null;
 		foreach (var child in children)
 			Draw (child, lines);
+		// A tappable area shows its number before what it holds.
+		if (number != null && lines.Count > start)
+			lines[start] = $"{number} {lines[start]}";
+		else if (number != null)
+			lines.Add (number + " (tap)");
 		// A row's pieces (a horizontal stack, a grid row) share one line, as they share one on the phone.
 		if (element is HorizontalStackLayout or StackLayout { Orientation: StackOrientation.Horizontal } or FlexLayout && lines.Count - start > 1) {
 			var row = string.Join ("  ", lines.Skip (start));
@@ -206,7 +227,7 @@ public sealed class Screen
 			text = item?.ToString () ?? "";
 		if (!select)
 			return text;
-		var number = Number ((list, item), text);
+		var number = Number ((list, item), text) + (Equals (Property (list, "SelectedItem"), item) || Equals (Property (list, "CurrentItem"), item) ? " ✓" : "");
 		if (view != null)
 			_itemOf[view] = (list, item);
 		return $"{number} {text}";
@@ -322,6 +343,9 @@ public sealed class Screen
 			return "nothing like that is on the screen";
 		case string button when _dialog != null && _dialog.Buttons.Contains (button):
 			_dialog.Answer (button);
+			return "";
+		case Android.Service.Notification.StatusBarNotification notification:
+			AndroidDevice.Tap (notification);
 			return "";
 		case ToolbarItem item:
 			((IMenuItemController) item).Activate ();

@@ -39,8 +39,31 @@ namespace Microsoft.Maui
 		{
 			base.OnCreate (savedInstanceState);
 			var app = MauiApplication.Current;
-			MauiWindow = app.Application.CreateWindow (new ActivationState (app.MauiContext, savedInstanceState == null ? null : new PersistedState ()));
+			MauiWindow = app.Application.CreateWindow (savedInstanceState == null ? new ActivationState (app.MauiContext) : new ActivationState (app.MauiContext, new PersistedState ()));
+			Stubs.Device.Phone.Attach ((Microsoft.Maui.Controls.Window) MauiWindow, app.MauiContext);
 			Window.ContentAdded ();
+			MauiWindow.Created ();
+		}
+
+		// The window follows the activity, as MAUI's Android lifecycle events make it do.
+		protected override void OnResume ()
+		{
+			base.OnResume ();
+			if (MauiWindow is Microsoft.Maui.Controls.Window { IsActivated: false })
+				MauiWindow.Activated ();
+		}
+
+		protected override void OnPause ()
+		{
+			if (MauiWindow is Microsoft.Maui.Controls.Window { IsActivated: true })
+				MauiWindow.Deactivated ();
+			base.OnPause ();
+		}
+
+		protected override void OnStop ()
+		{
+			MauiWindow?.Stopped ();
+			base.OnStop ();
 		}
 
 		protected override void OnDestroy ()
@@ -55,6 +78,18 @@ namespace Microsoft.Maui
 namespace Microsoft.Maui.Platform
 {
 	public class ContentViewGroup (global::Android.Content.Context context) : global::Android.Views.ViewGroup (context) {}
+
+	public static class ElementMauiContextExtensions
+	{
+		/// <summary>The MAUI context of the element or its nearest ancestor with a handler; else, when asked, the app's.</summary>
+		public static IMauiContext? FindMauiContext (this Microsoft.Maui.Controls.Element element, bool fallbackToAppMauiContext = false)
+		{
+			for (var e = element; e != null; e = e.Parent)
+				if (e.Handler?.MauiContext is { } context)
+					return context;
+			return fallbackToAppMauiContext ? MauiApplication.Current?.MauiContext : null;
+		}
+	}
 }
 
 namespace Microsoft.Maui.ApplicationModel

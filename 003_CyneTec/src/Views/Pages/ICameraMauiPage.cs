@@ -1,7 +1,7 @@
 namespace CyneTec.Views.Pages;
 
 /// <summary>
-/// A page that shows the camera preview to scan a code.
+/// A page that shows the camera preview.
 /// </summary>
 public interface ICameraMauiPage
 {

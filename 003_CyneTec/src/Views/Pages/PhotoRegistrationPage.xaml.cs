@@ -21,9 +21,7 @@ namespace CyneTec.Views.Pages;
 public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
 {
     Microsoft.Maui.Handlers.EntryHandler _handler;
-
-    /// <summary>The Android text field behind the entry.</summary>
-    private Android.Widget.EditText PlatformEntry => _handler?.PlatformView as Android.Widget.EditText;
+    Android.Widget.EditText PlatformView => _handler?.PlatformView as Android.Widget.EditText;
     int _cursorPosition;
 
     public PhotoRegistrationPage(PhotoRegistrationViewModel vm)
@@ -99,15 +97,15 @@ public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
         _handler = entry.Handler as Microsoft.Maui.Handlers.EntryHandler;
         // The handlers are attached on each focus and removed on unfocus, so only the focused
         // entry updates _cursorPosition and a refocus does not add them twice.
-        PlatformEntry.BeforeTextChanged += PlatformView_BeforeTextChanged;
-        PlatformEntry.AfterTextChanged += PlatformView_AfterTextChanged;
+        PlatformView.BeforeTextChanged += PlatformView_BeforeTextChanged;
+        PlatformView.AfterTextChanged += PlatformView_AfterTextChanged;
     }
 
     private void PlatformView_AfterTextChanged(object? sender, Android.Text.AfterTextChangedEventArgs e)
     {
         // Runs after the platform text has changed, restoring the caret saved in BeforeTextChanged
         // so that rewriting the bound text does not move it to the end.
-        PlatformEntry.SetSelection(_cursorPosition);
+        PlatformView.SetSelection(_cursorPosition);
     }
 
     private void PlatformView_BeforeTextChanged(object? sender, Android.Text.TextChangedEventArgs e)
@@ -115,14 +113,14 @@ public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
         // Cursor target is the current caret shifted by the net length change of the edit. For
         // example, a caret at 5 with 1 character replaced by 3 gives 7. The value is clamped at 0
         // so a deletion before the caret never yields a negative index.
-        _cursorPosition = Math.Max(0, PlatformEntry.SelectionStart + (e.AfterCount - e.BeforeCount));
+        _cursorPosition = Math.Max(0, PlatformView.SelectionStart + (e.AfterCount - e.BeforeCount));
     }
 
     private void BorderlessEntry_Unfocused(object sender, FocusEventArgs e)
     {
         this.GetViewModel<PhotoRegistrationViewModel>().IsShowImageEnd = true;
-        PlatformEntry.BeforeTextChanged -= PlatformView_BeforeTextChanged;
-        PlatformEntry.AfterTextChanged -= PlatformView_AfterTextChanged;
+        PlatformView.BeforeTextChanged -= PlatformView_BeforeTextChanged;
+        PlatformView.AfterTextChanged -= PlatformView_AfterTextChanged;
         // Cleared so that no later native callback reaches a stale handler.
         _handler = null;
     }

@@ -1,13 +1,13 @@
 namespace CyneTec.Views.Controls.Forms;
 
 /// <summary>
-/// A form field that shows the validation failure of the value its input is bound to.
+/// A form field that shows the validation failures of its input.
 /// </summary>
 public interface IFormValidator
 {
     /// <summary>
-    /// Whether the input's property carries a value (given by its binding), so a failure can
-    /// belong to it.
+    /// Whether the input has its text bound (or set), so that failures can be matched to it.
     /// </summary>
-    bool IsValidInputBindingPath(BindableObject input, BindableProperty property) => input?.IsSet(property) == true;
+    bool IsValidInputBindingPath(BindableObject input, BindableProperty textProperty)
+        => input != null && input.IsSet(textProperty);
 }

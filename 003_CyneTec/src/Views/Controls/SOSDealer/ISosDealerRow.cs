@@ -1,7 +1,7 @@
 namespace CyneTec.Views.Controls.SOSDealer;
 
 /// <summary>
-/// A row of the SOS dealer list.
+/// A row of the SOS dealer list: dealers, or the list header or footer.
 /// </summary>
 public interface ISosDealerRow
 {

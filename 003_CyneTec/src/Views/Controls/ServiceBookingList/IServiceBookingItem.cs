@@ -1,8 +1,9 @@
-namespace CyneTec.Views.Controls.ServiceBookingList;
-
-/// <summary>
-/// A row of the service booking list.
-/// </summary>
-public interface IServiceBookingItem
+namespace CyneTec.Views.Controls.ServiceBookingList
 {
+    /// <summary>
+    /// A row of the service booking history: a booking or the list header.
+    /// </summary>
+    public interface IServiceBookingItem
+    {
+    }
 }
