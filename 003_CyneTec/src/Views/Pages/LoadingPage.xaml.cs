@@ -73,7 +73,7 @@ public partial class LoadingPage : BasePage
                     UserSetting.HasDisplayedLogsPermissionBox = true;
                     _isShowingCollectLogsPermission = false;
 
-                    App.SetupCollectLogPermission(false, allowStore: allowCollect, allowSend: true);
+                    App.SetupCollectLogPermission(false, isAccepted: allowCollect, hasDisplayed: true);
                 }
 
                 DoLogin();
@@ -134,7 +134,7 @@ public partial class LoadingPage : BasePage
 
                 // A null result means login did not finish. The page retries after one second, but
                 // only while the page is still alive, and each retry starts a fresh progress loop.
-                if (await gigyaService.LoginAsync(languageCode, onRealmDestroy: () =>
+                if (await gigyaService.LoginAsync(languageCode, loggedInCallback: () =>
                 {
                     // Start to send from RestoreLastSession
                     Task.Run(() =>
@@ -281,7 +281,7 @@ public partial class LoadingPage : BasePage
         var dataService = ServiceHelper.GetService<IDataService>();
         // The data service is initialised with the locale before any first-run check, so content
         // language support is known first.
-        var isRealmCleared = await dataService.InitAsync(culture: locale);
+        var isRealmCleared = await dataService.InitAsync(locale: locale);
         // if it was an initial install, service wont be checked, by checking earlier it will be checked in any callback
         if (locale is not null)
         {
