@@ -280,7 +280,7 @@ public partial class DealerViewModel : BaseViewModel, IScrollTopOnReselect, IRec
             DealerDetailConfigure = new DealerDetailConfigure(),
             OwnersUpdate = null
         };
-        await ServiceHelper.GetService<INavigationService>().PushToPageAsync<DealerDetailPage>(dealerData, isCloseBeforPush: false);
+        await ServiceHelper.GetService<INavigationService>().PushToPageAsync<DealerDetailPage>(dealerData);
     }
     
     public override async Task ViewIsRemovedAsync()

@@ -120,13 +120,13 @@ public partial class ProvinceViewModel : BaseViewModel
         if(Constant.IsPushPage)
             return;
         
-        await NavigationService.PushToPageAsync<DistrictsPage>(obj, animated: false, safeArea: true);
+        await NavigationService.PushToPageAsync<DistrictsPage>(obj, animate: false);
     }
 
     [RelayCommand]
     private async Task CloseAsync()
     {
-        await NavigationService.PopPageAsync(animated: false, safeArea: true);
+        await NavigationService.PopPageAsync(animate: false);
     }
 
     #endregion

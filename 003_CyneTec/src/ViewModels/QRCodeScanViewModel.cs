@@ -121,7 +121,7 @@ namespace CyneTec.ViewModels
 
             BusyManager.IncreaseRequest();
             var param = UsingCouponData;
-            await NavigationService.PushToPageAsync<ManualInputDealerCodePage>(param, shouldShowLoading: false);
+            await NavigationService.PushToPageAsync<ManualInputDealerCodePage>(param);
             BusyManager.DecreaseRequest();
         }
 
@@ -310,7 +310,7 @@ namespace CyneTec.ViewModels
                 if (result.IsSuccess)
                 {
                     UsingCouponData.Dealer = result?.Data;
-                    await NavigationService.PushToPageAsync<UsingCouponPage>(UsingCouponData, shouldShowLoading: false);
+                    await NavigationService.PushToPageAsync<UsingCouponPage>(UsingCouponData);
                 }
                 else
                 {
@@ -335,7 +335,7 @@ namespace CyneTec.ViewModels
                 if (dealer != null && (!dealer.ExpireDateExact.HasValue || dealer.ExpireDateExact.Value.Date > DateTime.Now.Date))
                 {
                     UsingCouponData.Dealer = dealer;
-                    await NavigationService.PushToPageAsync<UsingCouponPage>(UsingCouponData, shouldShowLoading: false);
+                    await NavigationService.PushToPageAsync<UsingCouponPage>(UsingCouponData);
                 }
                 else
                 {
@@ -366,7 +366,7 @@ namespace CyneTec.ViewModels
             {
                 if (data != _campaign.EventCode)
                 {
-                    await NavigationService.PopPageAsync(shouldShowLoading: false);
+                    await NavigationService.PopPageAsync();
                     await AlertHelper.ShowErrorAlertAsync(I18nHelper.Get("QRCodeScanPageForEventCd_ValidationError"), I18nHelper.Get("QRCodeScanPageForEventCd_ValidationError_Title"));
                     return;
                 }
@@ -375,7 +375,7 @@ namespace CyneTec.ViewModels
 
                 // The scanner is popped before the check-in call, so the result alerts appear over
                 // the previous page.
-                await NavigationService.PopPageAsync(shouldShowLoading: false);
+                await NavigationService.PopPageAsync();
 
                 result = await DataService.ApplyEventCheckInAsync(data);
                 // The error code is recorded only when the check-in fails.
@@ -522,7 +522,7 @@ namespace CyneTec.ViewModels
                             // Cleared so later checks of _scanCompletionSource?.Task see no
                             // pending wait.
                             _scanCompletionSource = null;
-                            await NavigationService.PopPageAsync(shouldShowLoading: false);
+                            await NavigationService.PopPageAsync();
                             _isTimeoutProcessing = false;
                         }
                     }

@@ -217,7 +217,7 @@ public partial class SOSViewModel : BaseViewModel, IApplicationLifecycleAware, I
 			DealerDetailConfigure = DetailConfigure ?? new DealerDetailConfigure(),
 			OwnersUpdate = OwnersUpdate,
 		};
-		await NavigationService.PushToPageAsync<DealerDetailPage>(dealerData,paramShellContent: true);
+		await NavigationService.PushToPageAsync<DealerDetailPage>(dealerData);
 
 		// Makes the next LoadDataAsync, on return from the detail page, skip reloading.
 		_isInDealerDetailPreviously = true;

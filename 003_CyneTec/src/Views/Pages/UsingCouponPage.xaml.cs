@@ -25,7 +25,7 @@ public partial class UsingCouponPage : BasePages.BasePage
         // page appears.
         BelbeRixHelper.Treasure(
             this,
-            page: string.Format(Constant.BelbeRixScreenId.UsingCouponNumber, _vm.UsingCouponData.Fsc.LevelNum.Value));
+            screenId: string.Format(Constant.BelbeRixScreenId.UsingCouponNumber, _vm.UsingCouponData.Fsc.LevelNum.Value));
     }
 
     /// <summary>
