@@ -5,6 +5,7 @@ using Microsoft.Maui.Controls;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
+using CyneTec.Resources.Fonts;
 using CyneTec.Services;
 using CyneTec.Views.Pages;
 
