@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Controls;
-using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.Resources.Fonts;
