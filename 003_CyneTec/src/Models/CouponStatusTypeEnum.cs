@@ -18,6 +18,7 @@ namespace CyneTec.Models
         [EnumResource("WarrantyPage_CouponStatus_Using")]
         Using,
         [EnumResource("WarrantyPage_CouponStatus_Next")]
-        Next
+        Next,
+        NotOpenedYet
     }
 }

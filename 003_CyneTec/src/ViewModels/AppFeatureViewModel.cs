@@ -220,7 +220,7 @@ public partial class AppFeatureViewModel : BaseViewModel, IRecipient<GoReferralC
     {
         await base.InitializeAsync();
 
-        WeakReferenceMessenger.Default.Register(this);
+        WeakReferenceMessenger.Default.Register<GoReferralCodePageMessage>(this);
     }
 
     public override async Task ViewIsDestroyedAsync()

@@ -63,7 +63,7 @@ public partial class BikeDetailIDViewModel : BikeDetailBaseViewModel {
         // The special-warranty block shows if any one of the three lines is non-empty.
         IsVisibleSpecialWarranty = !string.IsNullOrEmpty(SpcompDisplayInfo) || !string.IsNullOrEmpty(FicompDisplayInfo) || !string.IsNullOrEmpty(DiasilDisplayInfo);
 
-        SortedFscs = MotorHelper.GetFscStatus(SortedFscs);
+        SortedFscs = MotorHelper.GetFscStatus(SortedFscs)?.ToList();
         // The first Blank coupon is the one in progress. If its e-coupon is "Unavailable" it
         // becomes Using, and the next Blank one becomes Next. Otherwise that first coupon itself
         // becomes Next.
