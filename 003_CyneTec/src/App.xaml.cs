@@ -153,7 +153,7 @@ public partial class App : Application
         }
     }
 
-    public static void SetupCollectLogPermission(bool isGetData, bool? isAccepted, bool? hasDisplayed)
+    public static void SetupCollectLogPermission(bool isGetData, bool? isAccepted, bool? hasDisplayed = null)
     {
         if (isGetData)
         {
