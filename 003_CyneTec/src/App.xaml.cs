@@ -269,7 +269,7 @@ public partial class App : Application
         {
             // The whole link is lower-cased before the ordinal prefix check, so the host and path
             // match in any letter case; other links return early and never reach the base handler.
-            if (!uri.ToString().ToLowerInvariant().StartsWith("https://www.passport-app.example/", StringComparison.Ordinal))
+            if (!uri.ToString().ToLowerInvariant().StartsWith(Apis.Environment.AppDomain, StringComparison.Ordinal))
             {
                 return;
             }

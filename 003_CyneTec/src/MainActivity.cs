@@ -238,11 +238,11 @@ public class MainActivity: MauiAppCompatActivity
         // one, recognises only the referral link.
         if(!string.IsNullOrEmpty(UserSetting.Get(StorageKey.Locale)) && UserSetting.Get(StorageKey.Locale).Equals("VN"))
         {
-            IsOpenLinkApp = url.Contains("https://www.rider-portal.example/store/VN01/store_link.html");
+            IsOpenLinkApp = url.Contains(Apis.Environment.AppDomain + "store/VN01/store_link.html");
         }
         else
         {
-            IsOpenLinkApp = url.Contains("https://www.rider-portal.example/referral/index.html?page=ReferralCodePage&invitation_code=");
+            IsOpenLinkApp = url.Contains(Apis.Environment.AppDomain + "referral/index.html?page=ReferralCodePage&invitation_code=");
         }
         
         if (IsOpenLinkApp)

@@ -11,7 +11,7 @@ namespace CyneTec;
 /// finishes at once.
 /// </summary>
 [Activity(LaunchMode = LaunchMode.SingleTask, ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation | ConfigChanges.UiMode | ConfigChanges.ScreenLayout | ConfigChanges.SmallestScreenSize | ConfigChanges.Density | ConfigChanges.FontScale, Exported = true)]
-[IntentFilter(new[] { Intent.ActionView }, AutoVerify = true, Categories = new[] { Intent.CategoryDefault, Intent.CategoryBrowsable }, DataScheme = "https", DataHost = "www.rider-portal.example", DataPathPrefix = "/referral/index.html")]
+[IntentFilter(new[] { Intent.ActionView }, AutoVerify = true, Categories = new[] { Intent.CategoryDefault, Intent.CategoryBrowsable }, DataScheme = "https", DataHost = Apis.Environment.AndroidDataHost, DataPathPrefix = Apis.Environment.AndroidDataPathPrefix)]
 public class OpenLinkAppActivity : AppCompatActivity
 {
     protected override void OnCreate(Bundle savedInstanceState)
