@@ -112,7 +112,7 @@ public sealed class Screen
 			Button button => Control (button, $"({button.Text}){Disabled (button)}"),
 			ImageButton image => Control (image, $"(image {image.StyleId ?? image.AutomationId ?? image.Source?.ToString ()}){Disabled (image)}"),
 			SearchBar or Entry or Editor => Input ((InputView) element),
-			Picker picker => Control (picker, $"{picker.Title}: {picker.SelectedItem ?? "—"} ▾"),
+			Picker picker => Control (picker, $"{picker.Title}: {(picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : "—")} ▾"),
 			DatePicker date => Control (date, $"date: {date.Date?.ToString ("yyyy-MM-dd", CultureInfo.InvariantCulture)} ▾"),
 			TimePicker time => Control (time, $"time: {time.Time:hh\\:mm} ▾"),
 			CheckBox check => Control (check, check.IsChecked ? "[x]" : "[ ]"),
@@ -155,7 +155,7 @@ public sealed class Screen
 	string? Text (Element element, string? text, bool tappable)
 	{
 		if (string.IsNullOrWhiteSpace (text))
-			return tappable ? "" : null;
+			return tappable ? Number (element, "(tap)") + " (tap)" : null;
 		if (tappable)
 			return $"{Number (element, text)} {text}";
 		_shown.Add ((element, text));
@@ -218,19 +218,21 @@ public sealed class Screen
 	/// <summary>Draws one item on one line, through its template as the list does on the phone.</summary>
 	string DrawItem (Element list, object item, DataTemplate? template, bool select)
 	{
+		// The item's number comes before the numbers of what it holds.
+		var number = select ? Number ((list, item), "") : null;
+		var shownAt = _shown.Count - 1;
 		var view = template == null ? null : ItemView (list, item, template);
 		var parts = new List<string> ();
 		if (view != null)
 			Draw (view, parts);
-		var text = string.Join (" · ", parts.Where (p => p.Length > 0));
-		if (view == null)
-			text = item?.ToString () ?? "";
-		if (!select)
+		var text = view == null ? item?.ToString () ?? "" : string.Join (" · ", parts.Where (p => p.Length > 0));
+		if (number == null)
 			return text;
-		var number = Number ((list, item), text) + (Equals (Property (list, "SelectedItem"), item) || Equals (Property (list, "CurrentItem"), item) ? " ✓" : "");
+		_shown[shownAt] = ((list, item), text);
 		if (view != null)
 			_itemOf[view] = (list, item);
-		return $"{number} {text}";
+		var selected = Equals (Property (list, "SelectedItem"), item) || Equals (Property (list, "CurrentItem"), item);
+		return $"{number}{(selected ? " ✓" : "")} {text}";
 	}
 
 	View? ItemView (Element list, object item, DataTemplate template)
@@ -454,7 +456,8 @@ public sealed class Screen
 	{
 		switch (target) {
 		case Picker picker:
-			var names = picker.Items.Count > 0 ? picker.Items.ToList () : (picker.ItemsSource?.Cast<object> ().Select (o => picker.ItemDisplayBinding == null ? o?.ToString () ?? "" : Display (picker, o)).ToList () ?? new ());
+			// The picker lists its items by their display text (ItemDisplayBinding applied).
+			var names = picker.Items.ToList ();
 			var index = int.TryParse (choice, out var n) ? n - 1 : names.FindIndex (s => string.Equals (s, choice, StringComparison.OrdinalIgnoreCase));
 			if (index < 0 || index >= names.Count)
 				return $"the list has: {string.Join (", ", names)}";
@@ -472,12 +475,5 @@ public sealed class Screen
 		default:
 			return "that is not something to pick from";
 		}
-	}
-
-	static string Display (Picker picker, object item)
-	{
-		var probe = new Label { BindingContext = item };
-		probe.SetBinding (Label.TextProperty, picker.ItemDisplayBinding);
-		return probe.Text ?? "";
 	}
 }
