@@ -4,6 +4,7 @@ using static CyneTec.Helpers.Constant;
 using static CyneTec.Helpers.AppHelpers;
 using CyneTec.Messages;
 using CyneTec.Services;
+using CyneTec.Helpers.Extensions;
 
 namespace CyneTec.Helpers
 {
@@ -194,7 +195,7 @@ namespace CyneTec.Helpers
 				if (Connectivity.NetworkAccess == NetworkAccess.Internet)
 				{
 					appStatus = await ServiceHelper.GetService<CloudFrontService>()
-						.GetAsync<ServiceStatus>("/master/appVersion.json");
+						.GetAsync<ServiceStatus>(Apis.Environment.AppVersionEndpoint);
 				}
 			}
 			catch (Exception)

@@ -164,7 +164,7 @@ namespace GoogleGson
 			null => null,
 			JString s => JsonValue.Create (s.Value),
 			JBoolean b => JsonValue.Create ((bool) b.Value),
-			JBox n => JsonValue.Create (n.DoubleValue () == n.LongValue () ? (object) n.LongValue () : n.DoubleValue ()),
+			JBox n => n.Value is double or float ? JsonValue.Create (n.DoubleValue ()) : JsonValue.Create (n.LongValue ()),
 			JMap m => new JsonObject (m.Entries.Select (e => KeyValuePair.Create (e.Key.JavaToString (), Node (e.Value)))),
 			JList l => new JsonArray (l.Items.Select (Node).ToArray ()),
 			JSet s => new JsonArray (s.Items.Select (Node).ToArray ()),
