@@ -317,7 +317,7 @@ public partial class ServiceBookingViewModel : BaseViewModel, IRecipient<Meeting
     public override async Task InitializeAsync()
     {
         await base.InitializeAsync();
-        WeakReferenceMessenger.Default.Register(this);
+        WeakReferenceMessenger.Default.Register<MeetingDateSelectedMessage>(this);
     }
 
     public override async Task InitAsync(object initData)

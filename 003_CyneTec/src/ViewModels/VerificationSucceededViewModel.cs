@@ -6,6 +6,7 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Controls;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Awares;
+using CyneTec.Helpers.Foundations;
 using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.Models.Mutations;
