@@ -1,5 +1,6 @@
 // Stand-in of the sign-in SDK's Java side: the classes the app's calls reach, answering from SignInService.
 using System;
+using System.Collections.Generic;
 using System.Text.Json.Nodes;
 using System.Threading;
 using System.Threading.Tasks;
@@ -55,16 +56,26 @@ public sealed partial class SdkObject : JObject
 		return Task.CompletedTask;
 	}, callback);
 
-	/// <summary>Runs a request off the caller's thread; its callbacks come back on the caller's thread (the main thread) when it has one.</summary>
+	/// <summary>Runs a request off the caller's thread; its callbacks come back on the caller's thread (the main thread) when it has one,
+	/// one at a time and in the order the request gave them, as a looper delivers them (a context may run posted work in any order).</summary>
 	static void Later (Func<Action<string, JObject?>, Task> request, JObject callback)
 	{
 		var caller = SynchronizationContext.Current;
+		var replies = new Queue<(string Id, object?[] Args)> ();
 		Action<string, JObject?> reply = (id, arg) => {
 			object?[] args = arg == null ? [] : [arg];
-			if (caller == null)
+			if (caller == null) {
 				callback.Call (id, args);
-			else
-				caller.Post (_ => callback.Call (id, args), null);
+				return;
+			}
+			lock (replies)
+				replies.Enqueue ((id, args));
+			caller.Post (_ => {
+				lock (replies) {
+					var next = replies.Dequeue ();
+					callback.Call (next.Id, next.Args);
+				}
+			}, null);
 		};
 		Task.Run (() => request (reply));
 	}
