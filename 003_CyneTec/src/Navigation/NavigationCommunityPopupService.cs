@@ -6,8 +6,8 @@ namespace CyneTec.Navigation
 {
     /// <summary>
     /// Opens the toolkit popup registered for a view model (AddTransientPopup) over the current
-    /// page, after handing the view model the parameter (InitAsync), and completes with the
-    /// popup's result once it is closed.
+    /// page, after handing the view model the parameter (InitAsync); once open, the view model runs
+    /// its appearance. Completes with the popup's result once it is closed.
     /// </summary>
     public class NavigationCommunityPopupService : INavigationCommunityPopupService
     {
@@ -35,6 +35,18 @@ namespace CyneTec.Navigation
             if (popup.BindingContext is BaseViewModel viewModel)
             {
                 await viewModel.InitAsync(param);
+                // The popup's opening is its view model's appearance (InitializeAsync, LoadDataAsync).
+                popup.Opened += async (sender, e) =>
+                {
+                    try
+                    {
+                        await viewModel.OnViewAppearingAsync();
+                    }
+                    catch (Exception ex)
+                    {
+                        Helpers.ErrorHelper.CloudTrack(ex, viewModel.GetType().Name);
+                    }
+                };
             }
 
             var page = Shell.Current?.CurrentPage ?? Application.Current?.Windows.FirstOrDefault()?.Page;
