@@ -11,10 +11,15 @@ namespace CyneTec.Helpers
     {
         public static Task ShowErrorAlertAsync(string message, string title = null) => ShowInformationAlertAsync(message, title);
 
+        public static Task ShowWarningAlertAsync(string message, string title = null) => ShowInformationAlertAsync(message, title);
+
         public static Task ShowInformationAlertAsync(string message, string title = null)
+            => ShowInformationAlertAsync(new AlertConfigure { Title = title, Message = message });
+
+        public static Task ShowInformationAlertAsync(AlertConfigure configure)
         {
             return MainThread.InvokeOnMainThreadAsync(() => ServiceHelper.GetService<IAlertService>()
-                .ShowDialogAsync(title, message, new AlertButton(I18nHelper.Get("Common_Text_OK"), null)));
+                .ShowDialogAsync(configure.Title, configure.Message, new AlertButton(configure.OK, null)));
         }
 
         public static Task<bool> ShowConfirmationAlertAsync(string message, string title = null)

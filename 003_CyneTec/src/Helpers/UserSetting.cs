@@ -1,12 +1,14 @@
 namespace CyneTec.Helpers;
 
 /// <summary>
-/// The app's settings, kept on the device's preferences under their StorageKey names. Setting a
-/// null value removes the entry.
+/// The app's settings, kept on the device's secure storage under their StorageKey names (beside the
+/// account and credential entries that App migrates with them). Setting a null value removes the entry.
 /// </summary>
 public static class UserSetting
 {
-    public static string Get(StorageKey key) => Preferences.Default.Get<string>(key.ToString(), null);
+    public static string Get(StorageKey key) => Get(key.ToString());
+
+    public static string Get(string key) => SecureStorage.Default.GetAsync(key).GetAwaiter().GetResult();
 
     public static void Set(StorageKey key, string value)
     {
@@ -16,10 +18,10 @@ public static class UserSetting
             return;
         }
 
-        Preferences.Default.Set(key.ToString(), value);
+        SecureStorage.Default.SetAsync(key.ToString(), value).GetAwaiter().GetResult();
     }
 
-    public static void Remove(string key) => Preferences.Default.Remove(key);
+    public static void Remove(string key) => SecureStorage.Default.Remove(key);
 
     public static string Language
     {
