@@ -270,7 +270,7 @@ public partial class BikeDetailVNViewModel : BikeDetailBaseViewModel
         // This reloads the vehicle so coupon statuses are current. A null result passes null
         // coupons to the helper.
         var vehicle = await DataService.GetMotorcycleItemAsync(Motorcycle.Vin, true);
-        SortedFscs = MotorHelper.GetFscStatusForVietnam(vehicle?.Fsc, Motorcycle.Vin);
+        SortedFscs = MotorHelper.GetFscStatusForVietnam(vehicle?.Fsc, Motorcycle.Vin)?.ToList();
     }
 
     public override async Task ViewIsRemovedAsync()

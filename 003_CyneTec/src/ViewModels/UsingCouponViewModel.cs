@@ -85,7 +85,7 @@ public partial class UsingCouponViewModel : BaseViewModel
                     // message remains.
                     if (_fscLogApply != null)
                     {
-                        if (_fscLogApply.Status == ApiStatus.Successful)
+                        if (_fscLogApply.Status == ApiStatus.Success)
                         {
                             CommonErrorMessage = null;
                             var usedCouponData = new UsedCouponData()

@@ -1,0 +1,180 @@
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using CyneTec.Helpers;
+using CyneTec.Helpers.Extensions;
+using CyneTec.Models;
+using CyneTec.Services;
+using CyneTec.Views.Pages;
+using CyneTec.Views.Pages.BikeDetails;
+
+namespace CyneTec.ViewModels;
+
+/// <summary>
+/// The home screen: the owner's bikes as cards with their menus, the member rank and the
+/// promotion banners.
+/// </summary>
+public partial class HomeViewModel : BaseViewModel
+{
+    /// <summary>
+    /// A card of the bike carousel.
+    /// </summary>
+    public partial class CarouselItemView : ObservableObject
+    {
+        public virtual bool IsMotorcycle => false;
+    }
+
+    /// <summary>
+    /// The card of one registered bike.
+    /// </summary>
+    public partial class MotorcycleCarouselItemView : CarouselItemView
+    {
+        [ObservableProperty]
+        private ImageSource _localImage;
+
+        [ObservableProperty]
+        [NotifyPropertyChangedFor(nameof(HasServiceUnread), nameof(IsTooManyServiceUnread))]
+        private int _numberOfServicesUnread;
+
+        public MotorcycleModel MotorcycleModel { get; }
+
+        public override bool IsMotorcycle => true;
+
+        public string MyModelName => MotorcycleModel?.MotorcycleNickName;
+
+        public bool ModelSccuFlg => MotorcycleModel?.Model?.ModelSccuFlg ?? false;
+
+        public bool HasServiceUnread => NumberOfServicesUnread > 0;
+
+        /// <summary>More than nine unread services show as "9+".</summary>
+        public bool IsTooManyServiceUnread => NumberOfServicesUnread > 9;
+
+        /// <summary>Run after the nickname of the bike with the given VIN was saved.</summary>
+        public ICommand EditNickName { get; }
+
+        public MotorcycleCarouselItemView(MotorcycleModel motorcycle)
+        {
+            MotorcycleModel = motorcycle;
+            LocalImage = ImageSourceUtil.GetMotorcycleImage(motorcycle?.Vin, motorcycle?.Model?.ModelImageUrl);
+            EditNickName = new RelayCommand<string>(vin =>
+            {
+                if (vin == MotorcycleModel?.Vin)
+                {
+                    OnPropertyChanged(nameof(MyModelName));
+                }
+            });
+        }
+    }
+
+    /// <summary>
+    /// The last card, inviting the owner to register a bike.
+    /// </summary>
+    public partial class RegisterCarouselItemView : CarouselItemView
+    {
+    }
+
+    [ObservableProperty]
+    private ObservableCollection<CarouselItemView> _carouselItems = new();
+
+    [ObservableProperty]
+    private ObservableCollection<PromotionModel> _promotions = new();
+
+    [ObservableProperty]
+    [NotifyPropertyChangedFor(nameof(IsShowRank))]
+    private UserInfoModel _userInfo;
+
+    public bool IsShowRank => !string.IsNullOrEmpty(UserInfo?.RankName);
+
+    public bool IsVietNam => Locale == "VN";
+
+    public string HomePage_MCInfor_SOSCall => I18nHelper.Get("HomePage_MCInfor_SOSCall");
+
+    /// <summary>Two promotion items side by side, with 16 margins: 400 wide gives 176.</summary>
+    public double ItemFlexLayoutWidth => (Constant.WidthOfDevice - 48) / 2;
+
+    public double ItemPromotionHeight => ItemFlexLayoutWidth * 9 / 16;
+
+    public HomeViewModel(IDataService dataService) : base(dataService, true, true, false, true)
+    {
+    }
+
+    public override async Task LoadDataAsync()
+    {
+        await base.LoadDataAsync();
+        var motorcycles = await DataService.GetMotorcycleAsync();
+        var readServices = DataService.GetReadServices()?.Select(r => r.ServiceId).ToHashSet() ?? new HashSet<string>();
+        var items = new ObservableCollection<CarouselItemView>();
+        foreach (var motorcycle in motorcycles ?? Enumerable.Empty<MotorcycleModel>())
+        {
+            items.Add(new MotorcycleCarouselItemView(motorcycle)
+            {
+                NumberOfServicesUnread = motorcycle.Services?.Count(s => !readServices.Contains(s.ServiceId)) ?? 0
+            });
+        }
+        items.Add(new RegisterCarouselItemView());
+        CarouselItems = items;
+        UserInfo = await DataService.GetUserInfoAsync();
+        Promotions = await DataService.GetPromotionAsync() ?? new ObservableCollection<PromotionModel>();
+    }
+
+    private static MotorcycleModel MotorcycleOf(object item) => (item as MotorcycleCarouselItemView)?.MotorcycleModel;
+
+    [RelayCommand]
+    private async Task OpenBikeDetailAsync(object item)
+    {
+        if (MotorcycleOf(item) is not MotorcycleModel motorcycle)
+        {
+            return;
+        }
+
+        if (IsVietNam)
+        {
+            await NavigationService.PushToPageAsync<BikeDetailVNPage>(motorcycle);
+        }
+        else
+        {
+            await NavigationService.PushToPageAsync<BikeDetailIDPage>(motorcycle);
+        }
+    }
+
+    [RelayCommand]
+    private async Task ServicePressedAsync(object item)
+    {
+        if (MotorcycleOf(item) is MotorcycleModel motorcycle)
+        {
+            await NavigationService.PushToPageAsync<ServicePage>(motorcycle);
+        }
+    }
+
+    [RelayCommand]
+    private async Task OpenPartsStatusAsync(object item)
+    {
+        if (MotorcycleOf(item) is MotorcycleModel motorcycle)
+        {
+            await NavigationService.PushToPageAsync<PartsStatusPage>(motorcycle);
+        }
+    }
+
+    [RelayCommand]
+    private async Task SosPressedAsync(object item)
+    {
+        await NavigationService.PushToPageAsync<SOSPage>(new SOSDataModel { MotorcycleModel = MotorcycleOf(item) });
+    }
+
+    [RelayCommand]
+    private async Task CustomizeVehicleAsync(object item)
+    {
+        if (item is MotorcycleCarouselItemView)
+        {
+            await PopupNavigationService.PushAsync<Views.Popups.CustomizeVehiclePopup>(item);
+        }
+    }
+
+    [RelayCommand]
+    private async Task RegisterMotorcycleAsync()
+    {
+        await NavigationService.PushToPageAsync<MotorcycleRegistrationPage>();
+    }
+
+}

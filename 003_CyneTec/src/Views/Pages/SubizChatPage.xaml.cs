@@ -1,0 +1,20 @@
+using CyneTec.Helpers;
+using CyneTec.ViewModels;
+using CyneTec.Views.Pages.BasePages;
+
+namespace CyneTec.Views.Pages;
+
+public partial class SubizChatPage : BasePage
+{
+    public SubizChatPage(SubizChatViewModel vm)
+    {
+        BindingContext = vm;
+        InitializeComponent();
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        BelbeRixHelper.Treasure(this);
+    }
+}
