@@ -90,6 +90,8 @@ public sealed class Start : IDisposable
                 SignInService.AddAccount(account!.ToJsonString());
         }
         SignInService.ScreenSetUser = ScreenSetAsync;
+        // The credentials API checks the UID signatures the sign-in service makes: they share its key.
+        SignInService.SignatureKey = Backend.Store.SignatureKey;
         // The app's popups are drawn above its pages.
         Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack;
         foreach (var command in options.Commands)
