@@ -44,8 +44,9 @@ public partial class HomePage : BasePage
 
     public HomePage(HomeViewModel vm)
     {
-        BindingContext = vm;
+        // The view is built first: the binding context's change handler sizes its named layouts.
         InitializeComponent();
+        BindingContext = vm;
         HomeViewModel = vm;
         Shell.SetNavBarIsVisible(this, false);
         // Debounced by 500 ms so a burst of size changes yields only the last value, delivered on

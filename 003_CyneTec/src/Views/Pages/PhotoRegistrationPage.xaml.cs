@@ -17,7 +17,6 @@ using static Microsoft.Maui.ApplicationModel.Permissions;
 
 namespace CyneTec.Views.Pages;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
 {
     Microsoft.Maui.Handlers.EntryHandler _handler;

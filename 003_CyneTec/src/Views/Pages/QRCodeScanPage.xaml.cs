@@ -7,7 +7,6 @@ using Microsoft.Maui.Platform;
 
 namespace CyneTec.Views.Pages;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class QRCodeScanPage : BasePage, ICameraMauiPage
 {
     public QRCodeScanPage(QRCodeScanViewModel vm)
