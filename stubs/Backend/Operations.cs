@@ -206,7 +206,7 @@ public sealed class Operations
 
     private static JsonObject RatingDetail(Call c, JsonObject r, string historyKey) => new()
     {
-        ["skey"] = Str(r, historyKey) + Str(r, "owner"), ["category"] = Str(r, "category"), [historyKey] = Str(r, historyKey),
+        ["s_key"] = Str(r, historyKey) + Str(r, "owner"), ["category"] = Str(r, "category"), [historyKey] = Str(r, historyKey),
         ["service_date"] = Str(r, "service_date"), ["sales_date"] = Str(r, "sales_date"), ["create_date"] = Str(r, "create_date"),
         ["rating"] = r["rating"]?.DeepClone(), ["comment"] = Str(r, "comment"),
         ["ev_technical"] = r["ev_technical"]?.DeepClone(), ["ev_service"] = r["ev_service"]?.DeepClone(), ["ev_waiting"] = r["ev_waiting"]?.DeepClone(),

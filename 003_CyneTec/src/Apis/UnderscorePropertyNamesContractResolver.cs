@@ -1,14 +1,14 @@
-using System.Text.RegularExpressions;
 using Newtonsoft.Json.Serialization;
 
 namespace CyneTec.Helpers;
 
 /// <summary>
-/// Maps PascalCase members to the API's snake_case names: an underscore goes before each capital that follows a
-/// lower-case letter or a digit (VinHin → vin_hin, ContTel1 → cont_tel1, SKey → skey).
+/// Reads and writes the API's snake_case JSON names (VinHin as "vin_hin", ContTel1 as "cont_tel1").
 /// </summary>
 public class UnderscorePropertyNamesContractResolver : DefaultContractResolver
 {
-    protected override string ResolvePropertyName(string propertyName) =>
-        Regex.Replace(propertyName, "([a-z0-9])([A-Z])", "$1_$2").ToLowerInvariant();
+    public UnderscorePropertyNamesContractResolver()
+    {
+        NamingStrategy = new SnakeCaseNamingStrategy();
+    }
 }
