@@ -86,7 +86,7 @@ public partial class MembershipCardViewModel : BaseViewModel
             var barcodeService = ServiceHelper.GetService<IBarcodeService>();
 
             using var stream = await barcodeService.ConvertImageStreamAsync(
-                QRCodeContent, width: 1200, height: 1200, foregroundHexString, backgroundHexString, margin: 90, isQRCode: true);
+                QRCodeContent, width: 1200, height: 1200, foregroundHexString, backgroundHexString, rotate: 90);
             if (stream.Length == 0)
             {
                 await AlertHelper.ShowErrorAlertAsync("CreateBitmap_Error".Get());
