@@ -128,7 +128,7 @@ namespace Realms
 			lock (table)
 				removed = table.Remove(managed);
 			foreach (var stored in removed.Append(managed))
-				stored.Unmanage();
+				stored.Unmanage(removed: true);
 		}
 
 		public void RemoveAll<T>() where T : RealmObjectBase => RemoveAll(store.Table(typeof(T)));
@@ -180,7 +180,7 @@ namespace Realms
 				table.ByKey.Clear();
 			}
 			foreach (var obj in removed)
-				obj.Unmanage();
+				obj.Unmanage(removed: true);
 		}
 
 		// The objects a model links to, alone or in lists, are stored with it.

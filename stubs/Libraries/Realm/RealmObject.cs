@@ -36,6 +36,9 @@ namespace Realms
 
 		public bool IsManaged => Realm is not null;
 
+		// As in Realm: an object stays valid until its row is removed.
+		public bool IsValid { get; private set; } = true;
+
 		public event PropertyChangedEventHandler PropertyChanged;
 
 		internal Dictionary<string, RealmValue> Row => row;
@@ -46,10 +49,11 @@ namespace Realms
 			row = storedRow;
 		}
 
-		internal void Unmanage()
+		internal void Unmanage(bool removed = false)
 		{
 			Realm = null;
 			row = null;
+			IsValid &= !removed;
 		}
 
 		protected RealmValue GetValue(string propertyName) =>
