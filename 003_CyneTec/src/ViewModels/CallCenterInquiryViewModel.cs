@@ -121,7 +121,7 @@ public partial class CallCenterInquiryViewModel : BaseViewModel, IFormContainer
             };
             var body = string.Join("<br/>", $"Inquiry No: {info.InquiryNo}", $"UID: {account?.UID}", $"Name: {Name}",
                 $"Email: {Email}", $"Phone: {Phone}", $"Comment: {Comment}");
-            var sent = await DataService.SendAttachmentMailAsync(I18nHelper.Get("CallCenterInquiryPage_Email_Subject"), body,
+            var sent = await DataService.SendAttachmentMailAsync(I18nHelper.Get("Help_ContactUs_Title"), body,
                 Environment.EmailAddresses.SenderEmailAddress, new[] { Environment.EmailAddresses.ReceiverEmailAddress },
                 _attachedImagePath != null ? new[] { _attachedImagePath } : null);
             if (!sent)

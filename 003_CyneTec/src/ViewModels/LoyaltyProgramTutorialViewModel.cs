@@ -50,7 +50,9 @@ public partial class LoyaltyProgramTutorialViewModel : BaseViewModel
     private void ShowStep()
     {
         TutorialImage = $"point_program_introduction_{_step}.png";
-        ImageDesciption = I18nHelper.Get($"PointProgramIntroduction_Description_{_step}");
-        ButtonText = I18nHelper.Get(_step == PointProgramIntroductionIndex.Last ? "Common_Text_Close" : "Common_Text_Next");
+        ImageDesciption = I18nHelper.Get(_step == PointProgramIntroductionIndex.Last
+            ? "PointDescriptionPage_Desciption_WhatBenefits"
+            : "PointDescriptionPage_Description_HowToEarn");
+        ButtonText = I18nHelper.Get(_step == PointProgramIntroductionIndex.Last ? "Common_Text_Close" : "Common_Text_OK");
     }
 }
