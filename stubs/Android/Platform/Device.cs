@@ -101,19 +101,6 @@ public static class AndroidDevice
 		Show (activity);
 	}
 
-	/// <summary>Another app's or an SDK's own activity (a sign-in screen, a permission prompt) covers the app while it runs: the app's activity pauses, and resumes when it closes.</summary>
-	public static async System.Threading.Tasks.Task<T> Cover<T> (Func<System.Threading.Tasks.Task<T>> screen)
-	{
-		var covered = Current;
-		covered?.PerformPause ();
-		try {
-			return await screen ();
-		} finally {
-			if (covered != null && covered == Current)
-				covered.PerformResume ();
-		}
-	}
-
 	/// <summary>The back key.</summary>
 	public static void Back () => Current?.PerformBack ();
 
