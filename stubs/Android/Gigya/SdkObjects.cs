@@ -18,7 +18,7 @@ public sealed partial class SdkObject : JObject
 	public const int UnsupportedApi = 400;
 
 	[JavaMethod ("getInstance.()Lcom/gigya/android/sdk/Gigya;")]
-	static SdkObject GetInstance () => instance ??= new SdkObject ();
+	static SdkObject GetInstance () => LazyInitializer.EnsureInitialized (ref instance);
 
 	[JavaMethod ("isLoggedIn.()Z")]
 	bool IsLoggedIn () => SignInService.Session != null;

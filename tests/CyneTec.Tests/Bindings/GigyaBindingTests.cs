@@ -8,6 +8,8 @@ using Xunit;
 namespace CyneTec.Tests.Bindings;
 
 // The sign-in binding on the runtime stand-in: bound calls reach the Java side, Java callbacks reach managed overrides.
+// The sign-in service's session and settings are one per process: tests that use them share the "SignIn" collection.
+[Collection("SignIn")]
 public class GigyaBindingTests
 {
     static readonly TimeSpan Wait = TimeSpan.FromSeconds(10);
