@@ -2219,6 +2219,9 @@ public class DealerModel : RealmObject
     public double Longitude => LocationLongitude ?? 0;
     [Ignored]
     public double Latitude => LocationLatitude ?? 0;
+
+    /// <summary>A dealer with both coordinates can be shown on the map.</summary>
+    public bool IsShowMap => LocationLatitude.HasValue && LocationLongitude.HasValue;
     
     [Ignored]
     public string WeekdayOpeningHour => ParseTimeSpan(BizhourWeekdayOpenTime);

@@ -11,11 +11,11 @@ public partial class MotorcycleRegistrationPage : ScrollLastPositionBasePage
     public readonly MotorcycleRegistrationViewModel _vm;
 
     private bool _isScrolling
-        => !scrollView.GetIsScrollComplete();
+        => !ScrollViewAttachedProperties.GetIsScrollComplete(scrollView);
 
     public MotorcycleRegistrationPage(MotorcycleRegistrationViewModel vm)
     {
-        this.SetHasInputPage();
+        PageAttachedProperties.SetHasInputPage(this, true);
 
         // The view model must be set before InitializeComponent so bindings resolve against it on
         // first load.
