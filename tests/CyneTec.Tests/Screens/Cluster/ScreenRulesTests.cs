@@ -1,6 +1,4 @@
 using CyneTec.Models;
-using Microsoft.Extensions.DependencyInjection;
-using Stubs.Device;
 using CyneTec.ViewModels;
 using CyneTec.Views.Controls.FilterDealer;
 using CyneTec.Views.Controls.MessageCollection;
@@ -14,21 +12,8 @@ namespace CyneTec.Tests.Screens;
 [Collection("Device")]
 public class ScreenRulesTests
 {
-    sealed class PlatformApp(IServiceProvider services) : Microsoft.Maui.IPlatformApplication
-    {
-        public IServiceProvider Services => services;
-        public Microsoft.Maui.IApplication Application => null;
-    }
-
-    // The phone's settings, connectivity and app services, with an empty container: the view models
-    // under test reach nothing else.
-    public ScreenRulesTests()
-    {
-        var context = SynchronizationContext.Current;
-        Phone.Install(Path.Combine(Path.GetTempPath(), "cynetec-screen-rules"), typeof(App).Assembly);
-        SynchronizationContext.SetSynchronizationContext(context);
-        Microsoft.Maui.IPlatformApplication.Current ??= new PlatformApp(new ServiceCollection().BuildServiceProvider());
-    }
+    // The phone's settings and connectivity, and the app's services as the MAUI application hands them over.
+    public ScreenRulesTests() => Core.Cluster.CoreDevice.Run(() => Core.Cluster.CoreDevice.Start());
 
     [Fact]
     public async Task An_inquiry_without_a_name_is_not_sent_and_names_the_field()
