@@ -5,7 +5,7 @@ namespace CyneTec.Views.Controls
 {
     /// <summary>
     /// The base of the app's toolkit popups: OnViewApeared once the popup is shown, OnBackButton
-    /// when the device back button is pressed while it is the top popup, and the app's resume.
+    /// for its back button, and the app's resume.
     /// </summary>
     public class CustomCommunityPopup : Popup, IApplicationLifecycleAware
     {
@@ -17,8 +17,6 @@ namespace CyneTec.Views.Controls
         {
             Opened += (sender, e) => OnViewApeared?.Invoke(this, EventArgs.Empty);
         }
-
-        public void SendBackButtonPressed() => OnBackButton?.Invoke(this, EventArgs.Empty);
 
         public virtual void OnResume()
         {
