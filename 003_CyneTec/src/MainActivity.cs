@@ -23,6 +23,7 @@ using CyneTec.Helpers;
 using CyneTec.ViewModels;
 using Microsoft.Maui.ApplicationModel;
 using CyneTec.Helpers.Extensions;
+using CyneTec.Helpers.Foundations;
 using Microsoft.Maui.Controls;
 using CyneTec.Navigation;
 using Mopups.Interfaces;

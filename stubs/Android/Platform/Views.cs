@@ -10,6 +10,12 @@ namespace Android.Views
 {
 	public partial class View
 	{
+		// The arguments of a focus change, as the binding passes them to FocusChange handlers.
+		public class FocusChangeEventArgs (bool hasFocus) : EventArgs
+		{
+			public bool HasFocus { get; } = hasFocus;
+		}
+
 		ViewTreeObserver? observer;
 		bool focused;
 

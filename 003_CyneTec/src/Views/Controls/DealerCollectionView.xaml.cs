@@ -68,7 +68,7 @@ public partial class DealerCollectionView : ContentView, IRecipient<DistrictFilt
 
     public void UpdateResultsCount()
     {
-        resultsCountLabel.Text = string.Format(I18nHelper.Get("DealerPage_SearchingFilter_ResultsCount"), FilteredDealers.Count);
+        resultsCountLabel.Text = FilteredDealers.Count.ToString();
         areaFilterLabel.Text = SearchText?.ProvinceNameDisplay ?? I18nHelper.Get("DealerPage_SearchingFilter_AreaFilter");
     }
 

@@ -8,7 +8,6 @@ using FluentValidation;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 
-[XamlFilePath("Views/Pages/ServiceDetailPage.xaml")]
 public partial class ServiceDetailPage : BasePage
 {
     private sealed class ServiceDetailTemplate

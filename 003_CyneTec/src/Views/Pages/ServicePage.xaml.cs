@@ -6,4 +6,17 @@ namespace CyneTec.Views.Pages;
 
 public partial class ServicePage : BasePage
 {
+    private readonly ServiceViewModel _vm;
+
+    public ServicePage(ServiceViewModel vm)
+    {
+        BindingContext = _vm = vm;
+        InitializeComponent();
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        Helpers.BelbeRixHelper.Treasure(this);
+    }
 }

@@ -25,6 +25,8 @@ public class ContainerTests
             Phone.Install(Path.Combine(Path.GetTempPath(), "cynetec-screens-test"), typeof(App).Assembly);
             var services = MauiProgram.CreateMauiApp().Services;
             Microsoft.Maui.IPlatformApplication.Current = new PlatformApp(services, services.GetRequiredService<Microsoft.Maui.IApplication>());
+            // The market the user picked on the first start; the screens read it.
+            CyneTec.Helpers.UserSetting.Set(CyneTec.Helpers.StorageKey.Locale, "VN");
             var failures = new List<string>();
             // The cropping page is made by its caller around the photo to crop.
             foreach (var screen in new ServiceCollection().AddApplication().Select(d => d.ServiceType)
@@ -36,11 +38,11 @@ public class ContainerTests
                 }
                 catch (Exception e)
                 {
-                    failures.Add($"{screen.Name}: {e.GetBaseException().Message}");
+                    failures.Add($"{screen.Name}: {e.GetBaseException().Message} {e.GetBaseException().StackTrace}");
                 }
             }
 
-            Assert.Empty(failures);
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
         }
         finally
         {
