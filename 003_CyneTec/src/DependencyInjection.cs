@@ -76,6 +76,7 @@ namespace CyneTec
             services.AddSingleton<IOpenSetting,OpenSetting>();
             services.AddSingleton<IDeviceService,DroidDeviceService>();
             services.AddSingleton<IKeyboardService, KeyboardService>();
+            services.AddSingleton<ITextRecognizerService, TextRecognizerService>();
             
 
 

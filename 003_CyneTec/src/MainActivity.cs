@@ -31,6 +31,7 @@ using IDataService = CyneTec.Services.IDataService;
 using INavigation = Microsoft.Maui.Controls.INavigation;
 using Application = Microsoft.Maui.Controls.Application;
 using CyneTec.Helpers.Exceptions;
+using CyneTec.Helpers.Foundations;
 
 namespace CyneTec;
 /// <summary>
