@@ -255,7 +255,10 @@ namespace Android.App
 	{
 		readonly Dictionary<int, (string text, EventHandler<DialogClickEventArgs>? handler)> buttons = new ();
 		readonly Dictionary<int, Android.Widget.Button> views = new ();
-		AlertDialog () {}
+		AlertDialog (Context? context) => Owner = context;
+
+		/// <summary>The activity the dialog is shown over; its end takes the dialog away.</summary>
+		internal Context? Owner { get; }
 
 		public string? Title { get; private set; }
 		public string? Message { get; private set; }
@@ -272,6 +275,8 @@ namespace Android.App
 		{
 			if (IsShowing)
 				return;
+			if (Owner is Activity { IsFinishing: true })
+				throw new WindowManagerBadTokenException ("Unable to add window -- token is not valid; is your activity running?");
 			IsShowing = true;
 			AndroidDevice.Dialogs.Add (this);
 			AndroidDevice.Show (this);
@@ -304,7 +309,7 @@ namespace Android.App
 
 		public class Builder (Context? context) : Java.Lang.Object
 		{
-			readonly AlertDialog dialog = new ();
+			readonly AlertDialog dialog = new (context);
 
 			public AlertDialog Create () => dialog;
 			public Builder SetCustomTitle (View? customTitleView) { dialog.Title = (customTitleView as Android.Widget.TextView)?.Text; return this; }
@@ -329,6 +334,8 @@ namespace Android.Service.Notification
 
 namespace Android.Views
 {
+	public class WindowManagerBadTokenException (string message) : Android.Util.AndroidRuntimeException (message) {}
+
 	public class ContextThemeWrapper : ContextWrapper
 	{
 		public ContextThemeWrapper () : base (null) {}

@@ -116,6 +116,8 @@ public static class AndroidDevice
 	/// <summary>A finished activity is paused, stopped and destroyed; the one below it comes back (unless a launch is clearing the stack above its target).</summary>
 	internal static void Finished (Activity activity)
 	{
+		foreach (var dialog in Dialogs.Where (d => d.Owner == activity).ToList ())
+			dialog.Dismiss ();
 		activity.PerformPause ();
 		activity.PerformStop ();
 		activity.PerformDestroy ();

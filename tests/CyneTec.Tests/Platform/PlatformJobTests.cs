@@ -4,26 +4,31 @@ using Android.OS;
 using CommunityToolkit.Mvvm.Messaging;
 using CyneTec.Helpers;
 using CyneTec.Messages;
+using CyneTec.Models;
 using CyneTec.Services;
 using Firebase.Messaging;
+using Jvm.BelbeRix;
 using Jvm.SignIn;
 using ME.Leolin.Shortcutbadger;
 using Stubs.Device;
 using Xunit;
+using DeviceStart = Stubs.Device.Start;
 
 namespace CyneTec.Tests.Platform;
 
 // The app's Android platform code as the start runs it on the device stand-in.
 [Collection("Device")]
-public class PlatformJobTests
+public class PlatformJobTests : IDisposable
 {
     const string Account = """{ "UID": "uid-id-1", "profile": { "email": "budi@example.com", "firstName": "Budi", "lastName": "Santoso" } }""";
 
-    static Start Launch(Action<StartOptions> options = null)
+    readonly DeviceStart start = DeviceStart.Launch(new StartOptions { DataFolder = Path.Combine(Path.GetTempPath(), "cynetec-platform-" + Guid.NewGuid().ToString("N")) });
+
+    // What the app still has under way (its start-up screens, timers) runs out before it closes.
+    public void Dispose()
     {
-        var start = new StartOptions { DataFolder = Path.Combine(Path.GetTempPath(), "cynetec-platform-" + Guid.NewGuid().ToString("N")) };
-        options?.Invoke(start);
-        return Start.Launch(start);
+        start.Screen(2);
+        start.Dispose();
     }
 
     static T Wait<T>(Task<T> task)
@@ -43,7 +48,6 @@ public class PlatformJobTests
     [Fact]
     public void Sign_in_returns_and_stores_the_account_and_sign_out_clears_the_session()
     {
-        using var start = Launch();
         SignInService.AddAccount(Account);
         var gigya = (DroidGigyaService)ServiceHelper.GetService<IGigyaService>();
 
@@ -62,7 +66,6 @@ public class PlatformJobTests
     [Fact]
     public void A_push_posts_its_notification_and_tapping_it_opens_the_message()
     {
-        using var start = Launch();
         AndroidDevice.Notifications.Clear();
         FirebaseMessaging.Instance.Deliver(new RemoteMessage(Data("""{ "type": "general", "title": "Service due", "text": "Hello @@@name@@@", "message_id": "g-1" }""")));
         FirebaseMessaging.Instance.Deliver(new RemoteMessage(Data("""{ "title": "News", "text": "Plain body", "message_id": "p-1" }""")));
@@ -83,19 +86,19 @@ public class PlatformJobTests
     [Fact]
     public void A_referral_link_reaches_the_app()
     {
-        using var start = Launch();
         start.Device("link " + Apis.Environment.AppDomain + "referral/index.html?page=ReferralCodePage&invitation_code=INV42");
         Assert.Equal("INV42", Constant.InvitationCode);
         Assert.IsType<MainActivity>(AndroidDevice.Current);
     }
 
     [Fact]
-    public void An_event_reaches_the_tracking_service_upload()
+    public void An_event_reaches_the_tracking_sdk_in_the_database_the_app_set_and_is_uploaded()
     {
-        using var start = Launch();
         var tracking = ServiceHelper.GetService<IBelbeRixService>();
         tracking.AddEvent(new Dictionary<string, string> { ["screen"] = "platform-test" }, "test_table");
         tracking.UploadEvents();
-        Assert.True(Phone.Looper.Loop(() => start.Backend.Store.Tracked.Any(t => t.Contains("platform-test")), TimeSpan.FromSeconds(20)));
+        Assert.True(Phone.Looper.Loop(() => JBelbeRix.Shared.Uploaded.Any(e => e.Table == "test_table"), TimeSpan.FromSeconds(10)));
+        var tracked = JBelbeRix.Shared.Uploaded.Last(e => e.Table == "test_table");
+        Assert.Equal(("global_app_log", "platform-test"), (tracked.Database, tracked.Fields["screen"]?.ToString()));
     }
 }
