@@ -268,7 +268,7 @@ public partial class SelectUserAreaViewModel : BaseViewModel, IApplicationLifecy
         // opened this one.
         if (!IsVisibleNavigation)
         {
-            AppHelpers.SetMainPage(new AppFeaturePage());
+            AppHelpers.SetMainPage(new AppFeaturePage(false));
             ServiceHelper.GetService<ISystemStyleManager>().SetStatusBarColor("#003185");
         }
         else

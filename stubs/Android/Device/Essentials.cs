@@ -200,6 +200,21 @@ sealed class DeviceClipboard : IClipboard
 	public event EventHandler<EventArgs>? ClipboardContentChanged;
 }
 
+/// <summary>The phone's sizes for the named font sizes (XAML's FontSize="Small"…), in device-independent units.</summary>
+sealed class DeviceFontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+{
+	public double GetNamedSize (Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch {
+		Microsoft.Maui.Controls.NamedSize.Micro => 10,
+		Microsoft.Maui.Controls.NamedSize.Small or Microsoft.Maui.Controls.NamedSize.Header => 14,
+		Microsoft.Maui.Controls.NamedSize.Medium => 17,
+		Microsoft.Maui.Controls.NamedSize.Large => 22,
+		Microsoft.Maui.Controls.NamedSize.Title => 24,
+		Microsoft.Maui.Controls.NamedSize.Body or Microsoft.Maui.Controls.NamedSize.Subtitle => 16,
+		Microsoft.Maui.Controls.NamedSize.Caption => 12,
+		_ => 14,
+	};
+}
+
 static class Essentials
 {
 	/// <summary>Installs the implementations through MAUI's internal hooks, as the Android build of MAUI has its own.</summary>
@@ -219,6 +234,7 @@ static class Essentials
 		Hook (typeof (Clipboard), "SetDefault", new DeviceClipboard ());
 		// VersionTracking's own implementation runs on the Preferences and AppInfo above; a new one reads them.
 		Hook (typeof (VersionTracking), "SetDefault", null);
+		Microsoft.Maui.Controls.DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService> (new DeviceFontSizes ());
 	}
 
 	static void Hook (Type type, string method, object? implementation) =>

@@ -461,7 +461,10 @@ public sealed class Screen
 			var index = int.TryParse (choice, out var n) ? n - 1 : names.FindIndex (s => string.Equals (s, choice, StringComparison.OrdinalIgnoreCase));
 			if (index < 0 || index >= names.Count)
 				return $"the list has: {string.Join (", ", names)}";
+			// The picker's dialog holds the focus while it is open, as on the phone.
+			((IView) picker).IsFocused = true;
 			picker.SelectedIndex = index;
+			((IView) picker).IsFocused = false;
 			return "";
 		case DatePicker date when DateTime.TryParse (choice, CultureInfo.InvariantCulture, out var day):
 			date.Date = day;

@@ -1,0 +1,121 @@
+using CyneTec.Helpers;
+using Stubs.Backend;
+using Stubs.Device;
+using Xunit;
+using DeviceStart = Stubs.Device.Start;
+
+namespace CyneTec.Tests.Jobs;
+
+// Jobs J1–J15 as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
+[Collection("Device")]
+public class JobsA : IDisposable
+{
+    static readonly string Accounts = Path.Combine(Root(AppContext.BaseDirectory), "stubs", "Device", "accounts.json");
+    readonly string data = Path.Combine(Path.GetTempPath(), "cynetec-jobsa-" + Guid.NewGuid().ToString("N"));
+    DeviceStart start;
+
+    static string Root(string dir) => File.Exists(Path.Combine(dir, "CyneTec.slnx")) ? dir : Root(Path.GetDirectoryName(dir));
+
+    Store Store => start.Backend.Store;
+
+    void Launch()
+    {
+        start?.Dispose();
+        start = DeviceStart.Launch(new StartOptions { DataFolder = data, Accounts = { Accounts } });
+    }
+
+    public void Dispose()
+    {
+        start?.Screen(1);
+        start?.Dispose();
+    }
+
+    /// <summary>Each command on the screen as it now stands; returns the screen after the last.</summary>
+    string Do(params string[] commands)
+    {
+        foreach (var command in commands)
+        {
+            var screen = start.Screen();
+            Assert.True(start.Device(command) == "", $"'{command}' on:\n{screen}");
+        }
+        return start.Screen();
+    }
+
+    string Wait(string text)
+    {
+        var screen = start.WaitFor(text);
+        Assert.Contains(text, screen);
+        return screen;
+    }
+
+    /// <summary>Opens the app and signs in through the sign-in screen-set.</summary>
+    void SignIn(string email)
+    {
+        Launch();
+        Wait("Allow");
+        Do("tap Allow");
+        Wait("Sign in");
+        Do("type email " + email, "tap \"Sign in\"");
+    }
+
+    /// <summary>Signs in as Budi (profile country ID, area set) and goes through to the home page.</summary>
+    string Home()
+    {
+        SignIn("budi@example.com");
+        Wait("Start button");
+        Do("tap \"Start button\"");
+        Wait("Menu home");
+        Do("tap \"Menu home\"");
+        return Wait("HomePage");
+    }
+
+    [Fact]
+    public void J1_sign_in_restores_on_the_next_start_and_settings_signs_out()
+    {
+        Home();
+        Assert.Equal(("uid-id-1", "budi@example.com"), (UserSetting.Uid, UserSetting.Get(StorageKey.GigyaEmail)));
+        Assert.Contains(Store.Rows("pushes"), p => Store.Str(p, "owner") == "uid-id-1");
+
+        // The next start restores the session: no sign-in screen, straight to the app.
+        Launch();
+        Wait("HomePage");
+        Do("tap \"Menu settings\"", "tap Logout");
+        Wait("Confirm logout");
+        Do("answer OK");
+        Wait("Sign in");
+        Assert.Null(SecureStorage.Default.GetAsync("accountjson").Result);
+        Assert.Empty(Store.Rows("pushes"));
+    }
+
+    [Fact]
+    public void J2_J3_J4_a_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_home()
+    {
+        SignIn("sari@example.com");
+        Wait("Vietnam");
+        Do("tap Indonesia", "tap \"Start button\"");
+        Assert.Equal("ID", UserSetting.Get(StorageKey.Locale));
+
+        // J3: the notification area, first run.
+        Wait("SelectUserAreaPage");
+        Do("pick 1 3", "pick 3 2", "tap OK");
+        var area = Store.OwnerByUid("uid-id-2")["notification_area"];
+        Assert.Equal(("32", "3276"), (Store.Str(area, "province_id"), Store.Str(area, "district_id")));
+
+        // J4: the tour, page by page, then home; it is not shown again.
+        Wait("Feature1 message title");
+        Do("tap 2", "tap 4");
+        Assert.Contains("✓ Feature3", start.Screen());
+        Do("tap \"Menu home\"");
+        Wait("HomePage");
+        Assert.Equal("False", UserSetting.Get(StorageKey.IsShowAppFeature));
+    }
+
+    [Fact]
+    public void J5_home_shows_the_bikes_rank_and_launcher_from_the_backend()
+    {
+        var home = Home();
+        Assert.Contains("NMAX 155", home);
+        Assert.Contains("Rank name silver", home);
+        Assert.Contains("Launcher other app", home);
+    }
+}
