@@ -38,6 +38,13 @@ namespace Android.Views
 
 		public event EventHandler<TouchEventArgs>? Touch;
 		public event EventHandler? Click;
+		public event EventHandler<FocusChangeEventArgs>? FocusChange;
+
+		public class FocusChangeEventArgs (bool handled, bool hasFocus) : EventArgs
+		{
+			public bool Handled { get; set; } = handled;
+			public bool HasFocus { get; } = hasFocus;
+		}
 
 		public void SetBackgroundResource (int resid) => BackgroundResource = resid;
 		public virtual void SetPadding (int left, int top, int right, int bottom) => Padding = (left, top, right, bottom);
@@ -48,10 +55,17 @@ namespace Android.Views
 				return false;
 			RootView.FindFocus ()?.ClearFocus ();
 			focused = true;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (true, true));
 			return true;
 		}
 
-		public virtual void ClearFocus () => focused = false;
+		public virtual void ClearFocus ()
+		{
+			if (!focused)
+				return;
+			focused = false;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (true, false));
+		}
 		public virtual View? FindFocus () => focused ? this : null;
 		public virtual View? FindViewById (int id) => Id == id && id != 0 ? this : null;
 
