@@ -15,6 +15,9 @@ public static class ObjectExtensions
     /// </summary>
     public static bool IsAlive(this object source) => source is VisualElement element ? element.Window != null : source != null;
 
+    /// <summary>
+    /// The value of the named property, null when the object or the name is missing.
+    /// </summary>
     public static object GetPropertyValue(this object source, string propertyName)
-        => source?.GetType().GetProperty(propertyName)?.GetValue(source);
+        => string.IsNullOrEmpty(propertyName) ? null : source?.GetType().GetProperty(propertyName)?.GetValue(source);
 }
