@@ -70,6 +70,32 @@ namespace CyneTec.Services
             return result;
         }
 
+        /// <summary>
+        /// The image's pixels go to the reader as BGRA bytes; the text of the first code found, or
+        /// an empty string when there is none or no image.
+        /// </summary>
+        public string ScanBarcode(Bitmap preview, BarcodeReaderGeneric reader)
+        {
+            if (preview is null || reader is null)
+                return string.Empty;
+
+            int width = preview.Width, height = preview.Height;
+            var bytes = new byte[width * height * 4];
+            for (var y = 0; y < height; y++)
+                for (var x = 0; x < width; x++)
+                {
+                    var argb = preview.GetPixel(x, y);
+                    var i = (y * width + x) * 4;
+                    bytes[i] = (byte)argb;
+                    bytes[i + 1] = (byte)(argb >> 8);
+                    bytes[i + 2] = (byte)(argb >> 16);
+                    bytes[i + 3] = (byte)(argb >> 24);
+                }
+
+            var source = new RGBLuminanceSource(bytes, width, height, RGBLuminanceSource.BitmapFormat.BGRA32);
+            return reader.Decode(source)?.Text ?? string.Empty;
+        }
+
         Bitmap CustomColorQRCode(BarcodeWriterPixelData barcodeWriter, string content, int width, int height, string foreground, string background)
         {
             var foregroundInt = Color.ParseColor(foreground).ToArgb();

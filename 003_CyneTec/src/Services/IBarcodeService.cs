@@ -11,5 +11,10 @@ namespace CyneTec.Services
                                              string backgroundHex,
                                              float rotate,
                                              bool hasLogo = true);
+
+        /// <summary>
+        /// Reads the first code in the image with the given reader; an empty string when none is found.
+        /// </summary>
+        string ScanBarcode(Android.Graphics.Bitmap preview, ZXing.BarcodeReaderGeneric reader);
     }
 }

@@ -159,6 +159,16 @@ public partial class CameraMauiScanCodeControl : CameraView
         _playStopChannel.Writer.TryComplete();
     }
 
+    /// <summary>
+    /// Disposes the platform view of the disconnected handler and clears the handler, so the
+    /// camera is released at once instead of when the page is collected.
+    /// </summary>
+    private void ForceDisposeHandler()
+    {
+        (Handler?.PlatformView as IDisposable)?.Dispose();
+        Handler = null;
+    }
+
     private void ChooseCameraToStart()
     {
         if ((Cameras?.Count ?? 0) < 1)
@@ -305,8 +315,11 @@ public partial class CameraMauiScanCodeControl : CameraView
         #endregion
 
         #region Process
-        _qrViewModel?.ProcessResultCommand?.Execute(barcode);
-        _barCodeViewModel?.ProcessResultCommand?.Execute(barcode);
+        // The scan view models take their results as the BarcodeScanning camera hands them over.
+        _qrViewModel?.DetectionFinishedCommand?.Execute(
+            new HashSet<BarcodeScanning.BarcodeResult> { new(BarcodeScanning.BarcodeFormats.QRCode, barcode, barcode) });
+        _barCodeViewModel?.DetectionFinishedCommand?.Execute(
+            new HashSet<BarcodeScanning.BarcodeResult> { new(BarcodeScanning.BarcodeFormats.Code128, barcode, barcode) });
 
         #endregion end process
     }
@@ -373,7 +386,8 @@ public partial class CameraMauiScanCodeControl : CameraView
 #pragma warning disable CA1416 // Validate platform compatibility
     public string CustomScanningImage(BarcodeFormat format, float widthRatio = 1, float heightRatio = 1, float ratioStartX = 0, float ratioStartY = 0)
     {
-        var bitmap = Handler.PlatformView.InvokeMethod("TakeSnap", null) as Bitmap;
+        var platformView = Handler?.PlatformView;
+        var bitmap = platformView?.GetType().GetMethod("TakeSnap", Type.EmptyTypes)?.Invoke(platformView, null) as Bitmap;
         var preview = ImageHelper.CropByPreviewImage(bitmap, widthRatio, heightRatio, ratioStartX, ratioStartY);
         // The reader is built on the first call and reused, so the format passed on that first
         // call stays in effect.
