@@ -8,7 +8,7 @@ static class XamlAssemblyNames
 {
 	static readonly HashSet<string> Names =
 	[
-		"BarcodeScanning.Native.Maui", "Camera.MAUI", "FFImageLoading.Maui", "Mopups", "OnScreenSizeMarkup.Maui",
+		"BarcodeScanning.Native.Maui", "Camera.MAUI", "FFImageLoading.Maui", "Maui.GoogleMaps", "Mopups", "OnScreenSizeMarkup.Maui",
 		"Sharpnado.CollectionView.Maui", "SkiaSharp.Views.Maui.Controls"
 	];
 
