@@ -54,4 +54,8 @@ public abstract partial class BikeDetailBaseViewModel : BaseViewModel
 
     [RelayCommand]
     private Task OpenContactUsAsync() => NavigationService.PushToPageAsync<CallCenterInquiryPage>();
+
+    // The expiry view's button: register the motorcycle.
+    [RelayCommand]
+    private Task OpenRegisterAsync() => NavigationService.PushToPageAsync<MotorcycleRegistrationPage>();
 }

@@ -16,7 +16,7 @@ using Environment = Apis.Environment;
 /// The contact form to the call centre: name, mail, phone, comment and one photo. A valid form
 /// is mailed to the call centre and the thank-you page opens with what was sent.
 /// </summary>
-public partial class CallCenterInquiryViewModel : BaseViewModel, IFormContainer
+public partial class CallCenterInquiryViewModel : BaseViewModel, IFormContainer, IContactCenterInfo
 {
     /// <summary>
     /// What the thank-you page needs to send the owner a copy.
@@ -43,6 +43,7 @@ public partial class CallCenterInquiryViewModel : BaseViewModel, IFormContainer
     [ObservableProperty] private bool _isEmailEnabled = true;
     [ObservableProperty] private bool _isPhoneEnabled = true;
     [ObservableProperty] private ValidationResult _validatorResult;
+    [ObservableProperty] private IEnumerable<ContactCenterInfo> _contactCenterInfo;
 
     [ObservableProperty]
     [NotifyPropertyChangedFor(nameof(IsPhotoPicked))]
@@ -70,6 +71,16 @@ public partial class CallCenterInquiryViewModel : BaseViewModel, IFormContainer
         // Mail and phone known from the account are not edited here.
         IsEmailEnabled = string.IsNullOrEmpty(Email);
         IsPhoneEnabled = string.IsNullOrEmpty(Phone);
+        // The call centre's other channels (hotline, chat…) shown under the form.
+        ContactCenterInfo = (await DataService.GetFAQAsync())?.ContactCenterInfo;
+    }
+
+    [RelayCommand]
+    private async Task ContactCenterAsync(object obj)
+    {
+        var channel = (ContactCenterInfo)obj;
+        BelbeRixHelper.Treasure(this, string.Format(BelbeRixScreenId.ContactCenterEvent, channel.Type));
+        await DataService.ExecuteBrowserAsync(channel.Value, channel.Type);
     }
 
     [RelayCommand]

@@ -6,7 +6,7 @@ using Xunit;
 namespace CyneTec.Tests.Screens;
 
 // Every page and popup the app registers is created from its container, with its view model and
-// its view, as navigation creates them.
+// its view, as navigation creates them, and each binding finds its member on the view model.
 [Collection("Device")]
 public class ContainerTests
 {
@@ -28,6 +28,9 @@ public class ContainerTests
             // The market the user picked on the first start; the screens read it.
             CyneTec.Helpers.UserSetting.Set(CyneTec.Helpers.StorageKey.Locale, "VN");
             var failures = new List<string>();
+            AppContext.SetSwitch("Microsoft.Maui.RuntimeFeature.EnableMauiDiagnostics", true);
+            Microsoft.Maui.Controls.Xaml.Diagnostics.BindingDiagnostics.BindingFailed += (_, e) =>
+                failures.Add($"{e.XamlSourceInfo?.SourceUri}:{e.XamlSourceInfo?.LineNumber}: {string.Format(e.Message, e.MessageArgs ?? [])}");
             // The cropping page is made by its caller around the photo to crop.
             foreach (var screen in new ServiceCollection().AddApplication().Select(d => d.ServiceType)
                          .Where(t => typeof(Element).IsAssignableFrom(t) && t != typeof(Views.Pages.PhotoCroppingPage)).Distinct())
