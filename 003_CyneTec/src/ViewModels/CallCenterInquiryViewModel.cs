@@ -127,7 +127,8 @@ public partial class CallCenterInquiryViewModel : BaseViewModel, IFormContainer,
                 Phone = Phone,
                 Comment = Comment,
                 Attachment = _attachedImagePath,
-                Description = string.Format(I18nHelper.Get("ThankForContactPage_Description"), inquiry?.InquiryNo),
+                // The inquiry number, for the owner to quote.
+                Description = inquiry?.InquiryNo,
                 IsShowDescription = !string.IsNullOrEmpty(inquiry?.InquiryNo)
             };
             var body = string.Join("<br/>", $"Inquiry No: {info.InquiryNo}", $"UID: {account?.UID}", $"Name: {Name}",
