@@ -31,15 +31,21 @@ public sealed partial class SdkObject : JObject
 
 	/// <summary>Shows a screen-set: after the screen loads, it ends with onLogin(account) or onCanceled().</summary>
 	[JavaMethod ("showScreenSet.(Ljava/lang/String;ZLjava/util/Map;Lcom/gigya/android/sdk/GigyaPluginCallback;)V")]
-	void ShowScreenSet (string screenSet, bool fullScreen, JMap? parameters, JObject callback) => Later (async reply => {
-		reply ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V", new PluginEventObject ("afterScreenLoad", screenSet));
-		var uid = SignInService.ScreenSetUser == null ? null : await SignInService.ScreenSetUser (screenSet);
-		if (uid != null && SignInService.Accounts.ContainsKey (uid)) {
-			SignInService.Login (uid);
-			reply ("onLogin.(Ljava/lang/Object;)V", new AccountObject (SignInService.CurrentAccount ()!));
-		} else
-			reply ("onCanceled.()V", null);
-	}, callback);
+	void ShowScreenSet (string screenSet, bool fullScreen, JMap? parameters, JObject callback)
+	{
+		// The screen-set is the SDK's own activity: the app's activity pauses under it and resumes once it has closed.
+		var uncover = Android.App.AndroidDevice.Cover ();
+		Later (async reply => {
+			reply ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V", new PluginEventObject ("afterScreenLoad", screenSet));
+			var uid = SignInService.ScreenSetUser == null ? null : await SignInService.ScreenSetUser (screenSet);
+			if (uid != null && SignInService.Accounts.ContainsKey (uid)) {
+				SignInService.Login (uid);
+				reply ("onLogin.(Ljava/lang/Object;)V", new AccountObject (SignInService.CurrentAccount ()!));
+			} else
+				reply ("onCanceled.()V", null);
+			uncover ();
+		}, callback);
+	}
 
 	/// <summary>Sends an API call; the account APIs answer with the signed-in account.</summary>
 	[JavaMethod ("send.(Ljava/lang/String;Ljava/util/Map;Lcom/gigya/android/sdk/GigyaCallback;)V")]

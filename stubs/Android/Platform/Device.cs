@@ -101,6 +101,29 @@ public static class AndroidDevice
 		Show (activity);
 	}
 
+	/// <summary>
+	/// An SDK's own screen (a sign-in screen-set) opens over the app's activity, which pauses. The returned action,
+	/// run once the screen has closed and delivered its results, brings the activity back after them.
+	/// </summary>
+	public static Action Cover ()
+	{
+		var covered = Current;
+		covered?.PerformPause ();
+		var main = System.Threading.SynchronizationContext.Current;
+		return () => {
+			if (main == null)
+				Uncover ();
+			else
+				main.Post (_ => Uncover (), null);
+		};
+
+		void Uncover ()
+		{
+			if (covered != null && covered == Current)
+				covered.PerformResume ();
+		}
+	}
+
 	/// <summary>The back key.</summary>
 	public static void Back () => Current?.PerformBack ();
 

@@ -27,7 +27,7 @@ public class PlatformJobTests : IDisposable
     // What the app still has under way (its start-up screens, timers) runs out before it closes.
     public void Dispose()
     {
-        start.Screen(2);
+        Phone.Looper.Settle(TimeSpan.FromSeconds(2), TimeSpan.FromSeconds(30));
         start.Dispose();
     }
 
@@ -35,6 +35,16 @@ public class PlatformJobTests : IDisposable
     {
         Assert.True(Phone.Looper.Loop(() => task.IsCompleted, TimeSpan.FromSeconds(30)), "timed out");
         return task.GetAwaiter().GetResult();
+    }
+
+    // The app starts up to its sign-in screen-set, allowing log collection when it asks first.
+    void ToSignIn()
+    {
+        var screen = "";
+        Phone.Looper.Loop(() => (screen = Phone.Screen.Render()).Contains("Sign in (") || screen.Contains("Collect operation logs"), TimeSpan.FromSeconds(20));
+        if (screen.Contains("Collect operation logs"))
+            Assert.Equal("", start.Device("answer Allow"));
+        Assert.Contains("Sign in (", start.WaitFor("Sign in ("));
     }
 
     static Bundle Data(string json)
@@ -45,14 +55,16 @@ public class PlatformJobTests : IDisposable
         return bundle;
     }
 
+    // The app asks for the sign-in screen-set as it starts; the user signs in on it.
     [Fact]
     public void Sign_in_returns_and_stores_the_account_and_sign_out_clears_the_session()
     {
         SignInService.AddAccount(Account);
         var gigya = (DroidGigyaService)ServiceHelper.GetService<IGigyaService>();
-
-        SignInService.ScreenSetUser = _ => Task.FromResult<string>("uid-id-1");
-        var credentials = Wait(gigya.LoginAsync("en", null));
+        ToSignIn();
+        Assert.Equal("", start.Device("type email budi@example.com"));
+        Assert.Equal("", start.Device("tap Sign in"));
+        var credentials = Wait(gigya.LogInTaskSource.Task);
 
         Assert.NotNull(credentials);
         Assert.Equal("uid-id-1", gigya.GigyaAccount.UID);
@@ -60,6 +72,20 @@ public class PlatformJobTests : IDisposable
 
         Assert.True(Wait(gigya.LogoutAsync()));
         Assert.False(gigya.IsLoggedIn);
+        Assert.Null(Wait(SecureStorage.Default.GetAsync("accountjson")));
+    }
+
+    // Closing the screen-set without signing in: the app's activity comes back with nobody signed in and closes.
+    [Fact]
+    public void Closing_the_sign_in_screen_closes_the_app_with_nothing_stored()
+    {
+        var gigya = (DroidGigyaService)ServiceHelper.GetService<IGigyaService>();
+        ToSignIn();
+        Assert.Equal("", start.Device("tap Close"));
+        start.Screen();
+
+        Assert.Null(AndroidDevice.Current);
+        Assert.False(gigya.LogInTaskSource.Task.IsCompleted);
         Assert.Null(Wait(SecureStorage.Default.GetAsync("accountjson")));
     }
 
