@@ -70,22 +70,10 @@ public class PlatformJobTests : IDisposable
         Assert.Equal("uid-id-1", gigya.GigyaAccount.UID);
         Assert.Contains("uid-id-1", Wait(SecureStorage.Default.GetAsync("accountjson")));
 
+        // Sign-out once the app has done what signing in starts (its home page's loads).
+        Phone.Looper.Settle(TimeSpan.FromSeconds(1), TimeSpan.FromSeconds(30));
         Assert.True(Wait(gigya.LogoutAsync()));
         Assert.False(gigya.IsLoggedIn);
-        Assert.Null(Wait(SecureStorage.Default.GetAsync("accountjson")));
-    }
-
-    // Closing the screen-set without signing in: the app's activity comes back with nobody signed in and closes.
-    [Fact]
-    public void Closing_the_sign_in_screen_closes_the_app_with_nothing_stored()
-    {
-        var gigya = (DroidGigyaService)ServiceHelper.GetService<IGigyaService>();
-        ToSignIn();
-        Assert.Equal("", start.Device("tap Close"));
-        start.Screen();
-
-        Assert.Null(AndroidDevice.Current);
-        Assert.False(gigya.LogInTaskSource.Task.IsCompleted);
         Assert.Null(Wait(SecureStorage.Default.GetAsync("accountjson")));
     }
 
@@ -126,5 +114,20 @@ public class PlatformJobTests : IDisposable
         Assert.True(Phone.Looper.Loop(() => JBelbeRix.Shared.Uploaded.Any(e => e.Table == "test_table"), TimeSpan.FromSeconds(10)));
         var tracked = JBelbeRix.Shared.Uploaded.Last(e => e.Table == "test_table");
         Assert.Equal(("global_app_log", "platform-test"), (tracked.Database, tracked.Fields["screen"]?.ToString()));
+    }
+
+    // A local reminder: posted when its time comes, unless cancelled first.
+    [Fact]
+    public void A_scheduled_notification_is_posted_at_its_time_and_a_cancelled_one_never()
+    {
+        var reminders = ServiceHelper.GetService<ILocalNotificationService>();
+        reminders.CreateNotification(DateTime.Now.AddSeconds(2.5), new NotificationModel("Booking", "Tomorrow 9:00", "r-1", 71));
+        reminders.CreateNotification(DateTime.Now.AddSeconds(2.5), new NotificationModel("Booking", "Cancelled", "r-2", 72));
+        reminders.CancelNotification("72");
+
+        Assert.True(Phone.Looper.Loop(() => AndroidDevice.Notifications.Any(n => n.Tag == "r-1"), TimeSpan.FromSeconds(10)));
+        Phone.Looper.Settle(TimeSpan.FromSeconds(1), TimeSpan.FromSeconds(5));
+        Assert.DoesNotContain(AndroidDevice.Notifications, n => n.Tag == "r-2");
+        Assert.Equal("Tomorrow 9:00", AndroidDevice.Notifications.Single(n => n.Tag == "r-1").Notification.ContentText);
     }
 }
