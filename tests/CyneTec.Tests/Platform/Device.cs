@@ -1,4 +1,5 @@
 using Application = Android.App.Application;
+
 namespace CyneTec.Tests.Platform;
 
 // The device is one per process: the tests that use it share the "Device" collection (defined with the start's tests).
