@@ -43,7 +43,7 @@ namespace Android.Content
 
 		public Drawable? GetDrawable (int id) => Resources.GetDrawable (id);
 
-		public Java.IO.File? GetExternalFilesDir (string? type) => Java.IO.File.Dir (Path.Combine (AndroidDevice.StorageRoot, "Android/data", PackageName, "files", type ?? ""));
+		public Java.IO.File? GetExternalFilesDir (string? type) => Java.IO.File.Dir (Path.Combine (AndroidDevice.StorageRoot, "Android/data", PackageName, "files", (type ?? "").TrimStart ('/')));
 
 		public Java.IO.File[] GetExternalCacheDirs () => [Java.IO.File.Dir (Path.Combine (AndroidDevice.StorageRoot, "Android/data", PackageName, "cache"))];
 
