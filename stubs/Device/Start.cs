@@ -166,7 +166,8 @@ public sealed class Start : IDisposable
         switch (words.FirstOrDefault()?.ToLowerInvariant())
         {
             case "back":
-                AndroidDevice.Back();
+                if (!Phone.Screen.Back())
+                    AndroidDevice.Back();
                 return "";
             case "link":
                 AndroidDevice.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(rest)));

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using Android.App;
@@ -23,6 +24,8 @@ public sealed class Dialog (string title, string? message, IEnumerable<string> b
 	public string Title { get; } = title;
 	public string? Message { get; } = message;
 	public List<string> Buttons { get; } = new (buttons);
+	/// <summary>The button the back key presses (the dialog is cancelable), if any.</summary>
+	public string? Cancel { get; init; }
 	/// <summary>Named text fields in the order shown, with what has been typed.</summary>
 	public List<KeyValuePair<string, string>> Fields { get; } = new ();
 
@@ -157,18 +160,18 @@ public static class Phone
 	public static Task<Dialog> Ask (string title, string? message, IEnumerable<string> fields, params string[] buttons)
 	{
 		var done = new TaskCompletionSource<Dialog> ();
-		var dialog = new Dialog (title, message, buttons, (d, _) => done.TrySetResult (d));
+		var dialog = new Dialog (title, message, buttons, (d, _) => done.TrySetResult (d)) { Cancel = buttons.LastOrDefault () };
 		foreach (var field in fields)
 			dialog[field] = "";
 		Looper.Post (() => Dialogs.Add (dialog));
 		return done.Task;
 	}
 
-	static Task<T> Show<T> (string title, string? message, IEnumerable<string?> buttons, Func<Dialog, string, T> result, string? field = null, string? initial = null)
+	static Task<T> Show<T> (string title, string? message, IEnumerable<string?> buttons, string? cancel, Func<Dialog, string, T> result, string? field = null, string? initial = null)
 	{
 		var done = new TaskCompletionSource<T> ();
 		var dialog = new Dialog (title, message, Array.FindAll (new List<string?> (buttons).ToArray (), b => !string.IsNullOrEmpty (b))!,
-			(d, button) => done.TrySetResult (result (d, button)));
+			(d, button) => done.TrySetResult (result (d, button))) { Cancel = cancel };
 		if (field != null)
 			dialog[field] = initial ?? "";
 		Dialogs.Add (dialog);
@@ -176,13 +179,13 @@ public static class Phone
 	}
 
 	internal static Task<bool> Alert (Page page, AlertArguments a) =>
-		Show (a.Title, a.Message, new[] { a.Accept, a.Cancel }, (_, b) => a.Accept != null && b == a.Accept);
+		Show (a.Title, a.Message, new[] { a.Accept, a.Cancel }, a.Cancel, (_, b) => a.Accept != null && b == a.Accept);
 
 	internal static Task<string> ActionSheet (Page page, ActionSheetArguments a) =>
-		Show (a.Title, null, new List<string> (a.Buttons) { a.Destruction, a.Cancel }, (_, b) => b);
+		Show (a.Title, null, new List<string> (a.Buttons) { a.Destruction, a.Cancel }, a.Cancel, (_, b) => b);
 
 	internal static Task<string> Prompt (Page page, PromptArguments a) =>
-		Show (a.Title, a.Message, new[] { a.Accept, a.Cancel }, (d, b) => b == a.Cancel ? null! : d[a.Placeholder ?? "value"],
+		Show (a.Title, a.Message, new[] { a.Accept, a.Cancel }, a.Cancel, (d, b) => b == a.Cancel ? null! : d[a.Placeholder ?? "value"],
 			a.Placeholder ?? "value", a.InitialValue);
 }
 

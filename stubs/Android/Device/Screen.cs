@@ -53,7 +53,7 @@ public sealed class Screen
 		_shown.Clear ();
 		_itemOf.Clear ();
 		var lines = new List<string> ();
-		_dialog = Phone.Dialogs.LastOrDefault () ?? (AndroidDevice.Dialogs.LastOrDefault () is { } shown ? _androidDialogs.GetValue (shown, Wrap) : null);
+		_dialog = TopDialog ();
 		_page = CurrentPage;
 		if (_dialog != null) {
 			lines.Add ($"== {_dialog.Title} ==");
@@ -93,7 +93,22 @@ public sealed class Screen
 	/// <summary>An Android dialog drawn and answered like the others: a button is tapped on it.</summary>
 	static Dialog Wrap (AlertDialog dialog) =>
 		new (dialog.Title ?? "", dialog.Message, dialog.ButtonTexts.Values.Where (t => t.Length > 0),
-			(_, text) => dialog.GetButton (dialog.ButtonTexts.First (b => b.Value == text).Key).PerformClick ());
+			(_, text) => dialog.GetButton (dialog.ButtonTexts.First (b => b.Value == text).Key).PerformClick ()) {
+			Cancel = dialog.ButtonTexts.GetValueOrDefault ((int) DialogButtonType.Negative),
+		};
+
+	/// <summary>The back key on a shown dialog: a cancelable one is cancelled. False when no dialog takes it.</summary>
+	public bool Back ()
+	{
+		var dialog = TopDialog ();
+		if (dialog?.Cancel is not { } cancel)
+			return dialog != null;
+		dialog.Answer (cancel);
+		return true;
+	}
+
+	Dialog? TopDialog () =>
+		Phone.Dialogs.LastOrDefault () ?? (AndroidDevice.Dialogs.LastOrDefault () is { } shown ? _androidDialogs.GetValue (shown, Wrap) : null);
 
 	string Number (object target, string text)
 	{
