@@ -1,0 +1,80 @@
+using System.Reflection;
+using CyneTec.Messages;
+using CyneTec.Models;
+using CyneTec.Navigation;
+using CyneTec.Services;
+using CyneTec.Tests.Core;
+using CyneTec.ViewModels;
+using CyneTec.Views.Controls.ServiceBookings;
+using CyneTec.Views.Popups;
+using Microsoft.Extensions.DependencyInjection;
+using Mopups.Services;
+using Stubs.Device;
+using Xunit;
+
+namespace CyneTec.Tests.Popups;
+
+[Collection("Device")]
+public class PopupTests
+{
+    // The dealer's week as the service answers it: only Monday 09:00 can be reserved.
+    public class MondayNineOnly : DispatchProxy
+    {
+        protected override object Invoke(MethodInfo method, object[] args)
+        {
+            var from = DateTime.Parse((string)args[1]);
+            var week = Enumerable.Range(0, 7).Select(i => from.AddDays(i - (int)from.DayOfWeek));
+            return Task.FromResult(new ServiceBookingCalendarModel
+            {
+                BizSchedule = week.Select(d => new BizScheduleModel { Date = d, TimeSchedule = [new TimeScheduleModel { Hour = 9, CanReserve = d.DayOfWeek == DayOfWeek.Monday }] }).ToList(),
+            });
+        }
+    }
+
+    // A toolkit popup opened through the navigation service runs its view model's appearance, and closes from its command.
+    [Fact]
+    public void ScanOptionsOpenWithTheirLayoutAndClose() => CoreDevice.Run(() =>
+    {
+        var services = CoreDevice.Start(s =>
+        {
+            NavigationCommunityPopupService.AddTransientPopup<ScanOptionsPopup, ScanOptionsPopupViewModel>(s);
+            s.AddSingleton<IDataService>(_ => null);
+        });
+        _ = new App();
+        CyneTec.Helpers.Constant.WidthOfDevice = 400;
+        var popups = services.GetRequiredService<INavigationCommunityPopupService>();
+
+        var shown = popups.PushAsync<ScanOptionsPopupViewModel>();
+        var vm = (ScanOptionsPopupViewModel)Assert.IsType<ScanOptionsPopup>(popups.GetPopupStack().Single()).BindingContext;
+        Assert.Equal(260, vm.ButtonWidth);
+        vm.CloseScanOptionsPopupCommand.Execute(null);
+
+        CoreDevice.Wait(shown);
+        Assert.Empty(popups.GetPopupStack());
+    });
+
+    // In the booking calendar a tap on a free slot picks that day and hour; a tap on a taken one picks nothing.
+    [Fact]
+    public void ATapOnAFreeSlotPicksItsDayAndHour() => CoreDevice.Run(() =>
+    {
+        var services = CoreDevice.Start(s => s.AddSingleton(DispatchProxy.Create<IDataService, MondayNineOnly>()).AddTransient<BookingCalendarPopup>().AddTransient<BookingCalendarPopupViewModel>());
+        _ = new App();
+        var popup = services.GetRequiredService<BookingCalendarPopup>();
+        var vm = (BookingCalendarPopupViewModel)popup.BindingContext;
+        CoreDevice.Wait(vm.InitAsync(new InitCalendarDataRecord("D1", null)));
+        CoreDevice.Wait(MopupService.Instance.PushAsync(popup));
+        CoreDevice.Wait(vm.LoadDataAsync());
+        Assert.True(Phone.Looper.Loop(() => vm.Days.Any() && !vm.IsBusy, TimeSpan.FromSeconds(10)));
+        var cells = ((IVisualTreeElement)popup).GetVisualTreeDescendants().OfType<MeetingSlotControl>().ToList();
+        void Tap(View cell) => typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(cell.GestureRecognizers.OfType<TapGestureRecognizer>().Single(), [cell, null]);
+
+        Tap(cells.First(c => c.BindingContext is MeetingSlot { Day: DayOfWeek.Tuesday }));
+        Assert.Null(vm.SelectedMeetingSlot);
+        Tap(cells.Single(c => c.BindingContext is MeetingSlot { Status: BookingStatus.Available }));
+
+        Assert.Equal((DayOfWeek.Monday, 9d), (vm.SelectedDay.DayOfWeek, vm.SelectedHour));
+        Assert.Equal(BookingStatus.Booked, vm.SelectedMeetingSlot.Status);
+        CoreDevice.Wait(MopupService.Instance.PopAllAsync());
+    });
+}
