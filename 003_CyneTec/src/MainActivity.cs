@@ -23,6 +23,7 @@ using CyneTec.Helpers;
 using CyneTec.ViewModels;
 using Microsoft.Maui.ApplicationModel;
 using CyneTec.Helpers.Extensions;
+using CyneTec.Helpers.Foundations;
 using Microsoft.Maui.Controls;
 using CyneTec.Navigation;
 using Mopups.Interfaces;
@@ -31,6 +32,7 @@ using IDataService = CyneTec.Services.IDataService;
 using INavigation = Microsoft.Maui.Controls.INavigation;
 using Application = Microsoft.Maui.Controls.Application;
 using CyneTec.Helpers.Exceptions;
+using CyneTec.Helpers.Foundations;
 
 namespace CyneTec;
 /// <summary>
