@@ -10,12 +10,6 @@ namespace Android.Views
 {
 	public partial class View
 	{
-		// The arguments of a focus change, as the binding passes them to FocusChange handlers.
-		public class FocusChangeEventArgs (bool hasFocus) : EventArgs
-		{
-			public bool HasFocus { get; } = hasFocus;
-		}
-
 		ViewTreeObserver? observer;
 		bool focused;
 
@@ -44,6 +38,13 @@ namespace Android.Views
 
 		public event EventHandler<TouchEventArgs>? Touch;
 		public event EventHandler? Click;
+		public event EventHandler<FocusChangeEventArgs>? FocusChange;
+
+		public class FocusChangeEventArgs (bool handled, bool hasFocus) : EventArgs
+		{
+			public bool Handled { get; set; } = handled;
+			public bool HasFocus { get; } = hasFocus;
+		}
 
 		public void SetBackgroundResource (int resid) => BackgroundResource = resid;
 		public virtual void SetPadding (int left, int top, int right, int bottom) => Padding = (left, top, right, bottom);
@@ -54,10 +55,17 @@ namespace Android.Views
 				return false;
 			RootView.FindFocus ()?.ClearFocus ();
 			focused = true;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (true, true));
 			return true;
 		}
 
-		public virtual void ClearFocus () => focused = false;
+		public virtual void ClearFocus ()
+		{
+			if (!focused)
+				return;
+			focused = false;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (true, false));
+		}
 		public virtual View? FindFocus () => focused ? this : null;
 		public virtual View? FindViewById (int id) => Id == id && id != 0 ? this : null;
 
