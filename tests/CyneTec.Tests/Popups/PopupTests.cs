@@ -5,6 +5,8 @@ using CyneTec.Navigation;
 using CyneTec.Services;
 using CyneTec.Tests.Core.Cluster;
 using CyneTec.ViewModels;
+using CyneTec.ViewModels.Popups;
+using CyneTec.Helpers.LocalData;
 using CyneTec.Views.Controls.ServiceBookings;
 using CyneTec.Views.Popups;
 using Microsoft.Extensions.DependencyInjection;
@@ -76,5 +78,28 @@ public class PopupTests
         Assert.Equal((DayOfWeek.Monday, 9d), (vm.SelectedDay.DayOfWeek, vm.SelectedHour));
         Assert.Equal(BookingStatus.Booked, vm.SelectedMeetingSlot.Status);
         CoreDevice.Wait(MopupService.Instance.PopAllAsync());
+    });
+
+    // Renaming a motorcycle: the name typed in the popup is kept trimmed for its VIN, and the caller learns it was saved.
+    [Fact]
+    public void TheTypedNicknameIsSavedTrimmedForTheVin() => CoreDevice.Run(() =>
+    {
+        var services = CoreDevice.Start(s =>
+        {
+            NavigationCommunityPopupService.AddTransientPopup<EditNamePopup, EditNameViewModel>(s);
+            s.AddSingleton<IDataService>(_ => null);
+        });
+        _ = new App();
+        var popups = services.GetRequiredService<INavigationCommunityPopupService>();
+        var edit = new MotoEditNameParams("MH1JM0000AA000001");
+
+        var shown = popups.PushAsync<EditNameViewModel>(edit);
+        var vm = (EditNameViewModel)Assert.IsType<EditNamePopup>(popups.GetPopupStack().Single()).BindingContext;
+        vm.Nickname = "  Red  ";
+        vm.InputSuccessCommand.Execute(null);
+
+        CoreDevice.Wait(shown);
+        Assert.True(edit.CloseTask.Task.Result);
+        Assert.Equal("Red", MotocycleLocalData.Of("MH1JM0000AA000001").NickName);
     });
 }
