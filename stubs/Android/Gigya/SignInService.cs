@@ -22,7 +22,13 @@ public static class SignInService
 	/// <summary>The key that signs UIDs (UIDSignature), shared with whoever verifies them.</summary>
 	public static byte[] SignatureKey { get; set; } = RandomNumberGenerator.GetBytes (32);
 
-	internal static SessionInfoObject? Session { get; set; }
+	// The SDK keeps its session in the app's data on the device: a device with other data has none.
+	static readonly ConcurrentDictionary<string, SessionInfoObject?> sessions = new ();
+
+	internal static SessionInfoObject? Session {
+		get => sessions.TryGetValue (Android.App.AndroidDevice.StorageRoot, out var session) ? session : null;
+		set => sessions [Android.App.AndroidDevice.StorageRoot] = value;
+	}
 
 	/// <summary>Adds (or replaces) an account given as a JSON object with at least "UID".</summary>
 	public static string AddAccount (string json)
