@@ -80,7 +80,7 @@ public sealed class Start : IDisposable
     void Boot(StartOptions options)
     {
         System.Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", Backend.BaseUrl);
-        // As in Android's app sandbox, the app's home folders (Personal, MyPictures…) are in its own data.
+        // As in Android's app sandbox, the app's home folder (where its files and databases go) is in its own data.
         System.Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(options.DataFolder, "home")).FullName);
         var app = Assembly.Load("CyneTec");
         Phone.Install(options.DataFolder, app);

@@ -16,7 +16,7 @@ namespace Realms
 		Realm(Store store) => this.store = store;
 
 		public static Realm GetInstance(string databasePath = null) =>
-			new(stores.GetOrAdd(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), databasePath ?? "default.realm"), _ => new Store()));
+			new(stores.GetOrAdd(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), databasePath ?? "default.realm"), _ => new Store()));
 
 		public bool IsClosed { get; private set; }
 

@@ -28,6 +28,7 @@ public class JobsA : IDisposable
 
     public void Dispose()
     {
+        Android.App.AndroidDevice.NotificationsEnabled = true;
         start?.Screen(1);
         start?.Dispose();
     }
@@ -42,6 +43,9 @@ public class JobsA : IDisposable
         }
         return start.Screen();
     }
+
+    /// <summary>Runs the app until the backend's store shows what the job leaves.</summary>
+    static void Until(Func<bool> done) => Assert.True(Phone.Looper.Loop(done, TimeSpan.FromSeconds(20)), "timed out");
 
     string Wait(string text)
     {
@@ -77,19 +81,23 @@ public class JobsA : IDisposable
         Home();
         Assert.Equal(("uid-id-1", "budi@example.com"), (UserSetting.Uid, UserSetting.Get(StorageKey.GigyaEmail)));
 
-        // The next start restores the session: no sign-in screen, straight to the app.
+        // The next start restores the session: no sign-in screen, straight to the app, which registers for pushes.
         Launch();
         Wait("HomePage");
+        Until(() => Store.Rows("pushes").Any(p => Store.Str(p, "owner") == "uid-id-1"));
         Do("tap \"Menu settings\"", "tap Logout");
         Wait("Confirm logout");
         Do("answer OK");
         Wait("Sign in");
         Assert.Null(SecureStorage.Default.GetAsync("accountjson").Result);
+        Until(() => !Store.Rows("pushes").Any());
     }
 
     [Fact]
-    public void J2_J3_J4_a_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_home()
+    public void J2_J3_J4_a_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_and_opts_in_to_pushes()
     {
+        // The phone's notifications are off: the tour asks to allow them.
+        Android.App.AndroidDevice.NotificationsEnabled = false;
         SignIn("sari@example.com");
         Wait("Vietnam");
         Do("tap Indonesia", "tap \"Start button\"");
@@ -103,6 +111,10 @@ public class JobsA : IDisposable
 
         // J4: the tour, page by page, then home; it is not shown again.
         Wait("Feature1 message title");
+        Assert.Empty(Store.Rows("pushes"));
+        Do("tap OK");
+        Until(() => Store.Rows("pushes").Any(p => Store.Str(p, "owner") == "uid-id-2"));
+        Android.App.AndroidDevice.NotificationsEnabled = true;
         Do("tap 2", "tap 4");
         Assert.Contains("✓ Feature3", start.Screen());
         Do("tap \"Menu home\"");
@@ -115,7 +127,7 @@ public class JobsA : IDisposable
     {
         var home = Home();
         Assert.Contains("NMAX 155", home);
-        Assert.Contains("Rank name", home);
+        Assert.Contains("Rank name silver", home);
         Assert.Contains("Launcher other app", home);
     }
 }
