@@ -217,6 +217,7 @@ static class Essentials
 		Hook (typeof (Map), "SetDefault", launcher);
 		Hook (typeof (Email), "SetDefault", launcher);
 		Hook (typeof (Clipboard), "SetDefault", new DeviceClipboard ());
+		DevicePermissions.Install ();
 		// VersionTracking's own implementation runs on the Preferences and AppInfo above; a new one reads them.
 		Hook (typeof (VersionTracking), "SetDefault", null);
 	}

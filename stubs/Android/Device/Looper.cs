@@ -88,7 +88,7 @@ public sealed class Looper : SynchronizationContext
 				next ();
 			} catch (Exception e) {
 				// An exception thrown on Android's main thread ends the app; here it is reported and the device goes on.
-				Console.Error.WriteLine ($"[main thread] unhandled {e.GetType ().Name}: {e.Message}");
+				Console.Error.WriteLine ($"[main thread] unhandled {e}");
 				Phone.Crashes.Add (e);
 			}
 		}
