@@ -33,18 +33,24 @@ public class PopupTests
         }
     }
 
+    // The device and the popup service with one toolkit popup registered as the app registers it.
+    static INavigationCommunityPopupService Open<TPopup, TViewModel>() where TPopup : CommunityToolkit.Maui.Views.Popup where TViewModel : BaseViewModel
+    {
+        var services = CoreDevice.Start(s =>
+        {
+            NavigationCommunityPopupService.AddTransientPopup<TPopup, TViewModel>(s);
+            s.AddSingleton<IDataService>(_ => null);
+        });
+        _ = new App();
+        return services.GetRequiredService<INavigationCommunityPopupService>();
+    }
+
     // A toolkit popup opened through the navigation service runs its view model's appearance, and closes from its command.
     [Fact]
     public void ScanOptionsOpenWithTheirLayoutAndClose() => CoreDevice.Run(() =>
     {
-        var services = CoreDevice.Start(s =>
-        {
-            NavigationCommunityPopupService.AddTransientPopup<ScanOptionsPopup, ScanOptionsPopupViewModel>(s);
-            s.AddSingleton<IDataService>(_ => null);
-        });
-        _ = new App();
         CyneTec.Helpers.Constant.WidthOfDevice = 400;
-        var popups = services.GetRequiredService<INavigationCommunityPopupService>();
+        var popups = Open<ScanOptionsPopup, ScanOptionsPopupViewModel>();
 
         var shown = popups.PushAsync<ScanOptionsPopupViewModel>();
         var vm = (ScanOptionsPopupViewModel)Assert.IsType<ScanOptionsPopup>(popups.GetPopupStack().Single()).BindingContext;
@@ -84,13 +90,7 @@ public class PopupTests
     [Fact]
     public void TheTypedNicknameIsSavedTrimmedForTheVin() => CoreDevice.Run(() =>
     {
-        var services = CoreDevice.Start(s =>
-        {
-            NavigationCommunityPopupService.AddTransientPopup<EditNamePopup, EditNameViewModel>(s);
-            s.AddSingleton<IDataService>(_ => null);
-        });
-        _ = new App();
-        var popups = services.GetRequiredService<INavigationCommunityPopupService>();
+        var popups = Open<EditNamePopup, EditNameViewModel>();
         var edit = new MotoEditNameParams("MH1JM0000AA000001");
 
         var shown = popups.PushAsync<EditNameViewModel>(edit);
