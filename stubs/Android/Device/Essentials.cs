@@ -200,6 +200,50 @@ sealed class DeviceClipboard : IClipboard
 	public event EventHandler<EventArgs>? ClipboardContentChanged;
 }
 
+/// <summary>
+/// The device's permissions, as Android's permission dialog grants them. MAUI keeps no hook for them on plain .NET,
+/// so its permission methods are patched (Harmony) to ask the device.
+/// </summary>
+static class DevicePermissions
+{
+	static bool installed;
+
+	public static void Install ()
+	{
+		if (installed)
+			return;
+		installed = true;
+		var harmony = new HarmonyLib.Harmony ("device.permissions");
+		var type = typeof (Permissions.BasePlatformPermission);
+		harmony.Patch (type.GetMethod (nameof (Permissions.BasePermission.CheckStatusAsync)), prefix: new HarmonyLib.HarmonyMethod (typeof (DevicePermissions), nameof (Check)));
+		harmony.Patch (type.GetMethod (nameof (Permissions.BasePermission.RequestAsync)), prefix: new HarmonyLib.HarmonyMethod (typeof (DevicePermissions), nameof (Request)));
+	}
+
+	static PermissionStatus Status (Permissions.BasePermission permission) =>
+		Android.App.AndroidDevice.GrantedPermissions.Contains (permission.GetType ().Name) ? PermissionStatus.Granted : PermissionStatus.Denied;
+
+	static bool Check (Permissions.BasePermission __instance, ref Task<PermissionStatus> __result)
+	{
+		__result = Task.FromResult (Status (__instance));
+		return false;
+	}
+
+	static bool Request (Permissions.BasePermission __instance, ref Task<PermissionStatus> __result)
+	{
+		__result = RequestAsync (__instance);
+		return false;
+	}
+
+	static async Task<PermissionStatus> RequestAsync (Permissions.BasePermission permission)
+	{
+		var name = permission.GetType ().Name;
+		if (!Android.App.AndroidDevice.GrantedPermissions.Contains (name)
+			&& (await Phone.Ask ($"Allow the app to use: {name}?", null, Array.Empty<string> (), "Allow", "Don't allow")).Answered == "Allow")
+			Android.App.AndroidDevice.GrantedPermissions.Add (name);
+		return Status (permission);
+	}
+}
+
 static class Essentials
 {
 	/// <summary>Installs the implementations through MAUI's internal hooks, as the Android build of MAUI has its own.</summary>
@@ -219,6 +263,7 @@ static class Essentials
 		Hook (typeof (Clipboard), "SetDefault", new DeviceClipboard ());
 		// VersionTracking's own implementation runs on the Preferences and AppInfo above; a new one reads them.
 		Hook (typeof (VersionTracking), "SetDefault", null);
+		DevicePermissions.Install ();
 	}
 
 	static void Hook (Type type, string method, object? implementation) =>

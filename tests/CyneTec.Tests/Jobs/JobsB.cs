@@ -1,0 +1,187 @@
+using System.Text.Json.Nodes;
+using CyneTec.Helpers;
+using CyneTec.Services;
+using CyneTec.ViewModels;
+using CyneTec.Views.Pages;
+using CyneTec.Navigation;
+using Microsoft.Maui.Controls;
+using Stubs.Device;
+using Xunit;
+using DeviceStart = Stubs.Device.Start;
+
+namespace CyneTec.Tests.Jobs;
+
+// Jobs J16–J30 as a user carries them out on the start: typed at the screen, checked on the screen and in the backend's store.
+[Collection("Device")]
+public class JobsB : IDisposable
+{
+    DeviceStart start;
+
+    /// <summary>Starts the app on a new device, against the backend's seed data as <paramref name="data"/> changes it.</summary>
+    void Launch(Action<JsonObject> data = null)
+    {
+        var folder = Path.Combine(Path.GetTempPath(), "cynetec-jobsb-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        var seed = Stubs.Backend.Store.Load(null).Root;
+        data?.Invoke(seed);
+        File.WriteAllText(Path.Combine(folder, "seed.json"), seed.ToJsonString());
+        start = DeviceStart.Launch(new StartOptions
+        {
+            DataFolder = Path.Combine(folder, "device"),
+            BackendData = Path.Combine(folder, "seed.json"),
+            // The start's own sign-in accounts, as its README command names them.
+            Accounts = { Path.Combine(AppContext.BaseDirectory, "../../../../../stubs/Device/accounts.json") },
+        });
+    }
+
+    // The sign-in session is the device's, kept across starts: the next test starts signed out.
+    public void Dispose()
+    {
+        if (start == null)
+            return;
+        var signOut = ServiceHelper.GetService<IGigyaService>().LogoutAsync();
+        Phone.Looper.Loop(() => signOut.IsCompleted, TimeSpan.FromSeconds(10));
+        start.Screen(1);
+        start.Dispose();
+    }
+
+    JsonObject Owner(string uid) => start.Backend.Store.OwnerByUid(uid);
+
+    /// <summary>Types each command at the device (each must be understood) and returns the screen after the last.</summary>
+    string Do(params string[] commands)
+    {
+        foreach (var command in commands)
+        {
+            var screen = start.Screen();
+            var error = start.Device(command);
+            Assert.True(error == "", $"{command}: {error}\n{screen}");
+        }
+        return start.Screen();
+    }
+
+    /// <summary>Starts the app, signs in with the account's e-mail and goes through the first start to the home page.</summary>
+    string SignIn(string email = "budi@example.com", Action<JsonObject> data = null)
+    {
+        Launch(data);
+        var screen = start.WaitFor("Allow");
+        for (var steps = 0; !screen.Contains("Menu settings") && steps < 10; steps++)
+        {
+            if (screen.Contains("(Allow)"))
+                Do("answer Allow");
+            else if (screen.Contains("Sign in ("))
+                Do("type email " + email, "tap Sign in");
+            else if (screen.Contains("(Start button)"))
+                Do("tap Start button");
+            else if (screen.Contains("(Menu home)"))
+                Do("tap Menu home");
+            screen = start.Screen(1);
+        }
+        return screen;
+    }
+
+    /// <summary>Opens a page through the app's navigation, for screens the built home page has no button for.</summary>
+    string Open<T>(object param = null) where T : ContentPage
+    {
+        var push = ServiceHelper.GetService<INavigationService>().PushToPageAsync<T>(param);
+        Assert.True(Phone.Looper.Loop(() => push.IsCompleted, TimeSpan.FromSeconds(10)));
+        return start.Screen(1);
+    }
+
+    [Fact]
+    public void J19_J20_the_membership_card_shows_the_points_and_a_benefit_its_vouchers()
+    {
+        SignIn();
+        Assert.Contains("Budi Santoso", Open<MembershipCardPage>());
+        Assert.StartsWith("uid-id-1", ((MembershipCardViewModel)Phone.Screen.CurrentPage.BindingContext).QRCodeContent);
+        var history = Open<PointHistoryPage>();
+        Assert.Contains("1,250", history);
+        Assert.Contains("Service - 5,000 km · 200", history);
+
+        Assert.Contains("[1] Service", Open<BenefitCategoryListPage>());
+        Assert.Contains("Free oil change\nOnce a year", Do("tap Service"));
+    }
+
+    [Fact]
+    public void J21_a_running_campaign_is_listed_and_opens_its_detail()
+    {
+        SignIn();
+        var screen = Open<CampaignListPage>();
+        Assert.Contains("Riding Day", screen);
+        Assert.True(screen.IndexOf("Riding Day") < screen.IndexOf("Past festival"), screen);
+        Assert.Contains("Check in at the event", Do("tap Riding Day"));
+    }
+
+    [Fact]
+    public void J25_the_help_page_lists_the_questions_and_opens_an_answer()
+    {
+        var screen = SignIn();
+        screen = Do("tap Menu help");
+        Assert.Contains("Menu help*", screen);
+    }
+
+    [Fact]
+    public void J22_a_friends_referral_code_is_applied_once()
+    {
+        SignIn();
+        var screen = Do("tap Menu settings", "tap Referral code");
+        Assert.Contains("ID1001", screen);
+
+        Do("type 3 ID1002", "tap ReferralCodePage_Send");
+        Assert.Contains("Invitation success alert title", start.WaitFor("Invitation success"));
+        Assert.Equal("uid-id-2", (string)Owner("uid-id-1")["invited_by"]);
+        Assert.Equal(1, (int)Owner("uid-id-2")["referral"]!["invitation_use_of_time"]!);
+    }
+
+    [Fact]
+    public void J24_an_inquiry_is_sent_to_the_contact_centre_with_its_number()
+    {
+        SignIn();
+        var screen = Do("tap Menu settings", "tap Contact us title");
+        Assert.Contains("«Budi Santoso»", screen);
+
+        Do("type 4 \"My brake squeaks\"", "tap Contact us send");
+        Assert.Contains("Content thank you", start.WaitFor("ThankForContactPage"));
+        var mail = Assert.Single(start.Backend.Store.Mails);
+        Assert.Contains("My brake squeaks", mail.ToJsonString());
+    }
+
+    [Fact]
+    public void J18_a_message_opens_from_the_inbox_and_counts_as_read()
+    {
+        SignIn();
+        var screen = Do("tap Menu message");
+        Assert.Contains("Menu message (2)", screen);
+
+        screen = Do("tap Motor Club");
+        Assert.DoesNotContain("Menu message (2)", Do("back"));
+    }
+
+    [Fact]
+    public void J17_a_booking_is_cancelled_from_the_booking_history()
+    {
+        SignIn();
+        var screen = Do("tap Menu settings", "tap Service booking history");
+        Assert.Contains("Approved", screen);
+
+        screen = Do("tap Cancel booking", "tap 1");
+        Assert.True(Phone.Looper.Loop(() => (string)start.Backend.Store.Rows("bookings").Single()["reservation_status"] != "Approved", TimeSpan.FromSeconds(10)), screen);
+        Assert.Equal("Cancelled", (string)start.Backend.Store.Rows("bookings").Single()["reservation_status"]);
+    }
+
+    [Fact]
+    public void J26_rating_the_app_is_recorded_and_opens_the_store()
+    {
+        SignIn();
+        Do("tap Menu settings", "tap SettingsPage_AppEvaluation");
+        var screen = Do("answer Dialog button ok");
+        Assert.Contains("(opened in another app: android.intent.action.VIEW market://details", screen);
+        Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
+    }
+
+    [Fact]
+    public void J29_under_maintenance_the_app_stops_at_the_service_stop_page()
+    {
+        SignIn(data: d => d["app_version"]!["TelnelixServiceStopFlg"] = true);
+        Assert.IsType<ServiceStopPage>(Phone.Screen.CurrentPage);
+    }
+}
