@@ -200,48 +200,19 @@ sealed class DeviceClipboard : IClipboard
 	public event EventHandler<EventArgs>? ClipboardContentChanged;
 }
 
-/// <summary>
-/// The device's permissions, as Android's permission dialog grants them. MAUI keeps no hook for them on plain .NET,
-/// so its permission methods are patched (Harmony) to ask the device.
-/// </summary>
-static class DevicePermissions
+/// <summary>The phone's sizes for the named font sizes (XAML's FontSize="Small"…), in device-independent units.</summary>
+sealed class DeviceFontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
 {
-	static bool installed;
-
-	public static void Install ()
-	{
-		if (installed)
-			return;
-		installed = true;
-		var harmony = new HarmonyLib.Harmony ("device.permissions");
-		var type = typeof (Permissions.BasePlatformPermission);
-		harmony.Patch (type.GetMethod (nameof (Permissions.BasePermission.CheckStatusAsync)), prefix: new HarmonyLib.HarmonyMethod (typeof (DevicePermissions), nameof (Check)));
-		harmony.Patch (type.GetMethod (nameof (Permissions.BasePermission.RequestAsync)), prefix: new HarmonyLib.HarmonyMethod (typeof (DevicePermissions), nameof (Request)));
-	}
-
-	static PermissionStatus Status (Permissions.BasePermission permission) =>
-		Android.App.AndroidDevice.GrantedPermissions.Contains (permission.GetType ().Name) ? PermissionStatus.Granted : PermissionStatus.Denied;
-
-	static bool Check (Permissions.BasePermission __instance, ref Task<PermissionStatus> __result)
-	{
-		__result = Task.FromResult (Status (__instance));
-		return false;
-	}
-
-	static bool Request (Permissions.BasePermission __instance, ref Task<PermissionStatus> __result)
-	{
-		__result = RequestAsync (__instance);
-		return false;
-	}
-
-	static async Task<PermissionStatus> RequestAsync (Permissions.BasePermission permission)
-	{
-		var name = permission.GetType ().Name;
-		if (!Android.App.AndroidDevice.GrantedPermissions.Contains (name)
-			&& (await Phone.Ask ($"Allow the app to use: {name}?", null, Array.Empty<string> (), "Allow", "Don't allow")).Answered == "Allow")
-			Android.App.AndroidDevice.GrantedPermissions.Add (name);
-		return Status (permission);
-	}
+	public double GetNamedSize (Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch {
+		Microsoft.Maui.Controls.NamedSize.Micro => 10,
+		Microsoft.Maui.Controls.NamedSize.Small or Microsoft.Maui.Controls.NamedSize.Header => 14,
+		Microsoft.Maui.Controls.NamedSize.Medium => 17,
+		Microsoft.Maui.Controls.NamedSize.Large => 22,
+		Microsoft.Maui.Controls.NamedSize.Title => 24,
+		Microsoft.Maui.Controls.NamedSize.Body or Microsoft.Maui.Controls.NamedSize.Subtitle => 16,
+		Microsoft.Maui.Controls.NamedSize.Caption => 12,
+		_ => 14,
+	};
 }
 
 static class Essentials
@@ -261,9 +232,10 @@ static class Essentials
 		Hook (typeof (Map), "SetDefault", launcher);
 		Hook (typeof (Email), "SetDefault", launcher);
 		Hook (typeof (Clipboard), "SetDefault", new DeviceClipboard ());
+		DevicePermissions.Install ();
 		// VersionTracking's own implementation runs on the Preferences and AppInfo above; a new one reads them.
 		Hook (typeof (VersionTracking), "SetDefault", null);
-		DevicePermissions.Install ();
+		Microsoft.Maui.Controls.DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService> (new DeviceFontSizes ());
 	}
 
 	static void Hook (Type type, string method, object? implementation) =>

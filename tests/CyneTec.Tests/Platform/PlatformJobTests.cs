@@ -27,7 +27,7 @@ public class PlatformJobTests : IDisposable
     // What the app still has under way (its start-up screens, timers) runs out before it closes.
     public void Dispose()
     {
-        start.Screen(2);
+        Phone.Looper.Settle(TimeSpan.FromSeconds(2), TimeSpan.FromSeconds(30));
         start.Dispose();
     }
 
@@ -35,6 +35,16 @@ public class PlatformJobTests : IDisposable
     {
         Assert.True(Phone.Looper.Loop(() => task.IsCompleted, TimeSpan.FromSeconds(30)), "timed out");
         return task.GetAwaiter().GetResult();
+    }
+
+    // The app starts up to its sign-in screen-set, allowing log collection when it asks first.
+    void ToSignIn()
+    {
+        var screen = "";
+        Phone.Looper.Loop(() => (screen = Phone.Screen.Render()).Contains("Sign in (") || screen.Contains("Collect operation logs"), TimeSpan.FromSeconds(20));
+        if (screen.Contains("Collect operation logs"))
+            Assert.Equal("", start.Device("answer Allow"));
+        Assert.Contains("Sign in (", start.WaitFor("Sign in ("));
     }
 
     static Bundle Data(string json)
@@ -45,19 +55,23 @@ public class PlatformJobTests : IDisposable
         return bundle;
     }
 
+    // The app asks for the sign-in screen-set as it starts; the user signs in on it.
     [Fact]
     public void Sign_in_returns_and_stores_the_account_and_sign_out_clears_the_session()
     {
         SignInService.AddAccount(Account);
         var gigya = (DroidGigyaService)ServiceHelper.GetService<IGigyaService>();
-
-        SignInService.ScreenSetUser = _ => Task.FromResult<string>("uid-id-1");
-        var credentials = Wait(gigya.LoginAsync("en", null));
+        ToSignIn();
+        Assert.Equal("", start.Device("type email budi@example.com"));
+        Assert.Equal("", start.Device("tap Sign in"));
+        var credentials = Wait(gigya.LogInTaskSource.Task);
 
         Assert.NotNull(credentials);
         Assert.Equal("uid-id-1", gigya.GigyaAccount.UID);
         Assert.Contains("uid-id-1", Wait(SecureStorage.Default.GetAsync("accountjson")));
 
+        // Sign-out once the app has done what signing in starts (its home page's loads).
+        Phone.Looper.Settle(TimeSpan.FromSeconds(1), TimeSpan.FromSeconds(30));
         Assert.True(Wait(gigya.LogoutAsync()));
         Assert.False(gigya.IsLoggedIn);
         Assert.Null(Wait(SecureStorage.Default.GetAsync("accountjson")));
@@ -100,5 +114,20 @@ public class PlatformJobTests : IDisposable
         Assert.True(Phone.Looper.Loop(() => JBelbeRix.Shared.Uploaded.Any(e => e.Table == "test_table"), TimeSpan.FromSeconds(10)));
         var tracked = JBelbeRix.Shared.Uploaded.Last(e => e.Table == "test_table");
         Assert.Equal(("global_app_log", "platform-test"), (tracked.Database, tracked.Fields["screen"]?.ToString()));
+    }
+
+    // A local reminder: posted when its time comes, unless cancelled first.
+    [Fact]
+    public void A_scheduled_notification_is_posted_at_its_time_and_a_cancelled_one_never()
+    {
+        var reminders = ServiceHelper.GetService<ILocalNotificationService>();
+        reminders.CreateNotification(DateTime.Now.AddSeconds(2.5), new NotificationModel("Booking", "Tomorrow 9:00", "r-1", 71));
+        reminders.CreateNotification(DateTime.Now.AddSeconds(2.5), new NotificationModel("Booking", "Cancelled", "r-2", 72));
+        reminders.CancelNotification("72");
+
+        Assert.True(Phone.Looper.Loop(() => AndroidDevice.Notifications.Any(n => n.Tag == "r-1"), TimeSpan.FromSeconds(10)));
+        Phone.Looper.Settle(TimeSpan.FromSeconds(1), TimeSpan.FromSeconds(5));
+        Assert.DoesNotContain(AndroidDevice.Notifications, n => n.Tag == "r-2");
+        Assert.Equal("Tomorrow 9:00", AndroidDevice.Notifications.Single(n => n.Tag == "r-1").Notification.ContentText);
     }
 }
