@@ -81,6 +81,8 @@ public sealed class Start : IDisposable
     {
         System.Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", Backend.BaseUrl);
         var app = Assembly.Load("CyneTec");
+        // A new device (no data yet) has no sign-in session: the SDK keeps it with the app's data.
+        var newDevice = !Directory.Exists(options.DataFolder);
         Phone.Install(options.DataFolder, app);
         AndroidDevice.StorageRoot = Phone.DataFolder;
         foreach (var file in options.Accounts)
@@ -103,6 +105,8 @@ public sealed class Start : IDisposable
         var launcher = app.GetTypes().SingleOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
             ?? throw new InvalidOperationException("The app declares no launcher activity (MainLauncher = true).");
         Android.App.Application.Start(Create<Android.App.Application>(application));
+        if (newDevice)
+            Com.Gigya.Android.Sdk.Gigya.Instance!.Logout();
         var intent = new Intent(Android.App.Application.Context, launcher);
         if (options.Link != null)
         {

@@ -34,15 +34,10 @@ public class JobsB : IDisposable
         });
     }
 
-    // The sign-in session is the device's, kept across starts: the next test starts signed out.
     public void Dispose()
     {
-        if (start == null)
-            return;
-        var signOut = ServiceHelper.GetService<IGigyaService>().LogoutAsync();
-        Phone.Looper.Loop(() => signOut.IsCompleted, TimeSpan.FromSeconds(10));
-        start.Screen(1);
-        start.Dispose();
+        start?.Screen(1);
+        start?.Dispose();
     }
 
     JsonObject Owner(string uid) => start.Backend.Store.OwnerByUid(uid);
@@ -172,7 +167,7 @@ public class JobsB : IDisposable
     public void J26_rating_the_app_is_recorded_and_opens_the_store()
     {
         SignIn();
-        Do("tap Menu settings", "tap SettingsPage_AppEvaluation");
+        Do("tap Menu settings", "tap Rate our app title");
         var screen = Do("answer Dialog button ok");
         Assert.Contains("(opened in another app: android.intent.action.VIEW market://details", screen);
         Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
