@@ -82,7 +82,11 @@ public sealed class Start : IDisposable
         System.Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", Backend.BaseUrl);
         var app = Assembly.Load("CyneTec");
         Phone.Install(options.DataFolder, app);
+        // A new process of the app: nothing of the last one's in-memory cache.
+        foreach (var item in System.Runtime.Caching.MemoryCache.Default.ToList())
+            System.Runtime.Caching.MemoryCache.Default.Remove(item.Key);
         AndroidDevice.StorageRoot = Phone.DataFolder;
+        SignInService.Keep(AndroidDevice.StorageRoot);
         foreach (var file in options.Accounts)
         {
             var json = JsonNode.Parse(File.ReadAllText(file))!;
@@ -93,7 +97,7 @@ public sealed class Start : IDisposable
         // The credentials API checks the UID signatures the sign-in service makes: they share its key.
         SignInService.SignatureKey = Backend.Store.SignatureKey;
         // The app's popups are drawn above its pages.
-        Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack;
+        Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack.Concat<Microsoft.Maui.Controls.Element>(CommunityToolkit.Maui.Views.PopupExtensions.Shown);
         foreach (var command in options.Commands)
             Device(command);
 
@@ -207,6 +211,9 @@ public sealed class Start : IDisposable
     {
         foreach (var activity in AndroidDevice.Activities.ToList())
             activity.Finish();
+        // The app's popups go with its window.
+        Mopups.Services.MopupService.Instance.PopAllAsync(false);
+        CommunityToolkit.Maui.Views.PopupExtensions.Shown.Clear();
         // Off the main thread: the server's continuations must not wait for the device's queue.
         Task.Run(() => Backend.DisposeAsync().AsTask()).GetAwaiter().GetResult();
         // The calling thread (a test's) stops being the device's main thread.

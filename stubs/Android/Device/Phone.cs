@@ -54,18 +54,18 @@ public sealed class Dialog (string title, string? message, IEnumerable<string> b
 /// <summary>The device as the app's MAUI side sees it; <see cref="AndroidDevice"/> holds its Android side (activities, sensors, notifications).</summary>
 public static class Phone
 {
-	public static Looper Looper { get; } = new ();
+	/// <summary>The main thread's queue; a new device gets a new one, so the last app's queued work, timers and continuations end with it.</summary>
+	public static Looper Looper { get; private set; } = new ();
 	public static Screen Screen { get; } = new ();
 	public static List<Exception> Crashes { get; } = new ();
 	/// <summary>Dialogs shown above the app, the last on top.</summary>
 	public static List<Dialog> Dialogs { get; } = new ();
-	/// <summary>The app's popup stack (a popup library's pages shown above the window), when one is in use.</summary>
-	public static Func<IEnumerable<Page>>? Popups { get; set; }
+	/// <summary>The app's popups (a popup library's pages or views shown above the window), the last on top, when one is in use.</summary>
+	public static Func<IEnumerable<Element>>? Popups { get; set; }
 
 	internal static DeviceConnectivity Network { get; } = new ();
 	public static string DataFolder { get; private set; } = "";
 	public static Window? Window { get; private set; }
-	static LooperDispatcher? _dispatcher;
 
 	public static bool Online { get => Network.Online; set => Network.Online = value; }
 
@@ -75,15 +75,16 @@ public static class Phone
 	{
 		Directory.CreateDirectory (dataFolder);
 		DataFolder = Path.GetFullPath (dataFolder);
+		Looper = new Looper ();
 		Looper.Enter ();
-		_dispatcher ??= new LooperDispatcher (Looper);
-		DispatcherProvider.SetCurrent (new LooperDispatcherProvider (_dispatcher, Looper));
+		DispatcherProvider.SetCurrent (new LooperDispatcherProvider (new LooperDispatcher (Looper), Looper));
 		typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
 			.Invoke (null, new object[] { (Func<bool>) (() => Looper.IsMainThread), (Action<Action>) Looper.Post });
 		Essentials.Install (DataFolder, app, Network);
 		// A new process of the app: no routes registered yet.
 		typeof (Routing).GetMethod ("Clear", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke (null, null);
 		Dialogs.Clear ();
+		AndroidDevice.Dialogs.Clear ();
 		Crashes.Clear ();
 		Window = null;
 	}

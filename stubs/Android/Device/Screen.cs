@@ -12,6 +12,7 @@ using Android.App;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Graphics;
 
 namespace Stubs.Device;
 
@@ -24,6 +25,7 @@ public sealed class Screen
 	readonly Dictionary<View, (Element List, object Item)> _itemOf = new ();
 	readonly ConditionalWeakTable<AlertDialog, Dialog> _androidDialogs = new ();
 	Page? _page;
+	Element? _popup;
 	Dialog? _dialog;
 	int _toasts, _intents;
 
@@ -31,12 +33,15 @@ public sealed class Screen
 	public Page? CurrentPage {
 		get {
 			var window = Phone.Window;
-			var page = Phone.Popups?.Invoke ()?.LastOrDefault ()
+			var page = Phone.Popups?.Invoke ()?.OfType<Page> ().LastOrDefault ()
 				?? window?.Navigation.ModalStack.LastOrDefault ()
 				?? window?.Page;
 			return Shown (page);
 		}
 	}
+
+	/// <summary>The top popup when it is a view (not a page) shown over the page.</summary>
+	static Element? TopPopup () => Phone.Popups?.Invoke ()?.LastOrDefault () is { } top and not Page ? top : null;
 
 	static Page? Shown (Page? page) => page switch {
 		Shell shell => shell.CurrentPage ?? shell,
@@ -55,6 +60,7 @@ public sealed class Screen
 		var lines = new List<string> ();
 		_dialog = TopDialog ();
 		_page = CurrentPage;
+		_popup = TopPopup ();
 		if (_dialog != null) {
 			lines.Add ($"== {_dialog.Title} ==");
 			if (!string.IsNullOrEmpty (_dialog.Message))
@@ -62,6 +68,9 @@ public sealed class Screen
 			foreach (var field in _dialog.Fields)
 				lines.Add ($"{Number (field.Key, field.Key)} {field.Key}: «{field.Value}»");
 			lines.Add (string.Join ("  ", _dialog.Buttons.Select (b => $"{Number (b, b)} ({b})")));
+		} else if (_popup != null) {
+			lines.Add ($"== {_popup.GetType ().Name} ==");
+			Draw (Property (_popup, "Content") as Element ?? _popup, lines);
 		} else if (_page != null) {
 			var shell = Phone.Window?.Page as Shell;
 			lines.Add ($"== {(string.IsNullOrEmpty (_page.Title) ? _page.GetType ().Name : _page.Title)} =={(_page.IsBusy ? " (busy)" : "")}");
@@ -101,10 +110,26 @@ public sealed class Screen
 	public bool Back ()
 	{
 		var dialog = TopDialog ();
+		if (dialog == null && TopPopup () is { } popup) {
+			// The popup's dialog takes the key: the app's back handler if it hooks one, else it is cancelled when it may be.
+			if (Field (popup, "OnBackButton") is EventHandler onBack)
+				onBack (popup, EventArgs.Empty);
+			else
+				popup.GetType ().GetMethod ("OnDismissedByTappingOutsideOfPopup")?.Invoke (popup, null);
+			return true;
+		}
 		if (dialog?.Cancel is not { } cancel)
 			return dialog != null;
 		dialog.Answer (cancel);
 		return true;
+	}
+
+	static object? Field (object owner, string name)
+	{
+		for (var type = owner.GetType (); type != null; type = type.BaseType)
+			if (type.GetField (name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) is { } field)
+				return field.GetValue (owner);
+		return null;
 	}
 
 	Dialog? TopDialog () =>
@@ -336,8 +361,8 @@ public sealed class Screen
 	{
 		if (int.TryParse (what, out var n))
 			return n >= 1 && n <= _targets.Count ? _targets[n - 1] : null;
-		if (_dialog == null && _page != null) {
-			var named = Named (_page, what) ?? _itemOf.Keys.Select (v => Named (v, what)).FirstOrDefault (o => o != null);
+		if (_dialog == null && (_popup ?? _page) is { } shown) {
+			var named = Named (shown, what) ?? _itemOf.Keys.Select (v => Named (v, what)).FirstOrDefault (o => o != null);
 			if (named != null)
 				return named;
 		}
@@ -395,13 +420,30 @@ public sealed class Screen
 				input.Focus ();
 				return "";
 			case View view when view.GestureRecognizers.OfType<TapGestureRecognizer> ().FirstOrDefault () is { } gesture:
-				typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (gesture, new object?[] { view, null });
+				var at = Centre (target as Element, view);
+				typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (gesture, new object?[] { view, (Func<IElement?, Point?>) (_ => at) });
 				return "";
 			case View view when _itemOf.TryGetValue (view, out var owner):
 				return Select (owner.List, owner.Item);
 			}
 		}
 		return "that does not respond to a tap";
+	}
+
+	/// <summary>Where the finger touches: the tapped element's centre, in the coordinates of the view that takes the tap. The device
+	/// lays out nothing, so a layout without a size is laid out here by MAUI's own layout, at the screen's width.</summary>
+	static Point Centre (Element? tapped, View view)
+	{
+		if (view.Width <= 0 && view is ICrossPlatformLayout layout) {
+			var width = AndroidDevice.WidthPixels / AndroidDevice.Density;
+			var bounds = new Rect (0, 0, width, layout.CrossPlatformMeasure (width, double.PositiveInfinity).Height);
+			((IView) view).Arrange (bounds);
+			layout.CrossPlatformArrange (bounds);
+		}
+		var centre = tapped is VisualElement shown ? new Point (shown.Width / 2, shown.Height / 2) : Point.Zero;
+		for (var element = tapped as VisualElement; element != null && element != view; element = element.Parent as VisualElement)
+			centre = centre.Offset (element.X, element.Y);
+		return centre;
 	}
 
 	/// <summary>Picks an item in a list as a finger does: the list selects it, or, with no selection, its tap command runs.</summary>

@@ -1,6 +1,7 @@
-// Stand-in of the sign-in service behind the SDK: an account store and the current session, no network.
+// Stand-in of the sign-in service behind the SDK: an account store and the current session (kept in the device's storage), no network.
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -22,7 +23,37 @@ public static class SignInService
 	/// <summary>The key that signs UIDs (UIDSignature), shared with whoever verifies them.</summary>
 	public static byte[] SignatureKey { get; set; } = RandomNumberGenerator.GetBytes (32);
 
-	internal static SessionInfoObject? Session { get; set; }
+	internal static SessionInfoObject? Session { get => session; set { session = value; Save (); } }
+
+	static SessionInfoObject? session;
+	static string? file;
+
+	/// <summary>Keeps the session and the accounts in <paramref name="folder"/> of the device's storage, as the SDK keeps its
+	/// session on the phone, and takes up what is kept there.</summary>
+	public static void Keep (string folder)
+	{
+		file = Path.Combine (folder, "sign-in.json");
+		Accounts.Clear ();
+		session = null;
+		if (!File.Exists (file))
+			return;
+		var kept = JsonNode.Parse (File.ReadAllText (file))!;
+		foreach (var (uid, account) in kept ["accounts"]!.AsObject ())
+			Accounts [uid] = account!.DeepClone ().AsObject ();
+		if (kept ["session"] is JsonObject s)
+			session = new SessionInfoObject ((string) s ["token"]!, (string) s ["secret"]!) { Uid = (string) s ["uid"]! };
+	}
+
+	static void Save ()
+	{
+		if (file == null)
+			return;
+		var accounts = new JsonObject ();
+		foreach (var (uid, account) in Accounts)
+			accounts [uid] = account.DeepClone ();
+		var kept = session == null ? null : new JsonObject { ["uid"] = session.Uid, ["token"] = session.Token, ["secret"] = session.Secret };
+		File.WriteAllText (file, new JsonObject { ["accounts"] = accounts, ["session"] = kept }.ToJsonString ());
+	}
 
 	/// <summary>Adds (or replaces) an account given as a JSON object with at least "UID".</summary>
 	public static string AddAccount (string json)
@@ -30,6 +61,7 @@ public static class SignInService
 		var account = JsonNode.Parse (json)!.AsObject ();
 		var uid = (string?) account ["UID"] ?? throw new ArgumentException ("The account has no UID");
 		Accounts [uid] = account;
+		Save ();
 		return uid;
 	}
 

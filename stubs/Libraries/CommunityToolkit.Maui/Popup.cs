@@ -84,6 +84,7 @@ public class Popup : Element
 	{
 		if (!result.TrySetResult(value))
 			return;
+		PopupExtensions.Shown.Remove(this);
 		Closed?.Invoke(this, new PopupClosedEventArgs(value, wasDismissedByTappingOutsideOfPopup));
 	}
 
@@ -119,10 +120,14 @@ public class PopupClosedEventArgs(object result, bool wasDismissedByTappingOutsi
 
 public static class PopupExtensions
 {
+	/// <summary>The popups shown, the last on top.</summary>
+	public static List<Popup> Shown { get; } = new();
+
 	/// <summary>Shows the popup over the page.</summary>
 	public static void ShowPopup(this Page page, Popup popup)
 	{
 		popup.Parent = page;
+		Shown.Add(popup);
 		popup.OnOpened();
 	}
 

@@ -16,7 +16,8 @@ namespace Realms
 		Realm(Store store) => this.store = store;
 
 		public static Realm GetInstance(string databasePath = null) =>
-			new(stores.GetOrAdd(databasePath ?? "default.realm", _ => new Store()));
+			// A relative path lies in the app's files on the device, as on the phone: each device has its own.
+			new(stores.GetOrAdd(Path.Combine(Android.App.AndroidDevice.StorageRoot, databasePath ?? "default.realm"), _ => new Store()));
 
 		public bool IsClosed { get; private set; }
 

@@ -12,7 +12,7 @@ public class StartTests
     const string Account = """{ "UID": "uid-id-1", "profile": { "email": "budi@example.com", "firstName": "Budi", "lastName": "Santoso", "country": "ID" } }""";
 
     [Fact]
-    public void Signing_in_on_the_screen_set_leads_through_country_and_tour_to_the_owners_home()
+    public void Signing_in_on_the_screen_set_leads_to_the_owners_home_and_a_restart_restores_it_clean()
     {
         var data = Path.Combine(Path.GetTempPath(), "cynetec-start-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
@@ -38,6 +38,15 @@ public class StartTests
         var bike = start.Backend.Store.Rows("motorcycles").First(m => (string)m["owner"] == "uid-id-1")["model"]!["model_name"]!.ToString();
         Assert.Contains(bike, start.WaitFor(bike));
         Assert.Contains("uid-id-1", File.ReadAllText(Path.Combine(data, "secure-storage.json")));
+
+        // Work the closed app left queued (a timer, a posted message) ends with it; the restart with the same data
+        // restores the session (no screen-set) and draws nothing of the last run.
+        Microsoft.Maui.Controls.Application.Current!.Dispatcher.DispatchDelayed(TimeSpan.FromSeconds(1), () => Phone.Dialogs.Add(new Dialog("Leftover", null, ["OK"], (_, _) => { })));
+        start.Dispose();
+        using var next = Stubs.Device.Start.Launch(new StartOptions { DataFolder = data });
+        Until(() => next.Screen().Contains("Sign in (") || Phone.Screen.CurrentPage is HomePage);
+        Assert.DoesNotContain("Sign in (", next.Screen(1.5));
+        Assert.DoesNotContain("Leftover", next.Screen());
     }
 
     static void Until(Func<bool> condition) => Assert.True(Phone.Looper.Loop(condition, TimeSpan.FromSeconds(30)), "timed out on:\n" + Phone.Screen.Render());
