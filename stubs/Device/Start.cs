@@ -83,8 +83,14 @@ public sealed class Start : IDisposable
         // As in Android's app sandbox, the app's home folder (where its files and databases go) is in its own data.
         System.Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(options.DataFolder, "home")).FullName);
         var app = Assembly.Load("CyneTec");
+        // A new device (no data yet) has no sign-in session: the SDK keeps it with the app's data.
+        var newDevice = !Directory.Exists(options.DataFolder);
         Phone.Install(options.DataFolder, app);
+        // A new process of the app: nothing of the last one's in-memory cache.
+        foreach (var item in System.Runtime.Caching.MemoryCache.Default.ToList())
+            System.Runtime.Caching.MemoryCache.Default.Remove(item.Key);
         AndroidDevice.StorageRoot = Phone.DataFolder;
+        SignInService.Keep(AndroidDevice.StorageRoot);
         foreach (var file in options.Accounts)
         {
             var json = JsonNode.Parse(File.ReadAllText(file))!;
@@ -95,7 +101,7 @@ public sealed class Start : IDisposable
         // The credentials API checks the UID signatures the sign-in service makes: they share its key.
         SignInService.SignatureKey = Backend.Store.SignatureKey;
         // The app's popups are drawn above its pages.
-        Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack;
+        Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack.Concat<Microsoft.Maui.Controls.Element>(CommunityToolkit.Maui.Views.PopupExtensions.Shown);
         foreach (var command in options.Commands)
             Device(command);
 
@@ -105,6 +111,8 @@ public sealed class Start : IDisposable
         var launcher = app.GetTypes().SingleOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
             ?? throw new InvalidOperationException("The app declares no launcher activity (MainLauncher = true).");
         Android.App.Application.Start(Create<Android.App.Application>(application));
+        if (newDevice)
+            Com.Gigya.Android.Sdk.Gigya.Instance!.Logout();
         var intent = new Intent(Android.App.Application.Context, launcher);
         if (options.Link != null)
         {
@@ -209,6 +217,9 @@ public sealed class Start : IDisposable
     {
         foreach (var activity in AndroidDevice.Activities.ToList())
             activity.Finish();
+        // The app's popups go with its window.
+        Mopups.Services.MopupService.Instance.PopAllAsync(false);
+        CommunityToolkit.Maui.Views.PopupExtensions.Shown.Clear();
         // Off the main thread: the server's continuations must not wait for the device's queue.
         Task.Run(() => Backend.DisposeAsync().AsTask()).GetAwaiter().GetResult();
         // The calling thread (a test's) stops being the device's main thread.

@@ -232,6 +232,7 @@ static class Essentials
 		Hook (typeof (Map), "SetDefault", launcher);
 		Hook (typeof (Email), "SetDefault", launcher);
 		Hook (typeof (Clipboard), "SetDefault", new DeviceClipboard ());
+		DevicePermissions.Install ();
 		// VersionTracking's own implementation runs on the Preferences and AppInfo above; a new one reads them.
 		Hook (typeof (VersionTracking), "SetDefault", null);
 		Microsoft.Maui.Controls.DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService> (new DeviceFontSizes ());
