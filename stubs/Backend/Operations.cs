@@ -83,7 +83,7 @@ public sealed class Operations
 
             // Mutations
             ["MotorcycleApply"] = MotorcycleApply,
-            ["MotorcycleVerify"] = c => Verify(c, "motorcycle", r => Motorcycle(c, Str(r, "vin"))["owner"] = c.Uid),
+            ["MotorcycleVerify"] = c => Verify(c, "motorcycle", r => Welcome(c, Motorcycle(c, Str(r, "vin")), $"motorcycle-{Str(r, "request_id")}")),
             ["WarrantyApply"] = WarrantyApply,
             ["WarrantyApplyVerify"] = c => Verify(c, "warranty", r => c.Table("warranty_applications").Add(r.DeepClone())),
             ["VerificationCodeResend"] = VerificationCodeResend,
@@ -317,10 +317,27 @@ public sealed class Operations
         // The phone of the signed-in account is the registered one: no SMS is needed.
         if (c.Arg("gigya_tel_no") == tel)
         {
-            motorcycle["owner"] = c.Uid;
-            return Reply.Ok(new JsonObject(), "S002");
+            var id = $"motorcycle-{c.Next("request_seq")}";
+            Welcome(c, motorcycle, id);
+            return Reply.Ok(new JsonObject { ["message_id"] = id }, "S002");
         }
         return Reply.Ok(NewRequest(c, "motorcycle", tel, new JsonObject { ["vin"] = Str(motorcycle, "vin") }));
+    }
+
+    /// <summary>The bike becomes the caller's, who is sent a welcome message about it.</summary>
+    private static void Welcome(Call c, JsonObject motorcycle, string messageId)
+    {
+        motorcycle["owner"] = c.Uid;
+        var model = Str(motorcycle["model"], "model_name");
+        c.Table("messages").Add(new JsonObject
+        {
+            ["message_id"] = messageId, ["owner"] = c.Uid, ["market"] = c.MarketCode, ["type"] = "Welcome",
+            ["message_datetime"] = Now(),
+            ["message_title"] = $"Welcome, {model} owner", ["message_title_local"] = $"Selamat datang, pemilik {model}",
+            ["messages"] = new JsonArray("Your motorcycle is registered."), ["messages_local"] = new JsonArray("Motor Anda terdaftar."),
+            ["from"] = "Motor Club", ["from_local"] = "Motor Club",
+            ["parameters"] = new JsonObject { ["vin_code"] = Str(motorcycle, "vin"), ["model_name"] = model },
+        });
     }
 
     private Reply WarrantyApply(Call c)

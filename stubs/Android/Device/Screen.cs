@@ -142,10 +142,16 @@ public sealed class Screen
 		return $"[{_targets.Count}]";
 	}
 
+	// A view drawn on the screen is loaded, as the platform tells MAUI when its view joins the window.
+	static readonly MethodInfo SendLoaded = typeof (VisualElement).GetMethods (BindingFlags.Instance | BindingFlags.NonPublic)
+		.Where (m => m.Name == "SendLoaded").OrderBy (m => m.GetParameters ().Length).First ();
+
 	void Draw (Element element, List<string> lines)
 	{
 		if (element is VisualElement { IsVisible: false })
 			return;
+		if (element is VisualElement visual)
+			SendLoaded.Invoke (visual, SendLoaded.GetParameters ().Select (_ => (object?) false).ToArray ());
 		string? line = element switch {
 			Page => null,
 			Label label => Text (label, label.FormattedText?.ToString () ?? label.Text, Tappable (label)),

@@ -98,8 +98,8 @@ namespace Microsoft.Maui.ApplicationModel
 	{
 		extension (Platform)
 		{
-			/// <summary>The activity on the device's screen.</summary>
-			public static Activity? CurrentActivity => AndroidDevice.Current;
+			/// <summary>The activity on the device's screen; one that is finishing stays current until it is destroyed.</summary>
+			public static Activity? CurrentActivity => AndroidDevice.Current ?? System.Linq.Enumerable.LastOrDefault (AndroidDevice.Activities);
 
 			public static global::Android.Content.Context AppContext => global::Android.App.Application.Context;
 

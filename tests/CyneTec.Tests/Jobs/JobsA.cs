@@ -130,4 +130,23 @@ public class JobsA : IDisposable
         Assert.Contains("Rank name silver", home);
         Assert.Contains("Launcher other app", home);
     }
+
+    [Fact]
+    public void J6_J6b_a_bike_registered_with_the_SMS_code_is_the_owners_and_its_welcome_message_opens()
+    {
+        Home();
+        Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081299998888", "tap \"Input infor go next\"");
+        Wait("Verification sms");
+        // A wrong code is refused; the one sent by SMS is taken.
+        Do("type 8 000000", "tap OK");
+        Assert.Null(Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
+        Do("type 8 " + Store.Sms.Last().Code, "tap OK");
+        Wait("VerificationSucceededPage");
+        Assert.Equal("uid-id-1", Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
+
+        Do("tap \"Verification succeeded check message\"");
+        Assert.Contains("Your motorcycle is registered.", Wait("MessageDetailPage"));
+        var welcome = Store.Rows("messages").Single(m => Store.Str(m, "type") == "Welcome");
+        Until(() => welcome["checked"]?["uid-id-1"] != null);
+    }
 }
