@@ -11,7 +11,7 @@ namespace CyneTec.Tests.Core.Cluster;
 public class AppStartTests
 {
     [Fact]
-    public void FirstRunSetsTheInstallFlagsAndTheDeviceLanguage_ReturningUserKeepsThem() => CoreDevice.Run(() =>
+    public void FirstRunSetsTheInstallFlagsAndTheDeviceLanguage_ReturningUserKeepsThem() => CoreDevice.Run(CoreDevice.KeepingCulture(() =>
     {
         CoreDevice.Start(s => s.AddSingleton<ILocalizeService, LocalizeService>());
 
@@ -34,5 +34,5 @@ public class AppStartTests
         Assert.Equal("vi", UserSetting.Language);
         Assert.Equal("vi", Resources.Languages.Resources.Culture.TwoLetterISOLanguageName);
         Assert.Equal(["vi", "en"], Constant.Languages.Select(l => l.Key));
-    });
+    }));
 }

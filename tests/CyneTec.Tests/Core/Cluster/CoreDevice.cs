@@ -36,6 +36,24 @@ static class CoreDevice
         task.GetAwaiter().GetResult();
     }
 
+    /// <summary>The test with the process's cultures put back after it (the app sets them for the whole process).</summary>
+    public static Action KeepingCulture(Action test) => () =>
+    {
+        var (culture, uiCulture) = (System.Globalization.CultureInfo.CurrentCulture, System.Globalization.CultureInfo.CurrentUICulture);
+        var (threadCulture, threadUiCulture) = (System.Globalization.CultureInfo.DefaultThreadCurrentCulture, System.Globalization.CultureInfo.DefaultThreadCurrentUICulture);
+        var strings = Resources.Languages.Resources.Culture;
+        try
+        {
+            test();
+        }
+        finally
+        {
+            (System.Globalization.CultureInfo.CurrentCulture, System.Globalization.CultureInfo.CurrentUICulture) = (culture, uiCulture);
+            (System.Globalization.CultureInfo.DefaultThreadCurrentCulture, System.Globalization.CultureInfo.DefaultThreadCurrentUICulture) = (threadCulture, threadUiCulture);
+            Resources.Languages.Resources.Culture = strings;
+        }
+    };
+
     /// <summary>Runs the test on the device's main thread and gives the test thread its own context back.</summary>
     public static void Run(Action test)
     {
