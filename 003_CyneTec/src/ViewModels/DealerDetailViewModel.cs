@@ -287,6 +287,8 @@ namespace CyneTec.ViewModels
             await base.InitAsync(initData);
 
             Dealer = initData as DealerData;
+            // What the page shows is worked out from the dealer: all of it changes with it.
+            OnPropertyChanged(string.Empty);
 
             // Map handlers and the pin are added only when the dealer allows a map and the view
             // has already supplied GoogleMap. Otherwise the map stays empty and a tap does

@@ -3,6 +3,7 @@ using CyneTec.Helpers;
 using CyneTec.Services;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages;
+using CyneTec.Models;
 using CyneTec.Navigation;
 using Microsoft.Maui.Controls;
 using Stubs.Device;
@@ -112,6 +113,45 @@ public class JobsB : IDisposable
         var screen = SignIn();
         screen = Do("tap Menu help");
         Assert.Contains("Menu help*", screen);
+    }
+
+    [Fact]
+    public void J16_a_dealers_ratings_open_from_its_detail_and_a_helpful_vote_is_stored()
+    {
+        SignIn(data: d => d["sales_ratings"]!.AsArray().Add(JsonNode.Parse("""
+            { "sales_history_id": "SH0001", "owner": "uid-id-2", "dealer_id": "ID001", "category": "Sales", "sales_date": "2026-11-01T00:00:00Z", "rating": 5, "comment": "Great sales", "helpful": {} }
+            """)));
+        Do("tap Menu dealer");
+        start.WaitFor("Allow");
+        Do("answer Allow");
+        Assert.Contains("(0217654321)", Do("tap Dealer Cilandak"));
+        Assert.Contains("Great sales", Do("tap Contact service rating"));
+
+        // The comment's "helpful" mark (its view has no button for it here).
+        var ratings = (RatingCustomerViewModel)Phone.Screen.CurrentPage.BindingContext;
+        var rating = (SalesRatingDetailModel)ratings.SelectedDealerRatingItem.RatingDetailsDisplay[0];
+        rating.IsAgree = true;
+        var vote = ratings.ApplyHelpfulSalesRatingCommand.ExecuteAsync(rating);
+        Assert.True(Phone.Looper.Loop(() => vote.IsCompleted, TimeSpan.FromSeconds(10)));
+        Assert.True((bool)start.Backend.Store.Rows("sales_ratings").Single()["helpful"]!["uid-id-1"]!);
+        Assert.Contains("== Dealer Cilandak ==", Do("back"));
+    }
+
+    [Fact]
+    public void J23_sos_shows_the_bike_and_calls_its_roadside_number()
+    {
+        SignIn();
+        // The bike's SOS column: the menu grid picks its column by where the finger lands, which the text screen has no place for.
+        var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
+        var open = home.SosPressedCommand.ExecuteAsync(home.CarouselItems[0]);
+        Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
+        var screen = start.Screen(1);
+        if (screen.Contains("(Allow)"))
+            screen = Do("answer Allow");
+        Assert.True(screen.Contains("MH3SG3190NK000001"), screen);
+        // The call button (the second tappable icon) dials the bike's roadside dealer.
+        screen = Do("tap 2");
+        Assert.True(screen.Contains("tel:0217654321"), screen);
     }
 
     [Fact]
