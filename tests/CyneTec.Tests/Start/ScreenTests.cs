@@ -1,3 +1,4 @@
+using CommunityToolkit.Maui.Views;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Hosting;
 using Stubs.Device;
@@ -53,13 +54,42 @@ public class ScreenTests
         }
     }
 
-    static void Run()
+    [Fact]
+    public void A_toolkit_popup_is_drawn_over_the_page_takes_touches_and_the_back_key_cancels_it()
+    {
+        var context = SynchronizationContext.Current;
+        try
+        {
+            Open();
+            Phone.Popups = () => PopupExtensions.Shown;
+            var name = new Entry { Placeholder = "Nickname" };
+            var popup = new Popup { Content = new VerticalStackLayout { Children = { name, new Button { Text = "Save" } } }, ResultWhenUserTapsOutsideOfPopup = "cancelled" };
+            var result = Phone.Window!.Page!.ShowPopupAsync(popup);
+            Assert.DoesNotContain("(Go)", Phone.Screen.Render());
+            Assert.Equal("", Phone.Screen.Run("type Nickname Ann"));
+            Assert.Equal("Ann", name.Text);
+            Assert.True(Phone.Screen.Back());
+            Assert.Equal("cancelled", result.Result);
+            Assert.Contains("(Go)", Phone.Screen.Render());
+        }
+        finally
+        {
+            SynchronizationContext.SetSynchronizationContext(context);
+        }
+    }
+
+    static void Open()
     {
         Phone.Install(Path.Combine(Path.GetTempPath(), "cynetec-screen-test"), typeof(App).Assembly);
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
         var services = builder.Build().Services;
         Phone.OpenWindow(services.GetRequiredService<Microsoft.Maui.IApplication>(), services);
+    }
+
+    static void Run()
+    {
+        Open();
 
         Assert.Contains("Name: «»", Phone.Screen.Render());
         Assert.Equal("", Phone.Screen.Run("type Name Ann"));
