@@ -111,11 +111,9 @@ public sealed class Screen
 	{
 		var dialog = TopDialog ();
 		if (dialog == null && TopPopup () is { } popup) {
-			// The popup's dialog takes the key: the app's back handler if it hooks one, else it is cancelled when it may be.
-			if (Field (popup, "OnBackButton") is EventHandler onBack)
-				onBack (popup, EventArgs.Empty);
-			else
-				popup.GetType ().GetMethod ("OnDismissedByTappingOutsideOfPopup")?.Invoke (popup, null);
+			// The popup's dialog takes the key: the app's back handler runs if it hooks one, and the dialog is cancelled when it may be.
+			(Field (popup, "OnBackButton") as EventHandler)?.Invoke (popup, EventArgs.Empty);
+			popup.GetType ().GetMethod ("OnDismissedByTappingOutsideOfPopup")?.Invoke (popup, null);
 			return true;
 		}
 		if (dialog?.Cancel is not { } cancel)
