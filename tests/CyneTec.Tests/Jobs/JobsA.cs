@@ -149,4 +149,24 @@ public class JobsA : IDisposable
         var welcome = Store.Rows("messages").Single(m => Store.Str(m, "type") == "Welcome");
         Until(() => welcome["checked"]?["uid-id-1"] != null);
     }
+
+    [Fact]
+    public void J10_J11_a_bike_is_renamed_on_the_phone_then_removed_from_the_account()
+    {
+        Home();
+        Do("tap 2", "tap \"Edit name\"", "type 1 Blue Arrow", "submit 1");
+        Assert.Contains("NMAX 155, Blue Arrow", Wait("Blue Arrow"));
+        Assert.Equal("Blue Arrow", CyneTec.Helpers.LocalData.MotocycleLocalData.Of("MH3SG3190NK000001").NickName);
+
+        // J11: the account no longer owns it, and the home page no longer shows it.
+        Do("tap 2", "tap \"Remove motorcycle page\"");
+        Wait("MH3SG3190NK000001");
+        Do("tap \"Remove button\"");
+        Wait("Dialog warning");
+        Do("answer OK");
+        Wait("HomePage");
+        Assert.DoesNotContain("NMAX 155", start.Screen(1));
+        var bike = Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000001");
+        Assert.Equal((null, "uid-id-1"), (Store.Str(bike, "owner"), Store.Str(bike, "deleted_by")));
+    }
 }
