@@ -169,4 +169,28 @@ public class JobsA : IDisposable
         var bike = Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000001");
         Assert.Equal((null, "uid-id-1"), (Store.Str(bike, "owner"), Store.Str(bike, "deleted_by")));
     }
+
+    [Fact]
+    public void J12_bike_detail_shows_the_warranty_and_the_coupons_from_the_backend()
+    {
+        Home();
+        Do("tap \"Mc infor warranty and coupon\"");
+        var detail = Wait("Free service coupon");
+        Assert.Contains("G3E6E-0000001", detail);
+        Assert.Contains("01/06/2029", detail);
+        Assert.Contains("Coupon status used", detail);
+        Assert.Contains("Coupon status next", detail);
+    }
+
+    [Fact]
+    public void J15_dealers_are_listed_and_one_opens_in_detail()
+    {
+        Home();
+        Do("tap \"Menu dealer\"");
+        Wait("LocationWhenInUse");
+        Do("answer Allow");
+        Wait("Dealer Depok");
+        Do("tap \"Dealer Depok\"");
+        Assert.Contains("Jl. Margonda Raya 100, Depok", Wait("== Dealer Depok =="));
+    }
 }
