@@ -149,4 +149,48 @@ public class JobsA : IDisposable
         var welcome = Store.Rows("messages").Single(m => Store.Str(m, "type") == "Welcome");
         Until(() => welcome["checked"]?["uid-id-1"] != null);
     }
+
+    [Fact]
+    public void J10_J11_a_bike_is_renamed_on_the_phone_then_removed_from_the_account()
+    {
+        Home();
+        Do("tap 2", "tap \"Edit name\"", "type 1 Blue Arrow", "submit 1");
+        Assert.Contains("NMAX 155, Blue Arrow", Wait("Blue Arrow"));
+        Assert.Equal("Blue Arrow", CyneTec.Helpers.LocalData.MotocycleLocalData.Of("MH3SG3190NK000001").NickName);
+
+        // J11: the account no longer owns it, and the home page no longer shows it.
+        Do("tap 2", "tap \"Remove motorcycle page\"");
+        Wait("MH3SG3190NK000001");
+        Do("tap \"Remove button\"");
+        Wait("Dialog warning");
+        Do("answer OK");
+        Wait("HomePage");
+        Assert.DoesNotContain("NMAX 155", start.Screen(1));
+        var bike = Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000001");
+        Assert.Equal((null, "uid-id-1"), (Store.Str(bike, "owner"), Store.Str(bike, "deleted_by")));
+    }
+
+    [Fact]
+    public void J12_bike_detail_shows_the_warranty_and_the_coupons_from_the_backend()
+    {
+        Home();
+        Do("tap \"Mc infor warranty and coupon\"");
+        var detail = Wait("Free service coupon");
+        Assert.Contains("G3E6E-0000001", detail);
+        Assert.Contains("01/06/2029", detail);
+        Assert.Contains("Coupon status used", detail);
+        Assert.Contains("Coupon status next", detail);
+    }
+
+    [Fact]
+    public void J15_dealers_are_listed_and_one_opens_in_detail()
+    {
+        Home();
+        Do("tap \"Menu dealer\"");
+        Wait("LocationWhenInUse");
+        Do("answer Allow");
+        Wait("Dealer Depok");
+        Do("tap \"Dealer Depok\"");
+        Assert.Contains("Jl. Margonda Raya 100, Depok", Wait("== Dealer Depok =="));
+    }
 }
