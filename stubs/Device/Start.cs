@@ -83,8 +83,6 @@ public sealed class Start : IDisposable
         // As in Android's app sandbox, the app's home folders (Personal, MyPictures…) are in its own data.
         System.Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(options.DataFolder, "home")).FullName);
         var app = Assembly.Load("CyneTec");
-        // A new device (no data yet) has no sign-in session: the SDK keeps it with the app's data.
-        var newDevice = !Directory.Exists(options.DataFolder);
         Phone.Install(options.DataFolder, app);
         // A new process of the app: nothing of the last one's in-memory cache.
         foreach (var item in System.Runtime.Caching.MemoryCache.Default.ToList())
@@ -111,8 +109,6 @@ public sealed class Start : IDisposable
         var launcher = app.GetTypes().SingleOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
             ?? throw new InvalidOperationException("The app declares no launcher activity (MainLauncher = true).");
         Android.App.Application.Start(Create<Android.App.Application>(application));
-        if (newDevice)
-            Com.Gigya.Android.Sdk.Gigya.Instance!.Logout();
         var intent = new Intent(Android.App.Application.Context, launcher);
         if (options.Link != null)
         {
