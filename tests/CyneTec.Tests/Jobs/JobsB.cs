@@ -108,11 +108,12 @@ public class JobsB : IDisposable
     }
 
     [Fact]
-    public void J25_the_help_page_lists_the_questions_and_opens_an_answer()
+    public void J25_the_help_page_lists_the_question_categories()
     {
-        var screen = SignIn();
-        screen = Do("tap Menu help");
+        SignIn();
+        var screen = Do("tap Menu help");
         Assert.Contains("Menu help*", screen);
+        Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
     }
 
     [Fact]
@@ -152,6 +153,29 @@ public class JobsB : IDisposable
         // The call button (the second tappable icon) dials the bike's roadside dealer.
         screen = Do("tap 2");
         Assert.True(screen.Contains("tel:0217654321"), screen);
+    }
+
+    [Fact]
+    public void J28_live_chat_shows_the_chat_page_from_the_bucket()
+    {
+        SignIn("minh@example.com");
+        var html = start.Backend.Store.Root["s3"]!["prd-yta-appdb-comn"]!["param/ZALLEVEL/subiz_v2.html"]!.GetValue<string>();
+        var screen = Open<SubizChatPage>();
+        Assert.True(screen.Contains($"(web page {html.Length} characters of HTML)"), screen);
+    }
+
+    [Fact]
+    public void J27_parts_status_lists_the_bikes_parts_with_their_next_replacement()
+    {
+        SignIn("minh@example.com", d => d["motorcycles"]![3]!["usr_parts"] = JsonNode.Parse("""
+            [{ "category_cd": "EO", "term": 6, "distance": 3000, "last_replaced_date": "2026-09-01T00:00:00Z", "next_replace_date": "2027-03-01T00:00:00Z" }]
+            """));
+        // The bike's parts column: the menu grid picks its column by where the finger lands.
+        var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
+        var open = home.OpenPartsStatusCommand.ExecuteAsync(home.CarouselItems[0]);
+        Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
+        var screen = start.Screen(1);
+        Assert.Contains("Parts name engine oil · Next replacement · 01/03/2027 · Last replaced · 01/09/2026", screen);
     }
 
     [Fact]
