@@ -111,11 +111,9 @@ public sealed class Screen
 	{
 		var dialog = TopDialog ();
 		if (dialog == null && TopPopup () is { } popup) {
-			// The popup's dialog takes the key: the app's back handler if it hooks one, else it is cancelled when it may be.
-			if (Field (popup, "OnBackButton") is EventHandler onBack)
-				onBack (popup, EventArgs.Empty);
-			else
-				popup.GetType ().GetMethod ("OnDismissedByTappingOutsideOfPopup")?.Invoke (popup, null);
+			// The popup's dialog takes the key: the app's back handler runs if it hooks one, and the dialog is cancelled when it may be.
+			(Field (popup, "OnBackButton") as EventHandler)?.Invoke (popup, EventArgs.Empty);
+			popup.GetType ().GetMethod ("OnDismissedByTappingOutsideOfPopup")?.Invoke (popup, null);
 			return true;
 		}
 		if (dialog?.Cancel is not { } cancel)
@@ -142,10 +140,16 @@ public sealed class Screen
 		return $"[{_targets.Count}]";
 	}
 
+	// A view drawn on the screen is loaded, as the platform tells MAUI when its view joins the window.
+	static readonly MethodInfo SendLoaded = typeof (VisualElement).GetMethods (BindingFlags.Instance | BindingFlags.NonPublic)
+		.Where (m => m.Name == "SendLoaded").OrderBy (m => m.GetParameters ().Length).First ();
+
 	void Draw (Element element, List<string> lines)
 	{
 		if (element is VisualElement { IsVisible: false })
 			return;
+		if (element is VisualElement visual)
+			SendLoaded.Invoke (visual, SendLoaded.GetParameters ().Select (_ => (object?) false).ToArray ());
 		string? line = element switch {
 			Page => null,
 			Label label => Text (label, label.FormattedText?.ToString () ?? label.Text, Tappable (label)),

@@ -28,6 +28,7 @@ public class JobsA : IDisposable
 
     public void Dispose()
     {
+        Android.App.AndroidDevice.NotificationsEnabled = true;
         start?.Screen(1);
         start?.Dispose();
     }
@@ -42,6 +43,9 @@ public class JobsA : IDisposable
         }
         return start.Screen();
     }
+
+    /// <summary>Runs the app until the backend's store shows what the job leaves.</summary>
+    static void Until(Func<bool> done) => Assert.True(Phone.Looper.Loop(done, TimeSpan.FromSeconds(20)), "timed out");
 
     string Wait(string text)
     {
@@ -77,19 +81,23 @@ public class JobsA : IDisposable
         Home();
         Assert.Equal(("uid-id-1", "budi@example.com"), (UserSetting.Uid, UserSetting.Get(StorageKey.GigyaEmail)));
 
-        // The next start restores the session: no sign-in screen, straight to the app.
+        // The next start restores the session: no sign-in screen, straight to the app, which registers for pushes.
         Launch();
         Wait("HomePage");
+        Until(() => Store.Rows("pushes").Any(p => Store.Str(p, "owner") == "uid-id-1"));
         Do("tap \"Menu settings\"", "tap Logout");
         Wait("Confirm logout");
         Do("answer OK");
         Wait("Sign in");
         Assert.Null(SecureStorage.Default.GetAsync("accountjson").Result);
+        Until(() => !Store.Rows("pushes").Any());
     }
 
     [Fact]
-    public void J2_J3_J4_a_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_home()
+    public void J2_J3_J4_a_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_and_opts_in_to_pushes()
     {
+        // The phone's notifications are off: the tour asks to allow them.
+        Android.App.AndroidDevice.NotificationsEnabled = false;
         SignIn("sari@example.com");
         Wait("Vietnam");
         Do("tap Indonesia", "tap \"Start button\"");
@@ -103,6 +111,10 @@ public class JobsA : IDisposable
 
         // J4: the tour, page by page, then home; it is not shown again.
         Wait("Feature1 message title");
+        Assert.Empty(Store.Rows("pushes"));
+        Do("tap OK");
+        Until(() => Store.Rows("pushes").Any(p => Store.Str(p, "owner") == "uid-id-2"));
+        Android.App.AndroidDevice.NotificationsEnabled = true;
         Do("tap 2", "tap 4");
         Assert.Contains("✓ Feature3", start.Screen());
         Do("tap \"Menu home\"");
@@ -115,7 +127,26 @@ public class JobsA : IDisposable
     {
         var home = Home();
         Assert.Contains("NMAX 155", home);
-        Assert.Contains("Rank name", home);
+        Assert.Contains("Rank name silver", home);
         Assert.Contains("Launcher other app", home);
+    }
+
+    [Fact]
+    public void J6_J6b_a_bike_registered_with_the_SMS_code_is_the_owners_and_its_welcome_message_opens()
+    {
+        Home();
+        Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081299998888", "tap \"Input infor go next\"");
+        Wait("Verification sms");
+        // A wrong code is refused; the one sent by SMS is taken.
+        Do("type 8 000000", "tap OK");
+        Assert.Null(Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
+        Do("type 8 " + Store.Sms.Last().Code, "tap OK");
+        Wait("VerificationSucceededPage");
+        Assert.Equal("uid-id-1", Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
+
+        Do("tap \"Verification succeeded check message\"");
+        Assert.Contains("Your motorcycle is registered.", Wait("MessageDetailPage"));
+        var welcome = Store.Rows("messages").Single(m => Store.Str(m, "type") == "Welcome");
+        Until(() => welcome["checked"]?["uid-id-1"] != null);
     }
 }
