@@ -187,8 +187,9 @@ public class JobsA : IDisposable
     {
         Home();
         Do("tap \"Menu dealer\"");
-        Wait("LocationWhenInUse");
-        Do("answer Allow");
+        // The location permission is asked once per device.
+        if (start.WaitFor("LocationWhenInUse", 3).Contains("LocationWhenInUse"))
+            Do("answer Allow");
         Wait("Dealer Depok");
         Do("tap \"Dealer Depok\"");
         Assert.Contains("Jl. Margonda Raya 100, Depok", Wait("== Dealer Depok =="));
