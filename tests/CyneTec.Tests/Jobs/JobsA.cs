@@ -187,8 +187,9 @@ public class JobsA : IDisposable
     {
         Home();
         Do("tap \"Menu dealer\"");
-        // The location permission is asked once per device.
-        if (start.WaitFor("LocationWhenInUse", 3).Contains("LocationWhenInUse"))
+        // The location permission is asked once per device: the list, or the question before it.
+        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("LocationWhenInUse") || s.Contains("Dealer Depok")), TimeSpan.FromSeconds(30));
+        if (Phone.Screen.Render().Contains("LocationWhenInUse"))
             Do("answer Allow");
         Wait("Dealer Depok");
         Do("tap \"Dealer Depok\"");

@@ -146,6 +146,7 @@ public class JobsB : IDisposable
         var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
         var open = home.SosPressedCommand.ExecuteAsync(home.CarouselItems[0]);
         Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
+        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("(Allow)") || s.Contains("MH3SG3190NK000001")), TimeSpan.FromSeconds(30));
         var screen = start.Screen(1);
         if (screen.Contains("(Allow)"))
             screen = Do("answer Allow");
