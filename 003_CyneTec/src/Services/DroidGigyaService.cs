@@ -241,6 +241,8 @@ public class DroidGigyaService : GigyaPluginCallback, IGigyaService
         base.OnCanceled();
         // Both overrides use TrySetResult, so either one may fire first or both may fire.
         _profileScreenTaskSource?.TrySetResult();
+        // A closed login screen set ends the login without credentials.
+        LogInTaskSource?.TrySetResult(null);
     }
 
     public override void OnAfterScreenLoad(GigyaPluginEvent p0)

@@ -2,79 +2,12 @@ using CyneTec.Helpers;
 using Stubs.Backend;
 using Stubs.Device;
 using Xunit;
-using DeviceStart = Stubs.Device.Start;
 
 namespace CyneTec.Tests.Jobs;
 
 // Jobs J1–J15 as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
-[Collection("Device")]
-public class JobsA : IDisposable
+public class JobsA : JobSteps
 {
-    static readonly string Accounts = Path.Combine(Root(AppContext.BaseDirectory), "stubs", "Device", "accounts.json");
-    readonly string data = Path.Combine(Path.GetTempPath(), "cynetec-jobsa-" + Guid.NewGuid().ToString("N"));
-    DeviceStart start;
-
-    static string Root(string dir) => File.Exists(Path.Combine(dir, "CyneTec.slnx")) ? dir : Root(Path.GetDirectoryName(dir));
-
-    Store Store => start.Backend.Store;
-
-    void Launch()
-    {
-        start?.Dispose();
-        // Each start is a new process of the app: its memory cache starts empty.
-        CyneTec.Services.MemoryCacheManager.Instance.ClearCache();
-        start = DeviceStart.Launch(new StartOptions { DataFolder = data, Accounts = { Accounts } });
-    }
-
-    public void Dispose()
-    {
-        Android.App.AndroidDevice.NotificationsEnabled = true;
-        start?.Screen(1);
-        start?.Dispose();
-    }
-
-    /// <summary>Each command on the screen as it now stands; returns the screen after the last.</summary>
-    string Do(params string[] commands)
-    {
-        foreach (var command in commands)
-        {
-            var screen = start.Screen();
-            Assert.True(start.Device(command) == "", $"'{command}' on:\n{screen}");
-        }
-        return start.Screen();
-    }
-
-    /// <summary>Runs the app until the backend's store shows what the job leaves.</summary>
-    static void Until(Func<bool> done) => Assert.True(Phone.Looper.Loop(done, TimeSpan.FromSeconds(20)), "timed out");
-
-    string Wait(string text)
-    {
-        var screen = start.WaitFor(text);
-        Assert.Contains(text, screen);
-        return screen;
-    }
-
-    /// <summary>Opens the app and signs in through the sign-in screen-set.</summary>
-    void SignIn(string email)
-    {
-        Launch();
-        Wait("Allow");
-        Do("tap Allow");
-        Wait("Sign in");
-        Do("type email " + email, "tap \"Sign in\"");
-    }
-
-    /// <summary>Signs in as Budi (profile country ID, area set) and goes through to the home page.</summary>
-    string Home()
-    {
-        SignIn("budi@example.com");
-        Wait("Start button");
-        Do("tap \"Start button\"");
-        Wait("Menu home");
-        Do("tap \"Menu home\"");
-        return Wait("HomePage");
-    }
-
     [Fact]
     public void J1_sign_in_restores_on_the_next_start_and_settings_signs_out()
     {

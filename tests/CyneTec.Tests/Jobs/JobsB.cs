@@ -1,92 +1,21 @@
 using System.Text.Json.Nodes;
 using CyneTec.Helpers;
-using CyneTec.Services;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages;
 using CyneTec.Models;
-using CyneTec.Navigation;
 using Microsoft.Maui.Controls;
 using Stubs.Device;
 using Xunit;
-using DeviceStart = Stubs.Device.Start;
 
 namespace CyneTec.Tests.Jobs;
 
 // Jobs J16–J30 as a user carries them out on the start: typed at the screen, checked on the screen and in the backend's store.
-[Collection("Device")]
-public class JobsB : IDisposable
+public class JobsB : JobSteps
 {
-    DeviceStart start;
-
-    /// <summary>Starts the app on a new device, against the backend's seed data as <paramref name="data"/> changes it.</summary>
-    void Launch(Action<JsonObject> data = null)
-    {
-        var folder = Path.Combine(Path.GetTempPath(), "cynetec-jobsb-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(folder);
-        var seed = Stubs.Backend.Store.Load(null).Root;
-        data?.Invoke(seed);
-        File.WriteAllText(Path.Combine(folder, "seed.json"), seed.ToJsonString());
-        start = DeviceStart.Launch(new StartOptions
-        {
-            DataFolder = Path.Combine(folder, "device"),
-            BackendData = Path.Combine(folder, "seed.json"),
-            // The start's own sign-in accounts, as its README command names them.
-            Accounts = { Path.Combine(AppContext.BaseDirectory, "../../../../../stubs/Device/accounts.json") },
-        });
-    }
-
-    public void Dispose()
-    {
-        start?.Screen(1);
-        start?.Dispose();
-    }
-
-    JsonObject Owner(string uid) => start.Backend.Store.OwnerByUid(uid);
-
-    /// <summary>Types each command at the device (each must be understood) and returns the screen after the last.</summary>
-    string Do(params string[] commands)
-    {
-        foreach (var command in commands)
-        {
-            var screen = start.Screen();
-            var error = start.Device(command);
-            Assert.True(error == "", $"{command}: {error}\n{screen}");
-        }
-        return start.Screen();
-    }
-
-    /// <summary>Starts the app, signs in with the account's e-mail and goes through the first start to the home page.</summary>
-    string SignIn(string email = "budi@example.com", Action<JsonObject> data = null)
-    {
-        Launch(data);
-        var screen = start.WaitFor("Allow");
-        for (var steps = 0; !screen.Contains("Menu settings") && steps < 10; steps++)
-        {
-            if (screen.Contains("(Allow)"))
-                Do("answer Allow");
-            else if (screen.Contains("Sign in ("))
-                Do("type email " + email, "tap Sign in");
-            else if (screen.Contains("(Start button)"))
-                Do("tap Start button");
-            else if (screen.Contains("(Menu home)"))
-                Do("tap Menu home");
-            screen = start.Screen(1);
-        }
-        return screen;
-    }
-
-    /// <summary>Opens a page through the app's navigation, for screens the built home page has no button for.</summary>
-    string Open<T>(object param = null) where T : ContentPage
-    {
-        var push = ServiceHelper.GetService<INavigationService>().PushToPageAsync<T>(param);
-        Assert.True(Phone.Looper.Loop(() => push.IsCompleted, TimeSpan.FromSeconds(10)));
-        return start.Screen(1);
-    }
-
     [Fact]
     public void J19_J20_the_membership_card_shows_the_points_and_a_benefit_its_vouchers()
     {
-        SignIn();
+        Home();
         Assert.Contains("Budi Santoso", Open<MembershipCardPage>());
         Assert.StartsWith("uid-id-1", ((MembershipCardViewModel)Phone.Screen.CurrentPage.BindingContext).QRCodeContent);
         var history = Open<PointHistoryPage>();
@@ -100,7 +29,7 @@ public class JobsB : IDisposable
     [Fact]
     public void J21_a_running_campaign_is_listed_and_opens_its_detail()
     {
-        SignIn();
+        Home();
         var screen = Open<CampaignListPage>();
         Assert.Contains("Riding Day", screen);
         Assert.True(screen.IndexOf("Riding Day") < screen.IndexOf("Past festival"), screen);
@@ -110,7 +39,7 @@ public class JobsB : IDisposable
     [Fact]
     public void J25_the_help_page_lists_the_question_categories()
     {
-        SignIn();
+        Home();
         var screen = Do("tap Menu help");
         Assert.Contains("Menu help*", screen);
         Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
@@ -119,7 +48,7 @@ public class JobsB : IDisposable
     [Fact]
     public void J16_a_dealers_ratings_open_from_its_detail_and_a_helpful_vote_is_stored()
     {
-        SignIn(data: d => d["sales_ratings"]!.AsArray().Add(JsonNode.Parse("""
+        Home(data: d => d["sales_ratings"]!.AsArray().Add(JsonNode.Parse("""
             { "sales_history_id": "SH0001", "owner": "uid-id-2", "dealer_id": "ID001", "category": "Sales", "sales_date": "2026-11-01T00:00:00Z", "rating": 5, "comment": "Great sales", "helpful": {} }
             """)));
         Do("tap Menu dealer");
@@ -134,14 +63,14 @@ public class JobsB : IDisposable
         rating.IsAgree = true;
         var vote = ratings.ApplyHelpfulSalesRatingCommand.ExecuteAsync(rating);
         Assert.True(Phone.Looper.Loop(() => vote.IsCompleted, TimeSpan.FromSeconds(10)));
-        Assert.True((bool)start.Backend.Store.Rows("sales_ratings").Single()["helpful"]!["uid-id-1"]!);
+        Assert.True((bool)Store.Rows("sales_ratings").Single()["helpful"]!["uid-id-1"]!);
         Assert.Contains("== Dealer Cilandak ==", Do("back"));
     }
 
     [Fact]
     public void J23_sos_shows_the_bike_and_calls_its_roadside_number()
     {
-        SignIn();
+        Home();
         // The bike's SOS column: the menu grid picks its column by where the finger lands, which the text screen has no place for.
         var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
         var open = home.SosPressedCommand.ExecuteAsync(home.CarouselItems[0]);
@@ -159,8 +88,8 @@ public class JobsB : IDisposable
     [Fact]
     public void J28_live_chat_shows_the_chat_page_from_the_bucket()
     {
-        SignIn("minh@example.com");
-        var html = start.Backend.Store.Root["s3"]!["prd-yta-appdb-comn"]!["param/ZALLEVEL/subiz_v2.html"]!.GetValue<string>();
+        Home("minh@example.com");
+        var html = Store.Root["s3"]!["prd-yta-appdb-comn"]!["param/ZALLEVEL/subiz_v2.html"]!.GetValue<string>();
         var screen = Open<SubizChatPage>();
         Assert.True(screen.Contains($"(web page {html.Length} characters of HTML)"), screen);
     }
@@ -168,7 +97,7 @@ public class JobsB : IDisposable
     [Fact]
     public void J27_parts_status_lists_the_bikes_parts_with_their_next_replacement()
     {
-        SignIn("minh@example.com", d => d["motorcycles"]![3]!["usr_parts"] = JsonNode.Parse("""
+        Home("minh@example.com", d => d["motorcycles"]![3]!["usr_parts"] = JsonNode.Parse("""
             [{ "category_cd": "EO", "term": 6, "distance": 3000, "last_replaced_date": "2026-09-01T00:00:00Z", "next_replace_date": "2027-03-01T00:00:00Z" }]
             """));
         // The bike's parts column: the menu grid picks its column by where the finger lands.
@@ -182,7 +111,7 @@ public class JobsB : IDisposable
     [Fact]
     public void J22_a_friends_referral_code_is_applied_once()
     {
-        SignIn();
+        Home();
         var screen = Do("tap Menu settings", "tap Referral code");
         Assert.Contains("ID1001", screen);
 
@@ -195,20 +124,20 @@ public class JobsB : IDisposable
     [Fact]
     public void J24_an_inquiry_is_sent_to_the_contact_centre_with_its_number()
     {
-        SignIn();
+        Home();
         var screen = Do("tap Menu settings", "tap Contact us title");
         Assert.Contains("«Budi Santoso»", screen);
 
         Do("type 4 \"My brake squeaks\"", "tap Contact us send");
         Assert.Contains("Content thank you", start.WaitFor("ThankForContactPage"));
-        var mail = Assert.Single(start.Backend.Store.Mails);
+        var mail = Assert.Single(Store.Mails);
         Assert.Contains("My brake squeaks", mail.ToJsonString());
     }
 
     [Fact]
     public void J18_a_message_opens_from_the_inbox_and_counts_as_read()
     {
-        SignIn();
+        Home();
         var screen = Do("tap Menu message");
         Assert.Contains("Menu message (2)", screen);
 
@@ -219,19 +148,19 @@ public class JobsB : IDisposable
     [Fact]
     public void J17_a_booking_is_cancelled_from_the_booking_history()
     {
-        SignIn();
+        Home();
         var screen = Do("tap Menu settings", "tap Service booking history");
         Assert.Contains("Approved", screen);
 
         screen = Do("tap Cancel booking", "tap 1");
-        Assert.True(Phone.Looper.Loop(() => (string)start.Backend.Store.Rows("bookings").Single()["reservation_status"] != "Approved", TimeSpan.FromSeconds(10)), screen);
-        Assert.Equal("Cancelled", (string)start.Backend.Store.Rows("bookings").Single()["reservation_status"]);
+        Assert.True(Phone.Looper.Loop(() => (string)Store.Rows("bookings").Single()["reservation_status"] != "Approved", TimeSpan.FromSeconds(10)), screen);
+        Assert.Equal("Cancelled", (string)Store.Rows("bookings").Single()["reservation_status"]);
     }
 
     [Fact]
     public void J26_rating_the_app_is_recorded_and_opens_the_store()
     {
-        SignIn();
+        Home();
         Do("tap Menu settings", "tap Rate our app title");
         var screen = Do("answer Dialog button ok");
         Assert.Contains("(opened in another app: android.intent.action.VIEW market://details", screen);
@@ -241,7 +170,7 @@ public class JobsB : IDisposable
     [Fact]
     public void J29_under_maintenance_the_app_stops_at_the_service_stop_page()
     {
-        SignIn(data: d => d["app_version"]!["TelnelixServiceStopFlg"] = true);
+        Home(data: d => d["app_version"]!["TelnelixServiceStopFlg"] = true);
         Assert.IsType<ServiceStopPage>(Phone.Screen.CurrentPage);
     }
 }

@@ -77,6 +77,17 @@ public class PlatformJobTests : IDisposable
         Assert.Null(Wait(SecureStorage.Default.GetAsync("accountjson")));
     }
 
+    // Closing the screen-set ends the login with no credentials, and the app's activity closes.
+    [Fact]
+    public void A_cancelled_screen_set_returns_null()
+    {
+        var gigya = (DroidGigyaService)ServiceHelper.GetService<IGigyaService>();
+        ToSignIn();
+        Assert.Equal("", start.Device("answer Close"));
+        Assert.Null(Wait(gigya.LogInTaskSource.Task));
+        Assert.False(gigya.IsLoggedIn);
+    }
+
     [Fact]
     public void A_push_posts_its_notification_and_tapping_it_opens_the_message()
     {
