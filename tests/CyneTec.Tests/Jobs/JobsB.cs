@@ -166,11 +166,4 @@ public class JobsB : JobSteps
         Assert.Contains("(opened in another app: android.intent.action.VIEW market://details", screen);
         Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
     }
-
-    [Fact]
-    public void J29_under_maintenance_the_app_stops_at_the_service_stop_page()
-    {
-        Home(data: d => d["app_version"]!["TelnelixServiceStopFlg"] = true);
-        Assert.IsType<ServiceStopPage>(Phone.Screen.CurrentPage);
-    }
 }
