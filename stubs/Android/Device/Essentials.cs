@@ -112,8 +112,9 @@ sealed class DeviceSecureStorage (KeyValueFile file) : ISecureStorage
 	public void RemoveAll () => file.Clear ();
 }
 
-/// <summary>The phone's network: Wi-Fi with internet, switched off and on by the screen's <c>network</c> command.</summary>
-sealed class DeviceConnectivity : IConnectivity
+/// <summary>The phone's network: Wi-Fi with internet, switched off and on by the screen's <c>network</c> command.
+/// As the process's HTTP proxy, it lets requests through while online and has them fail to connect while off.</summary>
+sealed class DeviceConnectivity : IConnectivity, System.Net.IWebProxy
 {
 	bool _online = true;
 
@@ -132,6 +133,13 @@ sealed class DeviceConnectivity : IConnectivity
 	public NetworkAccess NetworkAccess => _online ? NetworkAccess.Internet : NetworkAccess.None;
 
 	public event EventHandler<ConnectivityChangedEventArgs>? ConnectivityChanged;
+
+	public System.Net.ICredentials? Credentials { get; set; }
+
+	public bool IsBypassed (Uri host) => _online;
+
+	// Off: nothing listens on the discard port.
+	public Uri GetProxy (Uri destination) => new ("http://127.0.0.1:9");
 }
 
 sealed class DeviceInfoStandIn : IDeviceInfo
@@ -224,6 +232,7 @@ static class Essentials
 		Hook (typeof (Preferences), "SetDefault", new DevicePreferences (new KeyValueFile (Path.Combine (dataFolder, "preferences.json"))));
 		Hook (typeof (SecureStorage), "SetDefault", new DeviceSecureStorage (new KeyValueFile (Path.Combine (dataFolder, "secure-storage.json"))));
 		Hook (typeof (Connectivity), "SetCurrent", connectivity);
+		System.Net.Http.HttpClient.DefaultProxy = connectivity;
 		Hook (typeof (Microsoft.Maui.Devices.DeviceInfo), "SetCurrent", new DeviceInfoStandIn ());
 		Hook (typeof (AppInfo), "SetCurrent", new DeviceAppInfo (app));
 		Hook (typeof (DeviceDisplay), "SetCurrent", new DeviceDisplayStandIn ());

@@ -1,4 +1,7 @@
+using CyneTec.Helpers;
+using CyneTec.Services;
 using CyneTec.Views.Pages;
+using Stubs.Backend;
 using Stubs.Device;
 using Xunit;
 
@@ -26,5 +29,33 @@ public class JobsPlumbing : JobSteps
         Wait("(Start button)");
         Do("tap \"Start button\"");
         Until(() => Phone.Screen.CurrentPage is ServiceStopPage);
+    }
+
+    [Fact]
+    public void J30_a_check_cut_off_by_the_network_is_resent_when_it_comes_back_and_a_push_reaches_the_app()
+    {
+        Home();
+        // A message check sent as the network goes (the verification page sends it only while online).
+        Do("network off");
+        var check = ServiceHelper.GetService<IDataService>().CheckMessageAsync("ThankYou", "M0001");
+        Until(() => check.IsCompleted);
+        Assert.Null(Store.Rows("messages").First()["checked"]);
+        Do("answer OK", "network on");
+        Until(() => Store.Str(Store.Rows("messages").First()["checked"], "uid-id-1") == "ThankYou");
+
+        var push = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+        File.WriteAllText(push, """{ "default": { "title": "Thank you", "text": "Rate us", "message_id": "M0001" } }""");
+        Assert.Contains("notification [", Do("push " + push));
+        Assert.DoesNotContain("Rate us", Do("tap \"Thank you: Rate us\""));
+        Assert.Equal("M0001", Constant.Notification.MessageId);
+    }
+
+    // The message page lays a message out by its type's name: a General one shows its general text.
+    [Fact]
+    public void A_general_message_opens_in_its_own_layout()
+    {
+        Home();
+        Do("tap \"Menu message\"");
+        Assert.Contains("Get double points in December.", Do("tap \"Motor Club\""));
     }
 }
