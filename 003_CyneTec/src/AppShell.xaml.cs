@@ -1,15 +1,20 @@
+using CommunityToolkit.Mvvm.Messaging;
+using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
+using CyneTec.Messages;
 using CyneTec.Services;
 using CyneTec.ViewModels;
+using CyneTec.Views.Pages;
 
 namespace CyneTec;
 
 /// <summary>
 /// The app's tabs (Home, Dealer, Message, Help, Settings; each tab's route is its page's name
 /// with "Tab"). A tab page's view model gets its page when the tab is first shown, and tapping
-/// the shown tab again scrolls a page that can to its top.
+/// the shown tab again scrolls a page that can to its top. A tapped push opens its message and
+/// the dealer link the dealer tab, also when the app was started from them.
 /// </summary>
-public partial class AppShell : Shell
+public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<DealerOpeningMessage>
 {
     /// <summary>
     /// Cleared when the shell must set up its tab pages again (app sleep, market or language
@@ -25,6 +30,35 @@ public partial class AppShell : Shell
     public AppShell()
     {
         InitializeComponent();
+        WeakReferenceMessenger.Default.Register<AppNotifyMessage>(this);
+        WeakReferenceMessenger.Default.Register<DealerOpeningMessage>(this);
+    }
+
+    public void Receive(AppNotifyMessage message) => Dispatcher.Dispatch(OpenFromIntent);
+
+    public void Receive(DealerOpeningMessage message) => Dispatcher.Dispatch(OpenFromIntent);
+
+    /// <summary>
+    /// Opens what MainActivity was last opened for and no one has opened yet: the dealer tab for
+    /// the dealer link, the message tab with a tapped push's message.
+    /// </summary>
+    private async void OpenFromIntent()
+    {
+        if (Constant.DealerOpening.IsOpen)
+        {
+            Constant.DealerOpening.IsOpen = false;
+            await CoreMethodsExtensions.SwitchTabAsync<DealerPage>();
+        }
+
+        if (Constant.Notification is { } notification)
+        {
+            Constant.Notification = null;
+            await CoreMethodsExtensions.SwitchTabAsync<MessagePage>();
+            if ((messageTab as IShellContentController).Page?.BindingContext is MessageViewModel inbox)
+            {
+                await inbox.OpenPushedMessageAsync(notification.MessageId);
+            }
+        }
     }
 
     protected override void OnNavigating(ShellNavigatingEventArgs args)
@@ -51,6 +85,7 @@ public partial class AppShell : Shell
         }
 
         Initialized = true;
+        Dispatcher.Dispatch(OpenFromIntent);
     }
 
     /// <summary>
@@ -69,6 +104,7 @@ public partial class AppShell : Shell
     /// </summary>
     public async Task RemoveRootAsync()
     {
+        WeakReferenceMessenger.Default.UnregisterAll(this);
         foreach (var section in Items.SelectMany(item => item.Items))
         {
             var pages = section.Navigation.NavigationStack.Where(p => p != null).ToList();

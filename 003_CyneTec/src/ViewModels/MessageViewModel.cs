@@ -74,4 +74,17 @@ public partial class MessageViewModel : BaseViewModel
         BelbeRixHelper.Treasure(this, item.MessageId, null, "Message-Detail");
         await NavigationService.PushToPageAsync<MessageDetailPage>(new MessageFlowParams { MessageItem = item, MessageId = item.MessageId });
     }
+
+    /// <summary>
+    /// Opens the message a tapped push names from the top of the inbox, as a tap on its item does.
+    /// </summary>
+    public async Task OpenPushedMessageAsync(string messageId)
+    {
+        var message = (await DataService.GetMessageAsync(true))?.Messages?.FirstOrDefault(m => m.MessageId == messageId);
+        if (message != null)
+        {
+            await NavigationService.PopToRootAsync(false);
+            await OpenMessageDetailAsync(new MessageItemViewModel(message, this));
+        }
+    }
 }

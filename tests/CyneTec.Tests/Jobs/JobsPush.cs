@@ -1,0 +1,20 @@
+using CyneTec.Helpers;
+using Xunit;
+
+namespace CyneTec.Tests.Jobs;
+
+// Jobs J18 (a tapped push opens its message) and J15 (the dealer link opens the dealer list) as the start runs them.
+public class JobsPush : JobSteps
+{
+    [Fact]
+    public void A_tapped_push_opens_its_message_and_the_dealer_link_opens_the_dealer_list()
+    {
+        Home();
+        Do("""push default={"title":"News","text":"December","message_id":"M0002"}""", "tap \"News: December\"");
+        Wait("Get double points in December.");
+        Do("link " + Constant.DealerOpening.UrlScheme);
+        Wait("Allow");
+        Do("answer Allow");
+        Wait("Dealer Depok");
+    }
+}
