@@ -34,9 +34,9 @@ public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<
         WeakReferenceMessenger.Default.Register<DealerOpeningMessage>(this);
     }
 
-    public void Receive(AppNotifyMessage message) => Dispatcher.Dispatch(OpenFromIntent);
+    public void Receive(AppNotifyMessage message) => OpenFromIntent();
 
-    public void Receive(DealerOpeningMessage message) => Dispatcher.Dispatch(OpenFromIntent);
+    public void Receive(DealerOpeningMessage message) => OpenFromIntent();
 
     /// <summary>
     /// Opens what MainActivity was last opened for and no one has opened yet: the dealer tab for
@@ -85,7 +85,7 @@ public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<
         }
 
         Initialized = true;
-        Dispatcher.Dispatch(OpenFromIntent);
+        OpenFromIntent();
     }
 
     /// <summary>
