@@ -40,10 +40,15 @@ public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<
 
     /// <summary>
     /// Opens what MainActivity was last opened for and no one has opened yet: the dealer tab for
-    /// the dealer link, the message tab with a tapped push's message.
+    /// the dealer link, the message tab with a tapped push's message. A shell not shown leaves it.
     /// </summary>
     private async void OpenFromIntent()
     {
+        if (Shell.Current != this)
+        {
+            return;
+        }
+
         if (Constant.DealerOpening.IsOpen)
         {
             Constant.DealerOpening.IsOpen = false;
@@ -104,7 +109,6 @@ public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<
     /// </summary>
     public async Task RemoveRootAsync()
     {
-        WeakReferenceMessenger.Default.UnregisterAll(this);
         foreach (var section in Items.SelectMany(item => item.Items))
         {
             var pages = section.Navigation.NavigationStack.Where(p => p != null).ToList();

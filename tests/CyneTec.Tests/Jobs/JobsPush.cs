@@ -1,4 +1,6 @@
 using CyneTec.Helpers;
+using CyneTec.Views.Pages;
+using Stubs.Device;
 using Xunit;
 
 namespace CyneTec.Tests.Jobs;
@@ -12,9 +14,8 @@ public class JobsPush : JobSteps
         Home();
         Do("""push default={"title":"News","text":"December","message_id":"M0002"}""", "tap \"News: December\"");
         Wait("Get double points in December.");
+        // The dealer list (it asks for the location first, which is left unanswered: the grant would outlive this test).
         Do("link " + Constant.DealerOpening.UrlScheme);
-        Wait("Allow");
-        Do("answer Allow");
-        Wait("Dealer Depok");
+        Until(() => Phone.Screen.CurrentPage is DealerPage);
     }
 }
