@@ -70,6 +70,7 @@ public partial class RatingBarViewModel : BaseViewModel
 				NavigationCommunityPopupService.PopPopup();
 			}
 		}
+		IsVisibleRatingBar = true;
 	}
 
 	public async override Task InitAsync(object initData)

@@ -423,9 +423,11 @@ public sealed class Screen
 			case InputView input:
 				input.Focus ();
 				return "";
-			case View view when view.GestureRecognizers.OfType<TapGestureRecognizer> ().FirstOrDefault () is { } gesture:
+			case View view when view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ():
+				// A tap reaches every tap recognizer the view carries, as on Android.
 				var at = Centre (target as Element, view);
-				typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (gesture, new object?[] { view, (Func<IElement?, Point?>) (_ => at) });
+				foreach (var gesture in view.GestureRecognizers.OfType<TapGestureRecognizer> ().ToList ())
+					typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (gesture, new object?[] { view, (Func<IElement?, Point?>) (_ => at) });
 				return "";
 			case View view when _itemOf.TryGetValue (view, out var owner):
 				return Select (owner.List, owner.Item);

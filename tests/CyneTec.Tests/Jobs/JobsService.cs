@@ -34,14 +34,60 @@ public class JobsService : JobSteps
         Assert.Contains("q1@dealer.example", Assert.Single(Store.Mails).ToJsonString());
     }
 
+    /// <summary>Budi's latest service (SV0001) done <paramref name="daysAgo"/> days ago.</summary>
+    static Action<JsonObject> ServiceDoneAgo(int daysAgo, int ratingDays = 90) => d =>
+    {
+        d["motorcycles"]![0]!["services"]![0]!["service_date"] = DateTime.UtcNow.AddDays(-daysAgo).ToString("yyyy-MM-ddTHH:mm:ssZ");
+        d["rating_days"] = ratingDays;
+    };
+
+    /// <summary>From the home page: the bike's used coupon opens its service (SV0000); the arrow steps to the later one (SV0001).</summary>
+    string OpenLatestService()
+    {
+        Do("tap \"Mc infor warranty and coupon\"");
+        Wait("Coupon status used");
+        Do("tap 4");
+        Wait("First check");
+        return Do("tap 2");
+    }
+
     [Fact]
     public void J14_a_service_from_the_history_opens_in_detail_and_its_rating_is_stored()
     {
-        Home();
+        Home(data: ServiceDoneAgo(5));
         var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
         var open = home.ServicePressedCommand.ExecuteAsync(home.CarouselItems[0]);
         Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
-        var screen = start.Screen(1);
-        Assert.Contains("KSG 2", screen);
+        Assert.Contains("MH3SG3190NK000001", start.Screen(1));
+        var history = (ServiceViewModel)Phone.Screen.CurrentPage.BindingContext;
+        Assert.Equal(["SV0001", "SV0000"], history.OrderedServices.Select(s => s.ServiceId));
+
+        Do("back");
+        Assert.Contains("Oil changed", OpenLatestService());
+        Do("tap ServiceDetailPage_AddReview");
+        Wait("RatingPopup_Improve_Service");
+        Do("tap 4", "tap 6", "tap \"Sales rating submit\"");
+        Wait("Rating maintenance thanks for your evaluation");
+        Assert.DoesNotContain("ServiceDetailPage_AddReview", Do("answer OK"));
+        var rating = Store.Rows("service_ratings").Single(r => Store.Str(r, "service_history_id") == "SV0001");
+        Assert.Equal(("uid-id-1", "4", "1"), (Store.Str(rating, "owner"), Store.Str(rating, "rating"), Store.Str(rating, "ev_service")));
+    }
+
+    [Fact]
+    public void J14_a_rating_past_its_days_is_refused_by_the_app_or_by_the_backend()
+    {
+        // The app allows 90 days; this backend allows 3, so a 5-day-old service passes the app and is refused (E008) there.
+        Home(data: ServiceDoneAgo(5, ratingDays: 3));
+        OpenLatestService();
+        // SV0001, refused by the backend (the popup closes); then the arrow back to SV0000, months old, refused by the app before it calls (the popup stays).
+        foreach (var (steps, after) in new[] { (new string[0], "== ServiceDetailPage =="), (["tap 1"], "== RatingBarPopup ==") })
+        {
+            Do([.. steps, "tap ServiceDetailPage_AddReview"]);
+            Wait("RatingPopup_Improve_Service");
+            Do("tap 4", "tap \"Sales rating submit\"");
+            Wait("Rating has expired");
+            Assert.StartsWith(after, Do("answer OK"));
+        }
+        Assert.Single(Store.Rows("service_ratings"));
     }
 }
