@@ -9,14 +9,16 @@ namespace CyneTec.Tests.Jobs;
 // Jobs J13–J14 as a user carries them out on the start: a free-service coupon used at a dealer, a service rated.
 public class JobsService : JobSteps
 {
+    /// <summary>A date as the backend sends it (the app reads dates in this one form).</summary>
+    static string DaysFromNow(int days) => DateTime.UtcNow.AddDays(days).ToString("yyyy-MM-ddTHH:mm:ssZ");
+
     [Fact]
     public void J13_a_free_service_coupon_is_used_at_a_dealer_by_its_code()
     {
-        var today = DateTime.UtcNow.Date;
         Home("minh@example.com", d => d["motorcycles"]![3]!["fsc"] = new JsonArray(new JsonObject
         {
             ["level_num"] = 1, ["plan_mileage_num"] = 1000, ["apply_flg"] = false, ["used_flg"] = false, ["expired_flg"] = false,
-            ["plan_date_from"] = today.AddDays(-10).ToString("O"), ["plan_date_to"] = today.AddDays(80).ToString("O"), ["coupon_no"] = "1",
+            ["plan_date_from"] = DaysFromNow(-10), ["plan_date_to"] = DaysFromNow(80), ["coupon_no"] = "1",
         }));
         Do("tap \"Mc infor warranty and coupon\"");
         Wait("Coupon status next");
@@ -37,7 +39,7 @@ public class JobsService : JobSteps
     /// <summary>Budi's latest service (SV0001) done <paramref name="daysAgo"/> days ago.</summary>
     static Action<JsonObject> ServiceDoneAgo(int daysAgo, int ratingDays = 90) => d =>
     {
-        d["motorcycles"]![0]!["services"]![0]!["service_date"] = DateTime.UtcNow.AddDays(-daysAgo).ToString("yyyy-MM-ddTHH:mm:ssZ");
+        d["motorcycles"]![0]!["services"]![0]!["service_date"] = DaysFromNow(-daysAgo);
         d["rating_days"] = ratingDays;
     };
 
