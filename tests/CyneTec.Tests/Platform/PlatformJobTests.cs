@@ -83,8 +83,9 @@ public class PlatformJobTests : IDisposable
     {
         var gigya = (DroidGigyaService)ServiceHelper.GetService<IGigyaService>();
         ToSignIn();
+        var login = gigya.LogInTaskSource.Task;
         Assert.Equal("", start.Device("answer Close"));
-        Assert.Null(Wait(gigya.LogInTaskSource.Task));
+        Assert.Null(Wait(login));
         Assert.False(gigya.IsLoggedIn);
     }
 
