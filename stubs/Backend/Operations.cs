@@ -565,18 +565,23 @@ public sealed class Operations
 
     private Reply ServiceBookingApply(Call c)
     {
-        var slot = c.Arg("reservation_datetime");
-        if (c.Rows("bookings").Any(b => Str(b, "dealer_cd") == c.Arg("dealer_cd") && Iso(Str(b, "reservation_datetime")) == Iso(slot) && Str(b, "reservation_status") != "Cancelled"
+        var booking = c.Rows("bookings").FirstOrDefault(b => Str(b, "request_id") == c.Arg("request_id") && Str(b, "owner") == c.Uid);
+        // A change or a cancellation sends the booking's id with only what changes.
+        var dealerCd = c.Arg("dealer_cd") ?? Str(booking, "dealer_cd");
+        var slot = c.Arg("reservation_datetime") ?? Str(booking, "reservation_datetime");
+        if (c.Rows("bookings").Any(b => Str(b, "dealer_cd") == dealerCd && Iso(Str(b, "reservation_datetime")) == Iso(slot) && Str(b, "reservation_status") != "Cancelled"
                                         && Str(b, "request_id") != c.Arg("request_id")))
             return Reply.Fail("E009");
-        var booking = c.Rows("bookings").FirstOrDefault(b => Str(b, "request_id") == c.Arg("request_id") && Str(b, "owner") == c.Uid);
         if (booking == null)
             c.Table("bookings").Add(booking = new JsonObject { ["request_id"] = $"B{c.Next("booking_seq"):D6}", ["owner"] = c.Uid, ["create_date"] = Now() });
-        var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_cd"));
+        var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == dealerCd);
         booking["sys_owner_cd"] = c.MarketCode;
         booking["dealer_name"] = Str(dealer, "name");
-        foreach (var key in new[] { "dealer_cd", "vin_hin", "model_name_other", "customer_name", "customer_tel_no", "reservation_status", "method_type", "service_contents", "comment" })
-            booking[key] = c.Arg(key);
+        foreach (var key in new[] { "dealer_cd", "vin_hin", "model_name_other", "customer_name", "customer_tel_no", "method_type", "service_contents", "comment" })
+            if (c.Arg(key) != null)
+                booking[key] = c.Arg(key);
+        // A new request, and a changed one, wait for the dealer's approval.
+        booking["reservation_status"] = c.Arg("reservation_status") ?? "Waiting";
         booking["reservation_datetime"] = Iso(slot);
         return Reply.Ok(new JsonObject { ["request_id"] = Str(booking, "request_id") });
     }

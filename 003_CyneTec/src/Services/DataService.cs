@@ -93,7 +93,12 @@ public class DataService : BaseDataService, IDataService
     {
         try
         {
-            return await GetTableAsync(false, () => AppSyncClient.GetDealerListAsync(null, null));
+            var dealers = await GetTableAsync(false, () => AppSyncClient.GetDealerListAsync(null, null));
+            // Each dealer's distance is from the device's last fix, nearest first.
+            var location = await DeviceLocation.GetDeviceLocationAsync();
+            foreach (var dealer in dealers)
+                dealer.DeviceLocation = location;
+            return new ObservableCollection<DealerModel>(dealers.OrderBy(d => d.Distance));
         }
         finally
         {

@@ -4,18 +4,21 @@ using CommunityToolkit.Mvvm.Input;
 using CyneTec.Helpers;
 using CyneTec.Models;
 using CyneTec.Services;
+using CyneTec.Views.Controls.ServiceBookingList;
 using CyneTec.Views.Pages;
 
 namespace CyneTec.ViewModels;
 
 /// <summary>
-/// The owner's service bookings: each can be changed, booked again or cancelled.
+/// The owner's service bookings: each can be changed, booked again or cancelled. The list holds each booking as the
+/// history's item (<see cref="ServiceBookingHistoryItem"/>), which its item view shows; the page empties it with a list
+/// of bookings.
 /// </summary>
 public partial class ServiceBookingHistoryViewModel : BaseViewModel
 {
     [ObservableProperty]
     [NotifyPropertyChangedFor(nameof(HasServiceBookingHistoryItems))]
-    private ObservableCollection<ServiceBookingListModel> _serviceBookingList;
+    private System.Collections.IList _serviceBookingList;
 
     public bool HasServiceBookingHistoryItems => ServiceBookingList?.Count > 0;
 
@@ -31,9 +34,15 @@ public partial class ServiceBookingHistoryViewModel : BaseViewModel
 
     private async Task LoadBookingsAsync(bool forceUpdate)
     {
-        var bookings = await DataService.GetServiceBookingListAsync(forceUpdate);
-        ServiceBookingList = new ObservableCollection<ServiceBookingListModel>(
-            (bookings ?? new ObservableCollection<ServiceBookingListModel>()).OrderByDescending(b => b.ReservationDatetime));
+        var bookings = await DataService.GetServiceBookingListAsync(forceUpdate) ?? new ObservableCollection<ServiceBookingListModel>();
+        foreach (var booking in bookings)
+        {
+            // What the card shows that the booking does not keep: its dealer's name, and its change button enabled.
+            booking.DealerName = DataService.GetDealerById(booking.DealerCd)?.Name;
+            booking.IsEnableWaitingBooking = true;
+        }
+        ServiceBookingList = new ObservableCollection<ServiceBookingHistoryItem>(
+            bookings.OrderByDescending(b => b.ReservationDatetime).Select(b => new ServiceBookingHistoryItem { ServiceBooking = b }));
     }
 
     [RelayCommand]
@@ -50,8 +59,9 @@ public partial class ServiceBookingHistoryViewModel : BaseViewModel
     }
 
     [RelayCommand]
-    private async Task SelectChangeOrRetryBookingAsync(ServiceBookingListModel item)
+    private async Task SelectChangeOrRetryBookingAsync(ServiceBookingHistoryItem historyItem)
     {
+        var item = historyItem?.ServiceBooking;
         if (item == null || IsNavigationInProgress)
         {
             return;
@@ -71,8 +81,9 @@ public partial class ServiceBookingHistoryViewModel : BaseViewModel
     }
 
     [RelayCommand]
-    private async Task SelectCancelBookingAsync(ServiceBookingListModel item)
+    private async Task SelectCancelBookingAsync(ServiceBookingHistoryItem historyItem)
     {
+        var item = historyItem?.ServiceBooking;
         if (item == null || !await this.CancelReservationConfirmAsync())
         {
             return;

@@ -259,6 +259,8 @@ public sealed class Screen
 		}
 	}
 
+	static readonly MethodInfo RefreshIsEnabled = typeof (VisualElement).GetMethod ("RefreshIsEnabledProperty", BindingFlags.Instance | BindingFlags.NonPublic)!;
+
 	/// <summary>Draws one item on one line, through its template as the list does on the phone.</summary>
 	string DrawItem (Element list, object item, DataTemplate? template, bool select)
 	{
@@ -267,8 +269,11 @@ public sealed class Screen
 		var shownAt = _shown.Count - 1;
 		var view = template == null ? null : ItemView (list, item, template);
 		var parts = new List<string> ();
-		if (view != null)
+		// The item is enabled as its list now is (the list does not hold the device's item views as its children).
+		if (view != null) {
+			RefreshIsEnabled.Invoke (view, null);
 			Draw (view, parts);
+		}
 		var text = view == null ? item?.ToString () ?? "" : string.Join (" · ", parts.Where (p => p.Length > 0));
 		if (number == null)
 			return text;

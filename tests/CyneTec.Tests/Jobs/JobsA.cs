@@ -114,18 +114,4 @@ public class JobsA : JobSteps
         Assert.Contains("Coupon status used", detail);
         Assert.Contains("Coupon status next", detail);
     }
-
-    [Fact]
-    public void J15_dealers_are_listed_and_one_opens_in_detail()
-    {
-        Home();
-        Do("tap \"Menu dealer\"");
-        // The location permission is asked once per device: the list, or the question before it.
-        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("LocationWhenInUse") || s.Contains("Dealer Depok")), TimeSpan.FromSeconds(30));
-        if (Phone.Screen.Render().Contains("LocationWhenInUse"))
-            Do("answer Allow");
-        Wait("Dealer Depok");
-        Do("tap \"Dealer Depok\"");
-        Assert.Contains("Jl. Margonda Raya 100, Depok", Wait("== Dealer Depok =="));
-    }
 }

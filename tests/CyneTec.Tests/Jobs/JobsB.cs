@@ -146,18 +146,6 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J17_a_booking_is_cancelled_from_the_booking_history()
-    {
-        Home();
-        var screen = Do("tap Menu settings", "tap Service booking history");
-        Assert.Contains("Approved", screen);
-
-        screen = Do("tap Cancel booking", "tap 1");
-        Assert.True(Phone.Looper.Loop(() => (string)Store.Rows("bookings").Single()["reservation_status"] != "Approved", TimeSpan.FromSeconds(10)), screen);
-        Assert.Equal("Cancelled", (string)Store.Rows("bookings").Single()["reservation_status"]);
-    }
-
-    [Fact]
     public void J26_rating_the_app_is_recorded_and_opens_the_store()
     {
         Home();

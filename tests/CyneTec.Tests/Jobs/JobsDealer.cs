@@ -1,0 +1,104 @@
+using System.Reflection;
+using CyneTec.Helpers;
+using CyneTec.Services;
+using Stubs.Backend;
+using Stubs.Device;
+using Xunit;
+
+namespace CyneTec.Tests.Jobs;
+
+// The dealer jobs (J15, J17) as a user carries them out on the start: typed at its screen, checked on the screen and in the stores.
+public class JobsDealer : JobSteps
+{
+    /// <summary>The device has no location fix, and the app (a new process) has read none.</summary>
+    static void NoFix()
+    {
+        Android.App.AndroidDevice.Location = null;
+        typeof(DeviceLocation).GetField("_location", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
+    }
+
+    public override void Dispose()
+    {
+        NoFix();
+        base.Dispose();
+    }
+
+    /// <summary>The dealer list, the location question answered when the device asks it.</summary>
+    string Dealers()
+    {
+        Do("tap \"Menu dealer\"");
+        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("LocationWhenInUse") || s.Contains("Dealer Depok")), TimeSpan.FromSeconds(30));
+        if (Phone.Screen.Render().Contains("LocationWhenInUse"))
+            Do("answer Allow");
+        return Wait("Dealer Depok");
+    }
+
+    /// <summary>Picks a slot on the booking page's calendar (its number on the calendar's first week) and goes on to the confirmation.</summary>
+    void BookAt(int slot)
+    {
+        Do("tap 3");
+        start.WaitFor("Mon ");
+        start.Screen(1.5);
+        Do($"tap {slot}", "tap OK", "tap \"Input infor go next\"");
+        Wait("Date and time");
+        Do("tap OK");
+        Wait("Awaiting approval");
+        Do("answer OK");
+        Wait("HomePage");
+    }
+
+    (DayOfWeek, int) At(System.Text.Json.Nodes.JsonNode booking) =>
+        DateTimeOffset.Parse(Store.Str(booking, "reservation_datetime")) is var at ? (at.DayOfWeek, at.Hour) : default;
+
+    [Fact]
+    public void J15_dealers_are_listed_nearest_first_one_is_kept_as_a_favourite_and_its_detail_calls_and_mails()
+    {
+        Home();
+        NoFix();
+        Do("location -6.37 106.83");
+        var list = Dealers();
+        Assert.Matches(@"Dealer Depok · 0\.5km · \[\d+\] ☆.*\n.*Dealer Cilandak · 8\.9km.*\n.*Dealer Bekasi \(closed\) · - km", list);
+
+        // The nearest is marked as a favourite, kept on the phone.
+        Assert.Contains("Dealer Depok · 0.5km · [6] ★", Do("tap ☆"));
+        Assert.True(ServiceHelper.GetService<IDataService>().GetIsFavoritedDealer("ID002"));
+
+        Do("tap \"Dealer Depok\"");
+        Wait("== Dealer Depok ==");
+        Assert.Contains("(opened in another app: android.intent.action.VIEW tel:0217777888)", Do("tap 2"));
+        Assert.Contains("(opened in another app: android.intent.action.VIEW mailto:depok@dealer.example?subject=", Do("tap depok@dealer.example"));
+        Assert.Contains("(opened in another app: android.intent.action.CHOOSER", Do("tap \"Contact email\""));
+    }
+
+    [Fact]
+    public void J17_a_service_is_booked_at_a_dealer_another_booking_is_changed_and_the_new_one_cancelled()
+    {
+        Home();
+        Dealers();
+        Do("tap \"Dealer Depok\"");
+        Wait("== Dealer Depok ==");
+        Do("tap Title");
+        Wait("Service item ksg");
+        // The bike, a service, then Monday 09:00 on the calendar.
+        Do("pick 1 1", "tap \"Service item ksg description\"");
+        BookAt(29);
+        var booked = Store.Rows("bookings").Single(b => Store.Str(b, "dealer_cd") == "ID002");
+        Assert.Equal(("Waiting", "KSG", "MH3SG3190NK000001"), (Store.Str(booked, "reservation_status"), Store.Str(booked, "service_contents"), Store.Str(booked, "vin_hin")));
+        Assert.Equal((DayOfWeek.Monday, 9), At(booked));
+
+        // The approved booking moves to Tuesday 10:00 and waits for approval again.
+        var history = Do("tap Menu settings", "tap Service booking history");
+        Assert.Matches(@"Dealer Depok · .* 09:00 · KSG · .* · Waiting for approval · \[2\] \(Cancel booking\)", history);
+        Do("tap Change booking", "answer OK");
+        Wait("Dealer Cilandak");
+        BookAt(38);
+        var changed = Store.Rows("bookings").Single(b => Store.Str(b, "request_id") == "B000000");
+        Assert.Equal(("Waiting", "ID001", "Periodic service"), (Store.Str(changed, "reservation_status"), Store.Str(changed, "dealer_cd"), Store.Str(changed, "service_contents")));
+        Assert.Equal((DayOfWeek.Tuesday, 10), At(changed));
+
+        // The new booking is cancelled from the history.
+        Do("tap Menu settings", "tap Service booking history", "tap 2", "answer OK");
+        Until(() => Store.Str(booked, "reservation_status") == "Cancelled");
+        Assert.Contains("Cancelled", start.WaitFor("Book again"));
+    }
+}
