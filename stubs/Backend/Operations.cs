@@ -281,8 +281,10 @@ public sealed class Operations
         var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == c.Arg("dealer_cd"));
         if (dealer == null)
             return Reply.Fail("E001");
-        var start = DateTime.ParseExact(c.Arg("start_date"), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-        var end = c.Arg("end_date") is { } e ? DateTime.ParseExact(e, "yyyy-MM-dd", CultureInfo.InvariantCulture) : start.AddDays(13);
+        var from = DateTime.ParseExact(c.Arg("start_date"), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+        // With no end date, the whole week (Sunday to Saturday) that holds the start date; its days before the start can't be booked.
+        var start = c.Arg("end_date") == null ? from.AddDays(-(int)from.DayOfWeek) : from;
+        var end = c.Arg("end_date") is { } e ? DateTime.ParseExact(e, "yyyy-MM-dd", CultureInfo.InvariantCulture) : start.AddDays(6);
         var booked = c.Rows("bookings").Where(b => Str(b, "dealer_cd") == Str(dealer, "id") && Str(b, "reservation_status") != "Cancelled")
             .Select(b => Iso(Str(b, "reservation_datetime"))).ToHashSet();
         var days = new JsonArray();
@@ -295,7 +297,7 @@ public sealed class Operations
                 ["time_schedule"] = new JsonArray(Enumerable.Range(6, 16).Select(h => (JsonNode)new JsonObject
                 {
                     ["hour"] = h,
-                    ["can_reserve"] = open && h is >= 8 and < 17 && !booked.Contains(Iso(day.AddHours(h))),
+                    ["can_reserve"] = open && day >= from && h is >= 8 and < 17 && !booked.Contains(Iso(day.AddHours(h))),
                 }).ToArray()),
             });
         }

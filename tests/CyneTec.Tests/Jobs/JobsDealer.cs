@@ -17,9 +17,13 @@ public class JobsDealer : JobSteps
         typeof(DeviceLocation).GetField("_location", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
     }
 
+    // The device's permissions before the test: it leaves them as it found them.
+    readonly HashSet<string> granted = new(Android.App.AndroidDevice.GrantedPermissions);
+
     public override void Dispose()
     {
         NoFix();
+        Android.App.AndroidDevice.GrantedPermissions.IntersectWith(granted);
         base.Dispose();
     }
 
@@ -71,34 +75,35 @@ public class JobsDealer : JobSteps
     }
 
     [Fact]
-    public void J17_a_service_is_booked_at_a_dealer_another_booking_is_changed_and_the_new_one_cancelled()
+    public void J17_a_service_is_booked_at_a_dealer_and_an_approved_booking_is_changed_then_cancelled()
     {
-        Home();
+        // The approved booking is a month ahead.
+        Home(data: d => d["bookings"]![0]!["reservation_datetime"] = DateTime.UtcNow.Date.AddDays(30).AddHours(9).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'"));
         Dealers();
         Do("tap \"Dealer Depok\"");
         Wait("== Dealer Depok ==");
         Do("tap Title");
         Wait("Service item ksg");
-        // The bike, a service, then Monday 09:00 on the calendar.
+        // The bike, a service, then Saturday 09:00 on the calendar (its first week always has it).
         Do("pick 1 1", "tap \"Service item ksg description\"");
-        BookAt(29);
+        BookAt(34);
         var booked = Store.Rows("bookings").Single(b => Store.Str(b, "dealer_cd") == "ID002");
         Assert.Equal(("Waiting", "KSG", "MH3SG3190NK000001"), (Store.Str(booked, "reservation_status"), Store.Str(booked, "service_contents"), Store.Str(booked, "vin_hin")));
-        Assert.Equal((DayOfWeek.Monday, 9), At(booked));
+        Assert.Equal((DayOfWeek.Saturday, 9), At(booked));
 
-        // The approved booking moves to Tuesday 10:00 and waits for approval again.
+        // The approved booking moves to Saturday 10:00 and waits for approval again.
         var history = Do("tap Menu settings", "tap Service booking history");
-        Assert.Matches(@"Dealer Depok · .* 09:00 · KSG · .* · Waiting for approval · \[2\] \(Cancel booking\)", history);
+        Assert.Matches(@"Dealer Cilandak · .* · Approved · \[2\] \(Change booking\).*\n.*Dealer Depok · .* 09:00 · KSG · .* · Waiting for approval", history);
         Do("tap Change booking", "answer OK");
         Wait("Dealer Cilandak");
-        BookAt(38);
+        BookAt(42);
         var changed = Store.Rows("bookings").Single(b => Store.Str(b, "request_id") == "B000000");
         Assert.Equal(("Waiting", "ID001", "Periodic service"), (Store.Str(changed, "reservation_status"), Store.Str(changed, "dealer_cd"), Store.Str(changed, "service_contents")));
-        Assert.Equal((DayOfWeek.Tuesday, 10), At(changed));
+        Assert.Equal((DayOfWeek.Saturday, 10), At(changed));
 
-        // The new booking is cancelled from the history.
-        Do("tap Menu settings", "tap Service booking history", "tap 2", "answer OK");
-        Until(() => Store.Str(booked, "reservation_status") == "Cancelled");
+        // Then it is cancelled from the history (the latest booking comes first).
+        Do("tap Menu settings", "tap Service booking history", "tap \"Cancel booking\"", "answer OK");
+        Until(() => Store.Str(changed, "reservation_status") == "Cancelled");
         Assert.Contains("Cancelled", start.WaitFor("Book again"));
     }
 }
