@@ -37,7 +37,7 @@ public class JobsDealer : JobSteps
         return Wait("Dealer Depok");
     }
 
-    /// <summary>Picks a slot on the booking page's calendar (its number on the calendar's first week) and goes on to the confirmation.</summary>
+    /// <summary>Picks a slot on the booking page's calendar (its number on the first week shown), confirms the booking and answers the alert.</summary>
     void BookAt(int slot)
     {
         Do("tap 3");
