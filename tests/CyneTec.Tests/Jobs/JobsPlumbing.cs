@@ -1,0 +1,61 @@
+using CyneTec.Helpers;
+using CyneTec.Services;
+using CyneTec.Views.Pages;
+using Stubs.Backend;
+using Stubs.Device;
+using Xunit;
+
+namespace CyneTec.Tests.Jobs;
+
+// Jobs J29 (forced update) and J30 (pending requests, push) as the start runs them.
+public class JobsPlumbing : JobSteps
+{
+    [Fact]
+    public void J29_a_required_newer_version_keeps_asking_to_update_and_under_maintenance_the_app_stops()
+    {
+        Launch(d => d["app_version"]!["androidLatestVersion"] = "99.0.0");
+        Wait("Allow");
+        Do("answer Allow");
+        Wait("Force update version title");
+        Assert.Contains("(opened in another app: android.intent.action.VIEW market://details?id=", Do("answer OK"));
+        Wait("Force update version title");
+
+        // The store no longer requires it, and the service stops: the app goes on, and stops at the service stop page.
+        Store.Root["app_version"]!["androidLatestVersion"] = "1.0.0";
+        Store.Root["app_version"]!["TelnelixServiceStopFlg"] = true;
+        Do("network off", "network on");
+        Wait("Sign in (");
+        Do("type email budi@example.com", "tap \"Sign in\"");
+        Wait("(Start button)");
+        Do("tap \"Start button\"");
+        Until(() => Phone.Screen.CurrentPage is ServiceStopPage);
+    }
+
+    [Fact]
+    public void J30_a_check_cut_off_by_the_network_is_resent_when_it_comes_back_and_a_push_reaches_the_app()
+    {
+        Home();
+        // A message check sent as the network goes (the verification page sends it only while online).
+        Do("network off");
+        var check = ServiceHelper.GetService<IDataService>().CheckMessageAsync("ThankYou", "M0001");
+        Until(() => check.IsCompleted);
+        Assert.Null(Store.Rows("messages").First()["checked"]);
+        Do("answer OK", "network on");
+        Until(() => Store.Str(Store.Rows("messages").First()["checked"], "uid-id-1") == "ThankYou");
+
+        var push = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+        File.WriteAllText(push, """{ "default": { "title": "Thank you", "text": "Rate us", "message_id": "M0001" } }""");
+        Assert.Contains("notification [", Do("push " + push));
+        Assert.DoesNotContain("Rate us", Do("tap \"Thank you: Rate us\""));
+        Assert.Equal("M0001", Constant.Notification.MessageId);
+    }
+
+    // The message page lays a message out by its type's name: a General one shows its general text.
+    [Fact]
+    public void A_general_message_opens_in_its_own_layout()
+    {
+        Home();
+        Do("tap \"Menu message\"");
+        Assert.Contains("Get double points in December.", Do("tap \"Motor Club\""));
+    }
+}
