@@ -126,6 +126,11 @@ public static class Phone
 
 	static void AttachPage (Element? element, IMauiContext context)
 	{
+		if (element is ScrollView { Handler: null } scroll) {
+			var scrolling = new DeviceScrollViewHandler ();
+			scrolling.SetMauiContext (context);
+			scroll.Handler = scrolling;
+		}
 		if (element is not Page page || page.Handler != null)
 			return;
 		var handler = new DevicePageHandler ();
@@ -219,6 +224,21 @@ sealed class DevicePageHandler () : ViewHandler<IView, object> (new PropertyMapp
 		["RequestNavigation"] = (handler, view, args) => {
 			if (view is IStackNavigation navigation && args is NavigationRequest request)
 				Phone.Looper.Post (() => navigation.NavigationFinished (request.NavigationStack));
+		},
+	};
+
+	protected override object CreatePlatformView () => new object ();
+}
+
+/// <summary>A scroll view's native side: a scroll request moves it at once and then reports the scroll finished, as the platform's does.</summary>
+sealed class DeviceScrollViewHandler () : ViewHandler<IScrollView, object> (new PropertyMapper<IScrollView, DeviceScrollViewHandler> (), Commands)
+{
+	static readonly CommandMapper<IScrollView, DeviceScrollViewHandler> Commands = new () {
+		[nameof (IScrollView.RequestScrollTo)] = (handler, view, args) => {
+			if (args is not ScrollToRequest request)
+				return;
+			(view.HorizontalOffset, view.VerticalOffset) = (request.HorizontalOffset, request.VerticalOffset);
+			Phone.Looper.Post (view.ScrollFinished);
 		},
 	};
 

@@ -33,7 +33,7 @@ public record BarcodeResult(BarcodeFormats BarcodeFormat, string DisplayValue, s
 
 /// <summary>
 /// The camera preview. Its frames come from the device's camera (the device stand-in hands them to
-/// ProcessFrameAsync); while the camera is on, each frame's barcodes are handed to OnDetectionFinishedCommand.
+/// ProcessFrameAsync); while the camera is on, the barcodes found in a frame are handed to OnDetectionFinishedCommand.
 /// </summary>
 public class CameraView : View
 {
@@ -54,7 +54,8 @@ public class CameraView : View
 		[BarcodeFormats.Aztec] = BarcodeFormat.AZTEC,
 	};
 
-	public static readonly BindableProperty CameraEnabledProperty = BindableProperty.Create(nameof(CameraEnabled), typeof(bool), typeof(CameraView), false);
+	public static readonly BindableProperty CameraEnabledProperty = BindableProperty.Create(nameof(CameraEnabled), typeof(bool), typeof(CameraView), false,
+		propertyChanged: (bindable, _, enabled) => ((CameraView)bindable).OnCameraEnabled((bool)enabled));
 
 	public static readonly BindableProperty BarcodeSymbologiesProperty = BindableProperty.Create(nameof(BarcodeSymbologies), typeof(BarcodeFormats), typeof(CameraView), BarcodeFormats.All);
 
@@ -93,12 +94,32 @@ public class CameraView : View
 		set => HandlerProperties.SetDisconnectPolicy(this, value);
 	}
 
+	Timer frames;
+
+	/// <summary>While the camera is on, it streams what the device's camera sees, five frames a second.</summary>
+	void OnCameraEnabled(bool enabled)
+	{
+		frames?.Dispose();
+		frames = enabled ? new Timer(_ => OnDeviceFrame(), null, 0, 200) : null;
+	}
+
+	void OnDeviceFrame()
+	{
+		if (Android.App.AndroidDevice.Camera is not { } frame)
+			return;
+		using var encoded = new MemoryStream();
+		frame.Image.Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, encoded);
+		ProcessFrameAsync(encoded.ToArray());
+	}
+
 	/// <summary>One camera frame (an encoded picture): its barcodes of the chosen symbologies are reported.</summary>
 	public Task ProcessFrameAsync(byte[] encodedImage)
 	{
 		if (!CameraEnabled)
 			return Task.CompletedTask;
 		var results = Decode(encodedImage);
+		if (results.Count == 0)
+			return Task.CompletedTask;
 		return Dispatcher.DispatchAsync(() =>
 		{
 			if (CameraEnabled && OnDetectionFinishedCommand?.CanExecute(results) == true)

@@ -1,0 +1,55 @@
+using SkiaSharp;
+using Stubs.Backend;
+using Stubs.Device;
+using Xunit;
+using ZXing;
+
+namespace CyneTec.Tests.Jobs;
+
+// The camera jobs (J7, J8, J9, J21) on the start: the device's camera is shown a picture with the `camera` command.
+public class JobsCamera : JobSteps
+{
+    /// <summary>A picture file of <paramref name="text"/> as a <paramref name="format"/> code, for the camera to see.</summary>
+    static string Picture(BarcodeFormat format, string text)
+    {
+        var code = new BarcodeWriterPixelData { Format = format, Options = new() { Width = 400, Height = 200, Margin = 10 } }.Write(text);
+        using var bitmap = new SKBitmap(new SKImageInfo(code.Width, code.Height, SKColorType.Bgra8888, SKAlphaType.Premul));
+        System.Runtime.InteropServices.Marshal.Copy(code.Pixels, 0, bitmap.GetPixels(), code.Pixels.Length);
+        var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+        using var file = File.Create(path);
+        bitmap.Encode(file, SKEncodedImageFormat.Png, 100);
+        return path;
+    }
+
+    /// <summary>The camera permission is asked once per device: allowed when asked, then the screen shows <paramref name="text"/>.</summary>
+    void AllowCamera(string text)
+    {
+        Until(() => Phone.Screen.Render() is var s && (s.Contains("use Camera?") || s.Contains(text)));
+        if (Phone.Screen.Render().Contains("use Camera?"))
+            Do("answer Allow");
+        Wait(text);
+    }
+
+    [Fact]
+    public void J7_the_VIN_is_read_from_the_frames_barcode_label()
+    {
+        Home();
+        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Scan");
+        AllowCamera("BarCodeScanPage");
+        // The label carries the stamping style at 2–6 and the serial number at 7–13; the backend knows the VIN they stand for.
+        Do("camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
+        Assert.Contains("«MH3SG3190NK000002»", Wait("Content vin code id"));
+    }
+
+    [Fact]
+    public void J21_the_event_is_checked_in_with_its_QR_code()
+    {
+        Home();
+        Open<CyneTec.Views.Pages.CampaignListPage>();
+        Do("tap Riding Day", "tap \"Check in\"");
+        AllowCamera("Qr code top text");
+        Do("camera " + Picture(BarcodeFormat.QR_CODE, "RIDE2026"));
+        Wait("Success");
+        Assert.NotNull(Store.Rows("campaigns").Single(c => Store.Str(c, "event_code") == "RIDE2026")["checkins"]?["uid-id-1"]);
+    }
+}
