@@ -89,7 +89,7 @@ public sealed class Operations
             ["VerificationCodeResend"] = VerificationCodeResend,
             ["MotorcycleDelete"] = MotorcycleDelete,
             ["VinSend"] = c => Request(c) is { } r ? Done(r["vin_file_name"] = c.Arg("file_name")) : Reply.Fail("E004"),
-            ["VinOcrSend"] = c => Reply.Ok(new JsonObject { ["file_name"] = $"ocr_{c.Next("ocr_seq")}_{c.Arg("vin_ocr")}.png" }),
+            ["VinOcrSend"] = c => Reply.Ok(new JsonObject { ["file_name"] = Upload($"ocr/{c.Next("ocr_seq")}_{c.Arg("vin_ocr")}.jpg", c.Arg("image_data")) }),
             ["FileUploadRequest"] = FileUpload,
             ["ServiceRatingApply"] = ServiceRatingApply,
             ["SalesRatingApply"] = SalesRatingApply,
@@ -419,10 +419,15 @@ public sealed class Operations
         var images = c.Arg("images") is { } i ? JsonNode.Parse(i).AsArray() : [];
         if (images.Count == 0)
             return Reply.Fail("E001");
-        var key = $"uploads/{c.Arg("request_no")}.png";
+        return Reply.Ok(new JsonObject { ["image_url"] = $"/prd-yta-appdb-comn/{Upload($"uploads/{c.Arg("request_no")}.png", images[0]?.DeepClone())}" });
+    }
+
+    /// <summary>Keeps an uploaded picture (base64) in the app's bucket under <paramref name="key"/>.</summary>
+    private string Upload(string key, JsonNode image)
+    {
         var bucket = (_store.Root["s3"] ??= new JsonObject())["prd-yta-appdb-comn"] ??= new JsonObject();
-        bucket[key] = images[0]?.DeepClone();
-        return Reply.Ok(new JsonObject { ["image_url"] = $"/prd-yta-appdb-comn/{key}" });
+        bucket[key] = image;
+        return key;
     }
 
     private Reply ServiceRatingApply(Call c)

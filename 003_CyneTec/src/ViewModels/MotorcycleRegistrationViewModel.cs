@@ -522,7 +522,7 @@ namespace CyneTec.ViewModels
             if (_isProcess || App.CurrentViewModel is not MotorcycleRegistrationViewModel ||
                 OpenChooseOptionScanVinCommand.IsRunning || ((AppShell)Shell.Current).IsNavigating || IsBusy) return;
             IsBusy = true;
-            await OpenBarCodeIntroductionAsync();
+            await NavigationCommunityPopupService.PushAsync<ScanOptionsPopupViewModel>(AutoEnterVinCodeCommand);
             IsBusy = false;
         }
 

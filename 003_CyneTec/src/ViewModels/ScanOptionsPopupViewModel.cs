@@ -20,6 +20,7 @@ public partial class ScanOptionsPopupViewModel : BaseViewModel
     [ObservableProperty] private double _buttonWidth;
 
     private string _vinCode;
+    private IRelayCommand _autoEnterVinCodeCommand;
     private bool _isClosedPopup;
 
     public bool IsClosedPopup
@@ -44,6 +45,13 @@ public partial class ScanOptionsPopupViewModel : BaseViewModel
         bool isLoadingIconAppearing = true) : base(dataService, loadDataOnAppearing, appearingTreasure,
         isCustomTitle, isLoadingIconAppearing)
     {
+    }
+
+    public override async Task InitAsync(object initData)
+    {
+        await base.InitAsync(initData);
+        // The command that writes a scanned VIN into the page that opened the options.
+        _autoEnterVinCodeCommand = initData as IRelayCommand;
     }
 
     public override async Task InitializeAsync()
@@ -141,7 +149,7 @@ public partial class ScanOptionsPopupViewModel : BaseViewModel
 
         CloseScanOptionsPopup();
 
-        await NavigationService.PushToPageAsync<BarCodeIntroductionPage>();
+        await NavigationService.PushToPageAsync<BarCodeIntroductionPage>(_autoEnterVinCodeCommand);
     }
 
     [RelayCommand]

@@ -34,11 +34,25 @@ public class JobsCamera : JobSteps
     public void J7_the_VIN_is_read_from_the_frames_barcode_label()
     {
         Home();
-        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Scan");
+        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Title", "tap Scan");
         AllowCamera("BarCodeScanPage");
         // The label carries the stamping style at 2–6 and the serial number at 7–13; the backend knows the VIN they stand for.
         Do("camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
         Assert.Contains("«MH3SG3190NK000002»", Wait("Content vin code id"));
+    }
+
+    [Fact]
+    public void J8_the_VIN_is_read_by_OCR_and_its_picture_stored()
+    {
+        Home("minh@example.com");
+        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap \"Scan ocr motorcycle\"");
+        AllowCamera("Scan ocr no frame");
+        // The frame's picture, and the text printed in it that the recognizer reads.
+        Do("camera " + Picture(BarcodeFormat.QR_CODE, "frame") + " | SO KHUNG: RLCUG0610KY000123");
+        Wait("OCRSubmitConfirmationPopup");
+        Do("tap OK");
+        Assert.Contains("«RLCUG0610KY000123»", Wait("Content vin code vn"));
+        Until(() => Store.Root["s3"]!["prd-yta-appdb-comn"]!.AsObject().Any(o => o.Key.EndsWith("_RLCUG0610KY000123.jpg") && o.Value!.ToString().Length > 100));
     }
 
     [Fact]
