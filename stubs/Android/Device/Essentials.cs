@@ -13,6 +13,7 @@ using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Maui.Networking;
+using Microsoft.Maui.Media;
 using Microsoft.Maui.Storage;
 
 namespace Stubs.Device;
@@ -200,6 +201,56 @@ sealed class DeviceClipboard : IClipboard
 	public event EventHandler<EventArgs>? ClipboardContentChanged;
 }
 
+/// <summary>The app's folders in the device's data folder; its package files are those of its build.</summary>
+sealed class DeviceFileSystem (string dataFolder) : IFileSystem
+{
+	public string CacheDirectory => Directory.CreateDirectory (Path.Combine (dataFolder, "cache")).FullName;
+	public string AppDataDirectory => Directory.CreateDirectory (Path.Combine (dataFolder, "files")).FullName;
+	public Task<Stream> OpenAppPackageFileAsync (string filename) => Task.FromResult<Stream> (File.OpenRead (Path.Combine (AppContext.BaseDirectory, filename)));
+	public Task<bool> AppPackageFileExistsAsync (string filename) => Task.FromResult (File.Exists (Path.Combine (AppContext.BaseDirectory, filename)));
+}
+
+/// <summary>The camera app: a photo taken is what the device's camera sees (see the <c>camera</c> command); the gallery is empty.</summary>
+sealed class DeviceMediaPicker (string dataFolder) : IMediaPicker
+{
+	public bool IsCaptureSupported => true;
+	public Task<FileResult?> CapturePhotoAsync (MediaPickerOptions? options = null)
+	{
+		if (global::Android.App.AndroidDevice.Camera is not { } frame)
+			return Task.FromResult<FileResult?> (null);
+		var path = Path.Combine (Directory.CreateDirectory (Path.Combine (dataFolder, "camera")).FullName, $"IMG_{DateTime.Now:yyyyMMdd_HHmmssfff}.jpg");
+		using (var file = File.Create (path))
+			frame.Image.Compress (global::Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, file);
+		return Task.FromResult<FileResult?> (new FileResult (path));
+	}
+	public Task<FileResult?> PickPhotoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
+	public Task<List<FileResult>> PickPhotosAsync (MediaPickerOptions? options = null) => Task.FromResult (new List<FileResult> ());
+	public Task<FileResult?> PickVideoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
+	public Task<List<FileResult>> PickVideosAsync (MediaPickerOptions? options = null) => Task.FromResult (new List<FileResult> ());
+	public Task<FileResult?> CaptureVideoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
+}
+
+/// <summary>A file handed to the app (a photo taken) is read from its path, as Android's build of MAUI reads it; plain net10.0 MAUI has no hook there, so it is patched.</summary>
+static class DeviceFiles
+{
+	static bool _installed;
+
+	public static void Install ()
+	{
+		if (_installed)
+			return;
+		_installed = true;
+		var open = typeof (FileBase).GetMethod ("PlatformOpenReadAsync", BindingFlags.Instance | BindingFlags.NonPublic);
+		new HarmonyLib.Harmony ("Stubs.Device.Files").Patch (open, prefix: new HarmonyLib.HarmonyMethod (typeof (DeviceFiles), nameof (OpenRead)));
+	}
+
+	static bool OpenRead (FileBase __instance, ref Task<Stream> __result)
+	{
+		__result = Task.FromResult<Stream> (File.OpenRead (__instance.FullPath));
+		return false;
+	}
+}
+
 /// <summary>The phone's sizes for the named font sizes (XAML's FontSize="Small"…), in device-independent units.</summary>
 sealed class DeviceFontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
 {
@@ -232,7 +283,10 @@ static class Essentials
 		Hook (typeof (Map), "SetDefault", launcher);
 		Hook (typeof (Email), "SetDefault", launcher);
 		Hook (typeof (Clipboard), "SetDefault", new DeviceClipboard ());
+		Hook (typeof (MediaPicker), "SetDefault", new DeviceMediaPicker (dataFolder));
+		Hook (typeof (FileSystem), "SetCurrent", new DeviceFileSystem (dataFolder));
 		DevicePermissions.Install ();
+		DeviceFiles.Install ();
 		// VersionTracking's own implementation runs on the Preferences and AppInfo above; a new one reads them.
 		Hook (typeof (VersionTracking), "SetDefault", null);
 		Microsoft.Maui.Controls.DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService> (new DeviceFontSizes ());

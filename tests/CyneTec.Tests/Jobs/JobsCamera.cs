@@ -56,6 +56,25 @@ public class JobsCamera : JobSteps
     }
 
     [Fact]
+    public void J9_the_owner_info_update_is_applied_with_a_photo_of_the_papers()
+    {
+        Home();
+        // J6 with another phone than the bike's (E004) offers the owner info update.
+        Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081200000000", "tap \"Input infor go next\"");
+        Wait("Hint phone error vin code incorrect 8888");
+        Do("tap \"Verification error apply owner info update\"", "camera " + Picture(BarcodeFormat.QR_CODE, "papers"), "tap \"Taking mc photo dialog take photo\"");
+        AllowCamera("Input infor go next");
+        Do("tap \"Input infor go next\"");
+        Wait("(OK)");
+        Do("type 7 " + Store.Sms.Last().Code, "tap OK");
+        Wait("ThankYouPage");
+        var applied = Store.Rows("warranty_applications").Single();
+        Assert.Equal(("MH3SG3190NK000002", "UPDATE", "budi@example.com"), (Store.Str(applied, "vin"), Store.Str(applied, "apply_type"), Store.Str(applied, "mail_address")));
+        var photo = Store.Str(applied, "image_url").Split('/', 3)[2];
+        Assert.NotNull(Store.Root["s3"]!["prd-yta-appdb-comn"]![photo]);
+    }
+
+    [Fact]
     public void J21_the_event_is_checked_in_with_its_QR_code()
     {
         Home();
