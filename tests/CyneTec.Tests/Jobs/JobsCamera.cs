@@ -21,6 +21,13 @@ public class JobsCamera : JobSteps
         return path;
     }
 
+    public override void Dispose()
+    {
+        // The next test's camera sees nothing yet.
+        Android.App.AndroidDevice.Camera = null;
+        base.Dispose();
+    }
+
     /// <summary>The camera permission is asked once per device: allowed when asked, then the screen shows <paramref name="text"/>.</summary>
     void AllowCamera(string text)
     {
@@ -72,6 +79,13 @@ public class JobsCamera : JobSteps
         Assert.Equal(("MH3SG3190NK000002", "UPDATE", "budi@example.com"), (Store.Str(applied, "vin"), Store.Str(applied, "apply_type"), Store.Str(applied, "mail_address")));
         var photo = Store.Str(applied, "image_url").Split('/', 3)[2];
         Assert.NotNull(Store.Root["s3"]!["prd-yta-appdb-comn"]![photo]);
+
+        // A copy of the application, with the photo, goes to the owner's mail.
+        Do("tap \"Thank you page send mail\"");
+        Until(() => Store.Mails.Count == 1);
+        var mail = Store.Mails.Single();
+        Assert.Equal(("budi@example.com", 1), ((string)mail["to"]![0], mail["attachments"]!.AsArray().Count));
+        Assert.Contains("MH3SG3190NK000002", (string)mail["body"]);
     }
 
     [Fact]
