@@ -1,4 +1,4 @@
-// Stand-in of the device's side of MAUI Essentials: storage in files of the device's data folder, an online network, a phone's info and display, and hand-offs to other apps recorded on the screen.
+// Stand-in of the device's side of MAUI Essentials: storage in files of the device's data folder, an online network, a phone's info and display, hand-offs to other apps recorded on the screen, and the camera app.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
