@@ -9,13 +9,16 @@ namespace CyneTec.Tests.Jobs;
 // The camera jobs (J7, J8, J9, J21) on the start: the device's camera is shown a picture with the `camera` command.
 public class JobsCamera : JobSteps
 {
+    readonly List<string> pictures = [];
+
     /// <summary>A picture file of <paramref name="text"/> as a <paramref name="format"/> code, for the camera to see.</summary>
-    static string Picture(BarcodeFormat format, string text)
+    string Picture(BarcodeFormat format, string text)
     {
         var code = new BarcodeWriterPixelData { Format = format, Options = new() { Width = 400, Height = 200, Margin = 10 } }.Write(text);
         using var bitmap = new SKBitmap(new SKImageInfo(code.Width, code.Height, SKColorType.Bgra8888, SKAlphaType.Premul));
         System.Runtime.InteropServices.Marshal.Copy(code.Pixels, 0, bitmap.GetPixels(), code.Pixels.Length);
         var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+        pictures.Add(path);
         using var file = File.Create(path);
         bitmap.Encode(file, SKEncodedImageFormat.Png, 100);
         return path;
@@ -25,6 +28,7 @@ public class JobsCamera : JobSteps
     {
         // The next test's camera sees nothing yet.
         Android.App.AndroidDevice.Camera = null;
+        pictures.ForEach(File.Delete);
         base.Dispose();
     }
 
