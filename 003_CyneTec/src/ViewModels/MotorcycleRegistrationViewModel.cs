@@ -522,7 +522,11 @@ namespace CyneTec.ViewModels
             if (_isProcess || App.CurrentViewModel is not MotorcycleRegistrationViewModel ||
                 OpenChooseOptionScanVinCommand.IsRunning || ((AppShell)Shell.Current).IsNavigating || IsBusy) return;
             IsBusy = true;
-            await NavigationCommunityPopupService.PushAsync<ScanOptionsPopupViewModel>(AutoEnterVinCodeCommand);
+            // The choice of barcode or text scan is offered while the OCR function is on in the settings.
+            if (UserSetting.IsOCRFunctionON)
+                await NavigationCommunityPopupService.PushAsync<ScanOptionsPopupViewModel>(AutoEnterVinCodeCommand);
+            else
+                await OpenBarCodeIntroductionAsync();
             IsBusy = false;
         }
 

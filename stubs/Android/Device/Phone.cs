@@ -69,12 +69,16 @@ public static class Phone
 
 	public static bool Online { get => Network.Online; set => Network.Online = value; }
 
+	/// <summary>The app's runs on the device, each a new process: what an ended run still has under way shows nothing.</summary>
+	internal static int Run;
+
 	/// <summary>Installs the device for the app of <paramref name="app"/>: the calling thread becomes the main thread,
 	/// <paramref name="dataFolder"/> keeps the app's data between runs.</summary>
 	public static void Install (string dataFolder, Assembly app)
 	{
 		Directory.CreateDirectory (dataFolder);
 		DataFolder = Path.GetFullPath (dataFolder);
+		Run++;
 		Looper = new Looper ();
 		Looper.Enter ();
 		DispatcherProvider.SetCurrent (new LooperDispatcherProvider (new LooperDispatcher (Looper), Looper));

@@ -33,6 +33,9 @@ public sealed partial class SdkObject : JObject
 	[JavaMethod ("showScreenSet.(Ljava/lang/String;ZLjava/util/Map;Lcom/gigya/android/sdk/GigyaPluginCallback;)V")]
 	void ShowScreenSet (string screenSet, bool fullScreen, JMap? parameters, JObject callback)
 	{
+		// A process of the app that has ended opens no screen.
+		if (callback.Run != Stubs.Device.Phone.Run)
+			return;
 		// The screen-set is the SDK's own activity: the app's activity pauses under it and resumes once it has closed.
 		var uncover = Android.App.AndroidDevice.Cover ();
 		Later (async reply => {

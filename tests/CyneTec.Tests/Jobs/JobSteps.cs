@@ -65,6 +65,15 @@ public abstract class JobSteps : IDisposable
         return screen;
     }
 
+    /// <summary>Runs the app until the screen shows <paramref name="text"/>, allowing the permission the device asks for first (once per device).</summary>
+    protected string WaitAllowing(string text)
+    {
+        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("(Allow)") || s.Contains(text)), TimeSpan.FromSeconds(30));
+        if (start.Screen(1).Contains("(Allow)"))
+            Do("answer Allow");
+        return Wait(text);
+    }
+
     /// <summary>Opens the app and signs in with the account's e-mail through the sign-in screen-set.</summary>
     protected string SignIn(string email = "budi@example.com", Action<JsonObject> data = null)
     {

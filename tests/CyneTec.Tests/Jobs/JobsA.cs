@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J1–J15 as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
+// Jobs J1–J12 as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
 public class JobsA : JobSteps
 {
     [Fact]

@@ -52,8 +52,7 @@ public class JobsB : JobSteps
             { "sales_history_id": "SH0001", "owner": "uid-id-2", "dealer_id": "ID001", "category": "Sales", "sales_date": "2026-11-01T00:00:00Z", "rating": 5, "comment": "Great sales", "helpful": {} }
             """)));
         Do("tap Menu dealer");
-        start.WaitFor("Allow");
-        Do("answer Allow");
+        WaitAllowing("Dealer Cilandak");
         Assert.Contains("(0217654321)", Do("tap Dealer Cilandak"));
         Assert.Contains("Great sales", Do("tap Contact service rating"));
 
@@ -75,13 +74,9 @@ public class JobsB : JobSteps
         var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
         var open = home.SosPressedCommand.ExecuteAsync(home.CarouselItems[0]);
         Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
-        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("(Allow)") || s.Contains("MH3SG3190NK000001")), TimeSpan.FromSeconds(30));
-        var screen = start.Screen(1);
-        if (screen.Contains("(Allow)"))
-            screen = Do("answer Allow");
-        Assert.True(screen.Contains("MH3SG3190NK000001"), screen);
+        WaitAllowing("MH3SG3190NK000001");
         // The call button (the second tappable icon) dials the bike's roadside dealer.
-        screen = Do("tap 2");
+        var screen = Do("tap 2");
         Assert.True(screen.Contains("tel:0217654321"), screen);
     }
 

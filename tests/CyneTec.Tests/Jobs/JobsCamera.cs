@@ -45,7 +45,7 @@ public class JobsCamera : JobSteps
     public void J7_the_VIN_is_read_from_the_frames_barcode_label()
     {
         Home();
-        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Title", "tap Scan");
+        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Scan");
         AllowCamera("BarCodeScanPage");
         // The label carries the stamping style at 2–6 and the serial number at 7–13; the backend knows the VIN they stand for.
         Do("camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));

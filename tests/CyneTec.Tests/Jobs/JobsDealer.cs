@@ -31,10 +31,7 @@ public class JobsDealer : JobSteps
     string Dealers()
     {
         Do("tap \"Menu dealer\"");
-        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("LocationWhenInUse") || s.Contains("Dealer Depok")), TimeSpan.FromSeconds(30));
-        if (Phone.Screen.Render().Contains("LocationWhenInUse"))
-            Do("answer Allow");
-        return Wait("Dealer Depok");
+        return WaitAllowing("Dealer Depok");
     }
 
     /// <summary>Picks a slot on the booking page's calendar (its number on the first week shown), confirms the booking and answers the alert.</summary>

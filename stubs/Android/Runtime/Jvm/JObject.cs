@@ -35,6 +35,9 @@ public partial class JObject
 		internal set => @class = value;
 	}
 
+	/// <summary>The run of the app (its process on the device) that made this object.</summary>
+	internal readonly int Run = Stubs.Device.Phone.Run;
+
 	/// <summary>The managed peer bound to this object, if any.</summary>
 	public Java.Lang.Object? Peer { get; internal set; }
 	public Java.Lang.Throwable? ThrowablePeer { get; internal set; }
