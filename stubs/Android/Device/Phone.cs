@@ -69,12 +69,16 @@ public static class Phone
 
 	public static bool Online { get => Network.Online; set => Network.Online = value; }
 
+	/// <summary>The app's runs on the device, each a new process: what an ended run still has under way shows nothing.</summary>
+	internal static int Run;
+
 	/// <summary>Installs the device for the app of <paramref name="app"/>: the calling thread becomes the main thread,
 	/// <paramref name="dataFolder"/> keeps the app's data between runs.</summary>
 	public static void Install (string dataFolder, Assembly app)
 	{
 		Directory.CreateDirectory (dataFolder);
 		DataFolder = Path.GetFullPath (dataFolder);
+		Run++;
 		Looper = new Looper ();
 		Looper.Enter ();
 		DispatcherProvider.SetCurrent (new LooperDispatcherProvider (new LooperDispatcher (Looper), Looper));
@@ -126,6 +130,11 @@ public static class Phone
 
 	static void AttachPage (Element? element, IMauiContext context)
 	{
+		if (element is ScrollView { Handler: null } scroll) {
+			var scrolling = new DeviceScrollViewHandler ();
+			scrolling.SetMauiContext (context);
+			scroll.Handler = scrolling;
+		}
 		if (element is not Page page || page.Handler != null)
 			return;
 		var handler = new DevicePageHandler ();
@@ -219,6 +228,21 @@ sealed class DevicePageHandler () : ViewHandler<IView, object> (new PropertyMapp
 		["RequestNavigation"] = (handler, view, args) => {
 			if (view is IStackNavigation navigation && args is NavigationRequest request)
 				Phone.Looper.Post (() => navigation.NavigationFinished (request.NavigationStack));
+		},
+	};
+
+	protected override object CreatePlatformView () => new object ();
+}
+
+/// <summary>A scroll view's native side: a scroll request moves it at once and then reports the scroll finished, as the platform's does.</summary>
+sealed class DeviceScrollViewHandler () : ViewHandler<IScrollView, object> (new PropertyMapper<IScrollView, DeviceScrollViewHandler> (), Commands)
+{
+	static readonly CommandMapper<IScrollView, DeviceScrollViewHandler> Commands = new () {
+		[nameof (IScrollView.RequestScrollTo)] = (handler, view, args) => {
+			if (args is not ScrollToRequest request)
+				return;
+			(view.HorizontalOffset, view.VerticalOffset) = (request.HorizontalOffset, request.VerticalOffset);
+			Phone.Looper.Post (view.ScrollFinished);
 		},
 	};
 

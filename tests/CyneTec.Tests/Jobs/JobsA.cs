@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J1–J15 as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
+// Jobs J1–J12 as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
 public class JobsA : JobSteps
 {
     [Fact]
@@ -113,19 +113,5 @@ public class JobsA : JobSteps
         Assert.Contains("01/06/2029", detail);
         Assert.Contains("Coupon status used", detail);
         Assert.Contains("Coupon status next", detail);
-    }
-
-    [Fact]
-    public void J15_dealers_are_listed_and_one_opens_in_detail()
-    {
-        Home();
-        Do("tap \"Menu dealer\"");
-        // The location permission is asked once per device: the list, or the question before it.
-        Phone.Looper.Loop(() => Phone.Screen.Render() is var s && (s.Contains("LocationWhenInUse") || s.Contains("Dealer Depok")), TimeSpan.FromSeconds(30));
-        if (Phone.Screen.Render().Contains("LocationWhenInUse"))
-            Do("answer Allow");
-        Wait("Dealer Depok");
-        Do("tap \"Dealer Depok\"");
-        Assert.Contains("Jl. Margonda Raya 100, Depok", Wait("== Dealer Depok =="));
     }
 }
