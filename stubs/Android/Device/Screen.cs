@@ -163,6 +163,8 @@ public sealed class Screen
 			Switch toggle => Control (toggle, toggle.IsToggled ? "(on)" : "(off)"),
 			RadioButton radio => Control (radio, $"({(radio.IsChecked ? "•" : " ")}) {radio.Content}"),
 			ActivityIndicator { IsRunning: true } => "(loading…)",
+			// A view that paints its own text (a canvas label) shows that text.
+			View view when Property (view, "TextContent") is string drawn => Text (view, drawn, Tappable (view)),
 			WebView web => $"(web page {(web.Source as UrlWebViewSource)?.Url ?? (web.Source as HtmlWebViewSource)?.Html?.Length + " characters of HTML"})",
 			_ => null,
 		};

@@ -37,15 +37,6 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J25_the_help_page_lists_the_question_categories()
-    {
-        Home();
-        var screen = Do("tap Menu help");
-        Assert.Contains("Menu help*", screen);
-        Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
-    }
-
-    [Fact]
     public void J16_a_dealers_ratings_open_from_its_detail_and_a_helpful_vote_is_stored()
     {
         Home(data: d => d["sales_ratings"]!.AsArray().Add(JsonNode.Parse("""
@@ -155,16 +146,6 @@ public class JobsB : JobSteps
         screen = Do("tap Cancel booking", "tap 1");
         Assert.True(Phone.Looper.Loop(() => (string)Store.Rows("bookings").Single()["reservation_status"] != "Approved", TimeSpan.FromSeconds(10)), screen);
         Assert.Equal("Cancelled", (string)Store.Rows("bookings").Single()["reservation_status"]);
-    }
-
-    [Fact]
-    public void J26_rating_the_app_is_recorded_and_opens_the_store()
-    {
-        Home();
-        Do("tap Menu settings", "tap Rate our app title");
-        var screen = Do("answer Dialog button ok");
-        Assert.Contains("(opened in another app: android.intent.action.VIEW market://details", screen);
-        Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
     }
 
     [Fact]

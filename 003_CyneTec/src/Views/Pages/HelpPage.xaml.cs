@@ -13,6 +13,7 @@ public partial class HelpPage
 		// the page loads.
 		BindingContext = _vm = vm;
 		InitializeComponent();
+		Resources.Add("templateQuestion", new DataTemplate(CreateQuestionView));
 	}
 
 	protected override void OnAppearing()

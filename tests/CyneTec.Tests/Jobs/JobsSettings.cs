@@ -1,0 +1,68 @@
+using System.Text.Json.Nodes;
+using CyneTec.Helpers;
+using CyneTec.Services;
+using Jvm.SignIn;
+using Xunit;
+
+namespace CyneTec.Tests.Jobs;
+
+// Jobs J25 (help) and J26 (settings) as a user carries them out on the start.
+public class JobsSettings : JobSteps
+{
+    [Fact]
+    public void J25_a_help_answer_opens_and_its_links_lead_to_the_browser_and_the_dealers()
+    {
+        Home(data: d =>
+        {
+            var answers = d["s3"]!["prd-yta-appdb-comn"]!["param/TELNELIX/faq.json"]!["QuestionAndAnswer"]![0]!["SubCategories"]![0]!["Questions"]![0]!["Answers"]!.AsArray();
+            answers.Add(Link("Show Detail", "https://www.motor-id.example/register"));
+            answers.Add(Link("Find a dealer", "dealer"));
+        });
+        var screen = Do("tap Menu help");
+        Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
+        Assert.Contains("mailto:contact_center@motor-id.example", Do("tap contact_center@motor-id.example"));
+
+        screen = Do("tap Registration", "tap \"How do I register my motorcycle?\"");
+        Assert.Contains("Enter the VIN and the phone number registered at your dealer", screen);
+        Assert.Contains("VIEW https://www.motor-id.example/register", Do("tap \"Show Detail\""));
+
+        Do("tap \"Find a dealer\"");
+        Wait("Allow");
+        Assert.Contains("Dealer Cilandak", Do("answer Allow"));
+    }
+
+    static JsonNode Link(string text, string route) =>
+        new JsonObject { ["AnswerContentOne"] = "", ["AnswerContentTwo"] = "", ["AnswerContentThree"] = "", ["LinkLevelOne"] = text, ["Route"] = route };
+
+    [Fact]
+    public void J26_settings_switch_the_theme_refresh_the_profile_open_the_licences_rate_the_app_and_change_the_language()
+    {
+        Home();
+        var screen = Do("tap Menu settings", "tap (off)");
+        Assert.Contains("Dark mode", screen);
+        Assert.Equal("Dark", UserSetting.Get(StorageKey.CurrentTheme));
+        Assert.Contains("VIEW https://account.example/detail.html", Do("tap \"Account control\""));
+
+        // The profile screen-set: the user changes the name there, and the app reads the account again once settings shows.
+        Do("tap \"Owner infor owner profile\"");
+        Wait("Allow");
+        Do("answer Allow");
+        Wait("Standard-3.0-ProfileUpdate");
+        SignInService.Accounts["uid-id-1"]["profile"]!["firstName"] = "Budiman";
+        Do("answer Close");
+
+        Assert.Contains("Newtonsoft.Json", Do("tap Title"));
+        Assert.Contains("VIEW https://licenses.nuget.org/MIT", Do("tap Newtonsoft.Json"));
+        Do("back");
+        Until(() => ServiceHelper.GetService<IGigyaService>().GigyaAccount.FirstName == "Budiman");
+
+        Do("tap Rate our app title");
+        Assert.Contains("market://details", Do("answer Dialog button ok"));
+        Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
+
+        Do("pick Language \"Bahasa Indonesia\"");
+        Wait("HomePage");
+        Assert.Contains("Language: Bahasa Indonesia", Do("tap Menu settings"));
+        Assert.Equal("id", UserSetting.Get(StorageKey.Language));
+    }
+}
