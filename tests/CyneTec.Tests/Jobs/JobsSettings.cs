@@ -2,6 +2,8 @@ using System.Text.Json.Nodes;
 using CyneTec.Helpers;
 using CyneTec.Services;
 using Jvm.SignIn;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
 using Xunit;
 
 namespace CyneTec.Tests.Jobs;
@@ -10,13 +12,13 @@ namespace CyneTec.Tests.Jobs;
 public class JobsSettings : JobSteps
 {
     [Fact]
-    public void J25_a_help_answer_opens_and_its_links_lead_to_the_browser_and_the_dealers()
+    public void J25_a_help_answer_opens_and_its_links_lead_to_the_browser_and_the_call_centre()
     {
         Home(data: d =>
         {
             var answers = d["s3"]!["prd-yta-appdb-comn"]!["param/TELNELIX/faq.json"]!["QuestionAndAnswer"]![0]!["SubCategories"]![0]!["Questions"]![0]!["Answers"]!.AsArray();
             answers.Add(Link("Show Detail", "https://www.motor-id.example/register"));
-            answers.Add(Link("Find a dealer", "dealer"));
+            answers.Add(Link("Ask the call centre", "callcenter"));
         });
         var screen = Do("tap Menu help");
         Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
@@ -26,13 +28,8 @@ public class JobsSettings : JobSteps
         Assert.Contains("Enter the VIN and the phone number registered at your dealer", screen);
         Assert.Contains("VIEW https://www.motor-id.example/register", Do("tap \"Show Detail\""));
 
-        Do("tap \"Find a dealer\"");
-        Wait("Allow");
-        Assert.Contains("Dealer Cilandak", Do("answer Allow"));
+        Assert.Contains("«Budi Santoso»", Do("tap \"Ask the call centre\""));
     }
-
-    static JsonNode Link(string text, string route) =>
-        new JsonObject { ["AnswerContentOne"] = "", ["AnswerContentTwo"] = "", ["AnswerContentThree"] = "", ["LinkLevelOne"] = text, ["Route"] = route };
 
     [Fact]
     public void J26_settings_switch_the_theme_refresh_the_profile_open_the_licences_rate_the_app_and_change_the_language()
@@ -40,7 +37,7 @@ public class JobsSettings : JobSteps
         Home();
         var screen = Do("tap Menu settings", "tap (off)");
         Assert.Contains("Dark mode", screen);
-        Assert.Equal("Dark", UserSetting.Get(StorageKey.CurrentTheme));
+        Until(() => Application.Current!.UserAppTheme == AppTheme.Dark);
         Assert.Contains("VIEW https://account.example/detail.html", Do("tap \"Account control\""));
 
         // The profile screen-set: the user changes the name there, and the app reads the account again once settings shows.
@@ -65,4 +62,14 @@ public class JobsSettings : JobSteps
         Assert.Contains("Language: Bahasa Indonesia", Do("tap Menu settings"));
         Assert.Equal("id", UserSetting.Get(StorageKey.Language));
     }
+
+    // The device stays for the next test's app: the camera allowed for the profile is not kept.
+    public override void Dispose()
+    {
+        Android.App.AndroidDevice.GrantedPermissions.Remove("android.permission.CAMERA");
+        base.Dispose();
+    }
+
+    static JsonNode Link(string text, string route) =>
+        new JsonObject { ["AnswerContentOne"] = "", ["AnswerContentTwo"] = "", ["AnswerContentThree"] = "", ["LinkLevelOne"] = text, ["Route"] = route };
 }

@@ -8,23 +8,17 @@ public static class PageExtensions
     /// The page the user sees: the top modal page if there is one, otherwise the shown page of a
     /// shell, navigation, tabbed or flyout page, followed down to a plain page.
     /// </summary>
-    public static Page GetCurrentPage(this Page page)
-    {
-        var modal = page?.Navigation?.ModalStack.LastOrDefault();
-        if (modal != null && modal != page)
-        {
-            return modal.GetCurrentPage();
-        }
+    public static Page GetCurrentPage(this Page page) => Shown(page?.Navigation?.ModalStack.LastOrDefault() ?? page);
 
-        return page switch
-        {
-            Shell shell => shell.CurrentPage?.GetCurrentPage() ?? shell,
-            NavigationPage navigation => navigation.CurrentPage?.GetCurrentPage() ?? navigation,
-            FlyoutPage flyout => flyout.Detail?.GetCurrentPage() ?? flyout,
-            TabbedPage tabbed => tabbed.CurrentPage?.GetCurrentPage() ?? tabbed,
-            _ => page
-        };
-    }
+    // The pages inside a modal page share its modal stack, so the modal is looked up once, at the top.
+    static Page Shown(Page page) => page switch
+    {
+        Shell shell => Shown(shell.CurrentPage) ?? shell,
+        NavigationPage navigation => Shown(navigation.CurrentPage) ?? navigation,
+        FlyoutPage flyout => Shown(flyout.Detail) ?? flyout,
+        TabbedPage tabbed => Shown(tabbed.CurrentPage) ?? tabbed,
+        _ => page
+    };
 
     /// <summary>
     /// The view model of the page that holds the element.
