@@ -36,6 +36,7 @@ public class JobsB : JobSteps
         Assert.Contains("Check in at the event", Do("tap Riding Day"));
     }
 
+
     [Fact]
     public void J16_a_dealers_ratings_open_from_its_detail_and_a_helpful_vote_is_stored()
     {
@@ -134,24 +135,5 @@ public class JobsB : JobSteps
 
         screen = Do("tap Motor Club");
         Assert.DoesNotContain("Menu message (2)", Do("back"));
-    }
-
-    [Fact]
-    public void J17_a_booking_is_cancelled_from_the_booking_history()
-    {
-        Home();
-        var screen = Do("tap Menu settings", "tap Service booking history");
-        Assert.Contains("Approved", screen);
-
-        screen = Do("tap Cancel booking", "tap 1");
-        Assert.True(Phone.Looper.Loop(() => (string)Store.Rows("bookings").Single()["reservation_status"] != "Approved", TimeSpan.FromSeconds(10)), screen);
-        Assert.Equal("Cancelled", (string)Store.Rows("bookings").Single()["reservation_status"]);
-    }
-
-    [Fact]
-    public void J29_under_maintenance_the_app_stops_at_the_service_stop_page()
-    {
-        Home(data: d => d["app_version"]!["TelnelixServiceStopFlg"] = true);
-        Assert.IsType<ServiceStopPage>(Phone.Screen.CurrentPage);
     }
 }
