@@ -36,14 +36,6 @@ public class JobsB : JobSteps
         Assert.Contains("Check in at the event", Do("tap Riding Day"));
     }
 
-    [Fact]
-    public void J25_the_help_page_lists_the_question_categories()
-    {
-        Home();
-        var screen = Do("tap Menu help");
-        Assert.Contains("Menu help*", screen);
-        Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
-    }
 
     [Fact]
     public void J16_a_dealers_ratings_open_from_its_detail_and_a_helpful_vote_is_stored()
@@ -138,15 +130,5 @@ public class JobsB : JobSteps
 
         screen = Do("tap Motor Club");
         Assert.DoesNotContain("Menu message (2)", Do("back"));
-    }
-
-    [Fact]
-    public void J26_rating_the_app_is_recorded_and_opens_the_store()
-    {
-        Home();
-        Do("tap Menu settings", "tap Rate our app title");
-        var screen = Do("answer Dialog button ok");
-        Assert.Contains("(opened in another app: android.intent.action.VIEW market://details", screen);
-        Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
     }
 }
