@@ -56,6 +56,8 @@ public class JobsCamera : JobSteps
     public void J8_the_VIN_is_read_by_OCR_and_its_picture_stored()
     {
         Home("minh@example.com");
+        // The choice of a text scan is offered while the OCR function is on in the settings.
+        Do("tap \"Menu settings\"", "tap ocrSwitch", "tap \"Menu home\"");
         Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap \"Scan ocr motorcycle\"");
         AllowCamera("Scan ocr no frame");
         // The frame's picture, and the text printed in it that the recognizer reads.
