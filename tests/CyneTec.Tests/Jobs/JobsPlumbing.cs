@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J29 (forced update) and J30 (pending requests, push) as the start runs them.
+// Jobs J29 (forced update) and J30 (pending requests) as the start runs them; the push is in JobsPush.
 public class JobsPlumbing : JobSteps
 {
     [Fact]
@@ -32,7 +32,7 @@ public class JobsPlumbing : JobSteps
     }
 
     [Fact]
-    public void J30_a_check_cut_off_by_the_network_is_resent_when_it_comes_back_and_a_push_reaches_the_app()
+    public void J30_a_check_cut_off_by_the_network_is_resent_when_it_comes_back()
     {
         Home();
         // A message check sent as the network goes (the verification page sends it only while online).
@@ -42,12 +42,6 @@ public class JobsPlumbing : JobSteps
         Assert.Null(Store.Rows("messages").First()["checked"]);
         Do("answer OK", "network on");
         Until(() => Store.Str(Store.Rows("messages").First()["checked"], "uid-id-1") == "ThankYou");
-
-        var push = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
-        File.WriteAllText(push, """{ "default": { "title": "Thank you", "text": "Rate us", "message_id": "M0001" } }""");
-        Assert.Contains("notification [", Do("push " + push));
-        Assert.DoesNotContain("Rate us", Do("tap \"Thank you: Rate us\""));
-        Assert.Equal("M0001", Constant.Notification.MessageId);
     }
 
     // The message page lays a message out by its type's name: a General one shows its general text.

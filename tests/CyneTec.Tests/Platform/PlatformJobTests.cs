@@ -107,6 +107,8 @@ public class PlatformJobTests : IDisposable
         WeakReferenceMessenger.Default.Register<object, AppNotifyMessage>(recipient, (_, m) => opened = m.Value);
         AndroidDevice.Tap(plain);
         Assert.Equal("p-1", opened?.MessageId);
+        // No shell opens it here: the next run of the app must not find it.
+        Constant.Notification = null;
     }
 
     [Fact]
