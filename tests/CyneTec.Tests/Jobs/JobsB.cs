@@ -62,10 +62,8 @@ public class JobsB : JobSteps
     public void J23_sos_shows_the_bike_and_calls_its_roadside_number()
     {
         Home();
-        // The bike's SOS column: the menu grid picks its column by where the finger lands, which the text screen has no place for.
-        var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
-        var open = home.SosPressedCommand.ExecuteAsync(home.CarouselItems[0]);
-        Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
+        // The bike's SOS column: the menu grid picks its column by where the finger lands.
+        Do("tap \"Mc infor sos call\"");
         WaitAllowing("MH3SG3190NK000001");
         // The call button (the second tappable icon) dials the bike's roadside dealer.
         var screen = Do("tap 2");
@@ -88,10 +86,7 @@ public class JobsB : JobSteps
             [{ "category_cd": "EO", "term": 6, "distance": 3000, "last_replaced_date": "2026-09-01T00:00:00Z", "next_replace_date": "2027-03-01T00:00:00Z" }]
             """));
         // The bike's parts column: the menu grid picks its column by where the finger lands.
-        var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
-        var open = home.OpenPartsStatusCommand.ExecuteAsync(home.CarouselItems[0]);
-        Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
-        var screen = start.Screen(1);
+        var screen = Do("tap \"Mc infor parts status\"");
         Assert.Contains("Parts name engine oil · Next replacement · 01/03/2027 · Last replaced · 01/09/2026", screen);
     }
 

@@ -57,10 +57,7 @@ public class JobsService : JobSteps
     public void J14_a_service_from_the_history_opens_in_detail_and_its_rating_is_stored()
     {
         Home(data: ServiceDoneAgo(5));
-        var home = (HomeViewModel)Phone.Screen.CurrentPage.BindingContext;
-        var open = home.ServicePressedCommand.ExecuteAsync(home.CarouselItems[0]);
-        Assert.True(Phone.Looper.Loop(() => open.IsCompleted, TimeSpan.FromSeconds(10)));
-        Assert.Contains("MH3SG3190NK000001", start.Screen(1));
+        Assert.Contains("MH3SG3190NK000001", Do("tap \"Mc infor service history\""));
         var history = (ServiceViewModel)Phone.Screen.CurrentPage.BindingContext;
         Assert.Equal(["SV0001", "SV0000"], history.OrderedServices.Select(s => s.ServiceId));
 
