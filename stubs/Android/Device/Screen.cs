@@ -262,6 +262,7 @@ public sealed class Screen
 	}
 
 	static readonly MethodInfo RefreshIsEnabled = typeof (VisualElement).GetMethod ("RefreshIsEnabledProperty", BindingFlags.Instance | BindingFlags.NonPublic)!;
+	static readonly MethodInfo SendTapped = typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
 	/// <summary>Draws one item on one line, through its template as the list does on the phone.</summary>
 	string DrawItem (Element list, object item, DataTemplate? template, bool select)
@@ -434,7 +435,7 @@ public sealed class Screen
 				// A tap reaches every tap recognizer the view carries, as on Android.
 				var at = Centre (target as Element, view);
 				foreach (var gesture in view.GestureRecognizers.OfType<TapGestureRecognizer> ().ToList ())
-					typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke (gesture, new object?[] { view, (Func<IElement?, Point?>) (_ => at) });
+					SendTapped.Invoke (gesture, new object?[] { view, (Func<IElement?, Point?>) (_ => at) });
 				return "";
 			case View view when _itemOf.TryGetValue (view, out var owner):
 				return Select (owner.List, owner.Item);

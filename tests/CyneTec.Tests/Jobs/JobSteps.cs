@@ -17,6 +17,8 @@ public abstract class JobSteps : IDisposable
     static readonly string Accounts = Path.Combine(Root(AppContext.BaseDirectory), "stubs", "Device", "accounts.json");
     readonly string folder = Path.Combine(Path.GetTempPath(), "cynetec-jobs-" + Guid.NewGuid().ToString("N"));
     protected DeviceStart start;
+    // The device's runtime permissions before the test: it leaves them as it found them.
+    readonly HashSet<string> granted = new(Android.App.AndroidDevice.GrantedPermissions);
 
     static string Root(string dir) => File.Exists(Path.Combine(dir, "CyneTec.slnx")) ? dir : Root(Path.GetDirectoryName(dir));
 
@@ -39,6 +41,7 @@ public abstract class JobSteps : IDisposable
     public virtual void Dispose()
     {
         Android.App.AndroidDevice.NotificationsEnabled = true;
+        Android.App.AndroidDevice.GrantedPermissions.IntersectWith(granted);
         start?.Screen(1);
         start?.Dispose();
     }

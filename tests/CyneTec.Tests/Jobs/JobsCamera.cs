@@ -32,21 +32,12 @@ public class JobsCamera : JobSteps
         base.Dispose();
     }
 
-    /// <summary>The camera permission is asked once per device: allowed when asked, then the screen shows <paramref name="text"/>.</summary>
-    void AllowCamera(string text)
-    {
-        Until(() => Phone.Screen.Render() is var s && (s.Contains("use Camera?") || s.Contains(text)));
-        if (Phone.Screen.Render().Contains("use Camera?"))
-            Do("answer Allow");
-        Wait(text);
-    }
-
     [Fact]
     public void J7_the_VIN_is_read_from_the_frames_barcode_label()
     {
         Home();
         Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Scan");
-        AllowCamera("BarCodeScanPage");
+        WaitAllowing("BarCodeScanPage");
         // The label carries the stamping style at 2–6 and the serial number at 7–13; the backend knows the VIN they stand for.
         Do("camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
         Assert.Contains("«MH3SG3190NK000002»", Wait("Content vin code id"));
@@ -59,7 +50,7 @@ public class JobsCamera : JobSteps
         // The choice of a text scan is offered while the OCR function is on in the settings.
         Do("tap \"Menu settings\"", "tap ocrSwitch", "tap \"Menu home\"");
         Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap \"Scan ocr motorcycle\"");
-        AllowCamera("Scan ocr no frame");
+        WaitAllowing("Scan ocr no frame");
         // The frame's picture, and the text printed in it that the recognizer reads.
         Do("camera " + Picture(BarcodeFormat.QR_CODE, "frame") + " | SO KHUNG: RLCUG0610KY000123");
         Wait("OCRSubmitConfirmationPopup");
@@ -76,7 +67,7 @@ public class JobsCamera : JobSteps
         Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081200000000", "tap \"Input infor go next\"");
         Wait("Hint phone error vin code incorrect 8888");
         Do("tap \"Verification error apply owner info update\"", "camera " + Picture(BarcodeFormat.QR_CODE, "papers"), "tap \"Taking mc photo dialog take photo\"");
-        AllowCamera("Input infor go next");
+        WaitAllowing("Input infor go next");
         Do("tap \"Input infor go next\"");
         Wait("(OK)");
         Do("type 7 " + Store.Sms.Last().Code, "tap OK");
@@ -100,7 +91,7 @@ public class JobsCamera : JobSteps
         Home();
         Open<CyneTec.Views.Pages.CampaignListPage>();
         Do("tap Riding Day", "tap \"Check in\"");
-        AllowCamera("Qr code top text");
+        WaitAllowing("Qr code top text");
         Do("camera " + Picture(BarcodeFormat.QR_CODE, "RIDE2026"));
         Wait("Success");
         Assert.NotNull(Store.Rows("campaigns").Single(c => Store.Str(c, "event_code") == "RIDE2026")["checkins"]?["uid-id-1"]);

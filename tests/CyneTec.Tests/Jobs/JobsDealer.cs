@@ -17,13 +17,9 @@ public class JobsDealer : JobSteps
         typeof(DeviceLocation).GetField("_location", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
     }
 
-    // The device's permissions before the test: it leaves them as it found them.
-    readonly HashSet<string> granted = new(Android.App.AndroidDevice.GrantedPermissions);
-
     public override void Dispose()
     {
         NoFix();
-        Android.App.AndroidDevice.GrantedPermissions.IntersectWith(granted);
         base.Dispose();
     }
 

@@ -14,7 +14,7 @@ public class JobsPush : JobSteps
         Home();
         Do("""push default={"title":"News","text":"December","message_id":"M0002"}""", "tap \"News: December\"");
         Wait("Get double points in December.");
-        // The dealer list (it asks for the location first, which is left unanswered: the grant would outlive this test).
+        // The dealer list (the location question it asks first is left unanswered).
         Do("link " + Constant.DealerOpening.UrlScheme);
         Until(() => Phone.Screen.CurrentPage is DealerPage);
     }

@@ -63,13 +63,6 @@ public class JobsSettings : JobSteps
         Assert.Equal("id", UserSetting.Get(StorageKey.Language));
     }
 
-    // The device stays for the next test's app: the camera allowed for the profile is not kept.
-    public override void Dispose()
-    {
-        Android.App.AndroidDevice.GrantedPermissions.Remove("android.permission.CAMERA");
-        base.Dispose();
-    }
-
     static JsonNode Link(string text, string route) =>
         new JsonObject { ["AnswerContentOne"] = "", ["AnswerContentTwo"] = "", ["AnswerContentThree"] = "", ["LinkLevelOne"] = text, ["Route"] = route };
 }
