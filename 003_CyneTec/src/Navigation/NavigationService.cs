@@ -5,7 +5,7 @@ namespace CyneTec.Navigation
     /// <summary>
     /// Opens the app's pages as the service provider makes them, with their view models: the view
     /// model gets its page and the navigation parameter (InitAsync) before the page is shown,
-    /// and hears when the page is taken away again (ViewIsRemovedAsync).
+    /// and hears when the page is taken away again (ViewIsRemovedAsync, then ViewIsDestroyedAsync).
     /// </summary>
     public class NavigationService : INavigationService
     {
@@ -101,6 +101,7 @@ namespace CyneTec.Navigation
             if (PageOf(page)?.BindingContext is BaseViewModel viewModel)
             {
                 await viewModel.ViewIsRemovedAsync();
+                await viewModel.ViewIsDestroyedAsync();
             }
         }
     }

@@ -257,6 +257,15 @@ public abstract partial class BaseViewModel : ObservableObject, IRecipient<Chang
     }
 
     /// <summary>
+    /// The chat button of a page that shows it (IsShowButtonSubizChat): the live chat opens over the page.
+    /// </summary>
+    [RelayCommand]
+    private async Task OpenSubizChatAsync()
+    {
+        await NavigationService.PushToPageAsync<Views.Pages.SubizChatPage>(isPushModal: true);
+    }
+
+    /// <summary>
     /// Takes over the service's maintenance state (as ServiceUpdateHelper's check does): the
     /// service stops, and a screen with its own title shows the maintenance banner.
     /// </summary>

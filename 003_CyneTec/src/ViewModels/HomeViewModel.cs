@@ -177,4 +177,28 @@ public partial class HomeViewModel : BaseViewModel
         await NavigationService.PushToPageAsync<MotorcycleRegistrationPage>();
     }
 
+    [RelayCommand]
+    private async Task OpenMembershipCardAsync()
+    {
+        await NavigationService.PushToPageAsync<MembershipCardPage>(UserInfo);
+    }
+
+    [RelayCommand]
+    private async Task OpenPointHistoryAsync()
+    {
+        await NavigationService.PushToPageAsync<PointHistoryPage>();
+    }
+
+    [RelayCommand]
+    private async Task OpenBenefitsAsync()
+    {
+        await NavigationService.PushToPageAsync<BenefitCategoryListPage>();
+    }
+
+    [RelayCommand]
+    private async Task OpenCampaignListAsync()
+    {
+        await NavigationService.PushToPageAsync<CampaignListPage>();
+    }
+
 }

@@ -1,8 +1,6 @@
 using System.Text.Json.Nodes;
 using CyneTec.Helpers;
-using CyneTec.Navigation;
 using CyneTec.Services;
-using Microsoft.Maui.Controls;
 using Stubs.Backend;
 using Stubs.Device;
 using Xunit;
@@ -100,13 +98,5 @@ public abstract class JobSteps : IDisposable
             screen = start.Screen(1);
         }
         return screen;
-    }
-
-    /// <summary>Opens a page through the app's navigation, for screens the built home page has no button for.</summary>
-    protected string Open<T>(object param = null) where T : ContentPage
-    {
-        var push = ServiceHelper.GetService<INavigationService>().PushToPageAsync<T>(param);
-        Assert.True(Phone.Looper.Loop(() => push.IsCompleted, TimeSpan.FromSeconds(10)));
-        return start.Screen(1);
     }
 }

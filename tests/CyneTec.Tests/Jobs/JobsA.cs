@@ -87,12 +87,12 @@ public class JobsA : JobSteps
     public void J10_J11_a_bike_is_renamed_on_the_phone_then_removed_from_the_account()
     {
         Home();
-        Do("tap 2", "tap \"Edit name\"", "type 1 Blue Arrow", "submit 1");
+        Do("tap 5", "tap \"Edit name\"", "type 1 Blue Arrow", "submit 1");
         Assert.Contains("NMAX 155, Blue Arrow", Wait("Blue Arrow"));
         Assert.Equal("Blue Arrow", CyneTec.Helpers.LocalData.MotocycleLocalData.Of("MH3SG3190NK000001").NickName);
 
         // J11: the account no longer owns it, and the home page no longer shows it.
-        Do("tap 2", "tap \"Remove motorcycle page\"");
+        Do("tap 5", "tap \"Remove motorcycle page\"");
         Wait("MH3SG3190NK000001");
         Do("tap \"Remove button\"");
         Wait("Dialog warning");

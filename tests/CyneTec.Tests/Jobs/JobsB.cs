@@ -16,13 +16,14 @@ public class JobsB : JobSteps
     public void J19_J20_the_membership_card_shows_the_points_and_a_benefit_its_vouchers()
     {
         Home();
-        Assert.Contains("Budi Santoso", Open<MembershipCardPage>());
+        // The rank on the home page opens the card; the buttons beside it the points and the benefits.
+        Assert.Contains("Budi Santoso", Do("tap \"Rank name silver\""));
         Assert.StartsWith("uid-id-1", ((MembershipCardViewModel)Phone.Screen.CurrentPage.BindingContext).QRCodeContent);
-        var history = Open<PointHistoryPage>();
+        var history = Do("back", "tap \"Point history\"");
         Assert.Contains("1,250", history);
         Assert.Contains("Service - 5,000 km · 200", history);
 
-        Assert.Contains("[1] Service", Open<BenefitCategoryListPage>());
+        Assert.Contains("[1] Service", Do("back", "tap benefitsButton"));
         Assert.Contains("Free oil change\nOnce a year", Do("tap Service"));
     }
 
@@ -30,7 +31,7 @@ public class JobsB : JobSteps
     public void J21_a_running_campaign_is_listed_and_opens_its_detail()
     {
         Home();
-        var screen = Open<CampaignListPage>();
+        var screen = Do("tap campaignListButton");
         Assert.Contains("Riding Day", screen);
         Assert.True(screen.IndexOf("Riding Day") < screen.IndexOf("Past festival"), screen);
         Assert.Contains("Check in at the event", Do("tap Riding Day"));
@@ -75,8 +76,13 @@ public class JobsB : JobSteps
     {
         Home("minh@example.com");
         var html = Store.Root["s3"]!["prd-yta-appdb-comn"]!["param/ZALLEVEL/subiz_v2.html"]!.GetValue<string>();
-        var screen = Open<SubizChatPage>();
+        Do("tap \"Menu dealer\"");
+        WaitAllowing("Dai ly Quan 1");
+        var screen = Do("tap buttonSubizChat");
         Assert.True(screen.Contains($"(web page {html.Length} characters of HTML)"), screen);
+        // Closed, the chat gives the dealer page its chat button back.
+        Assert.Contains("Dai ly Quan 1", Do("tap Close"));
+        Assert.True(((BaseViewModel)Phone.Screen.CurrentPage.BindingContext).IsShowButtonSubizChat);
     }
 
     [Fact]

@@ -89,8 +89,7 @@ public class JobsCamera : JobSteps
     public void J21_the_event_is_checked_in_with_its_QR_code()
     {
         Home();
-        Open<CyneTec.Views.Pages.CampaignListPage>();
-        Do("tap Riding Day", "tap \"Check in\"");
+        Do("tap campaignListButton", "tap Riding Day", "tap \"Check in\"");
         WaitAllowing("Qr code top text");
         Do("camera " + Picture(BarcodeFormat.QR_CODE, "RIDE2026"));
         Wait("Success");
