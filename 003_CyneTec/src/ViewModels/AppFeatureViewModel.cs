@@ -158,10 +158,9 @@ public partial class AppFeatureViewModel : BaseViewModel, IRecipient<GoReferralC
         // with page events.
         int index = AppFeatures.IndexOf(SelectedFeature) + 1;
         BelbeRixHelper.Treasure(this, null, null, string.Format(Constant.BelbeRixScreenId.MotorcycleRegistrationfromTutorialIndex, index), null, null);
-        await OpenHomePageAsync();
-        // Set after the home page refresh completes, so the flag is read by whatever runs next
-        // rather than during the refresh.
+        // Set before the refresh: the home page the refresh shows reads it and opens the registration.
         Constant.AppFeature.IsOpenRegistration = true;
+        await OpenHomePageAsync();
     }
 
     partial void OnSelectedFeatureChanged(AppFeatureCarouselItemView value)

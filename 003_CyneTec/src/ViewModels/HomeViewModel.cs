@@ -2,8 +2,10 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.Mvvm.Messaging;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
+using CyneTec.Messages;
 using CyneTec.Models;
 using CyneTec.Services;
 using CyneTec.Views.Pages;
@@ -12,8 +14,8 @@ using CyneTec.Views.Pages.BikeDetails;
 namespace CyneTec.ViewModels;
 
 /// <summary>
-/// The home screen: the owner's bikes as cards with their menus, the member rank and the
-/// promotion banners.
+/// The home screen: the owner's bikes as cards with their menus, the member rank, the
+/// promotion banners, the launcher's apps and the latest message.
 /// </summary>
 public partial class HomeViewModel : BaseViewModel
 {
@@ -80,6 +82,10 @@ public partial class HomeViewModel : BaseViewModel
     [ObservableProperty]
     private ObservableCollection<PromotionModel> _promotions = new();
 
+    /// <summary>The other apps and sites the backend offers (launcher), in their display order.</summary>
+    [ObservableProperty]
+    private ObservableCollection<LauncherModel> _launchers = new();
+
     [ObservableProperty]
     [NotifyPropertyChangedFor(nameof(IsShowRank))]
     private UserInfoModel _userInfo;
@@ -116,6 +122,28 @@ public partial class HomeViewModel : BaseViewModel
         CarouselItems = items;
         UserInfo = await DataService.GetUserInfoAsync();
         Promotions = await DataService.GetPromotionAsync() ?? new ObservableCollection<PromotionModel>();
+        Launchers = new ObservableCollection<LauncherModel>((await DataService.GetLauncherAsync() ?? new ObservableCollection<LauncherModel>())
+            .OrderBy(launcher => int.TryParse(launcher.DispOrder, out var order) ? order : int.MaxValue));
+
+        // The unread count of the message tab and the latest message's bubble.
+        var information = await DataService.GetMessageAsync();
+        (Shell.Current as AppShell)?.SetTotalUnReadMessage(information?.TotalUnreadMessage ?? 0, "");
+        var latest = information?.Messages?.FirstOrDefault();
+        var title = UserSetting.Get(StorageKey.Language) == "en" || string.IsNullOrEmpty(latest?.MessageTitleLocal) ? latest?.MessageTitle : latest.MessageTitleLocal;
+        WeakReferenceMessenger.Default.Send(new SetContentBubbleMessage(title));
+    }
+
+    /// <summary>
+    /// The tour's register button (Constant.AppFeature.IsOpenRegistration) opens the registration once home shows.
+    /// </summary>
+    public override async Task ViewIsAppearingAsync()
+    {
+        await base.ViewIsAppearingAsync();
+        if (Constant.AppFeature.IsOpenRegistration)
+        {
+            Constant.AppFeature.IsOpenRegistration = false;
+            await RegisterMotorcycleAsync();
+        }
     }
 
     private static MotorcycleModel MotorcycleOf(object item) => (item as MotorcycleCarouselItemView)?.MotorcycleModel;
@@ -160,6 +188,31 @@ public partial class HomeViewModel : BaseViewModel
     private async Task SosPressedAsync(object item)
     {
         await NavigationService.PushToPageAsync<SOSPage>(new SOSDataModel { MotorcycleModel = MotorcycleOf(item) });
+    }
+
+    /// <summary>
+    /// The SCCU button of a bike whose model has the connected app: the app opens (its store page when it is not installed).
+    /// </summary>
+    [RelayCommand]
+    private async Task CcuPressedAsync(object item)
+    {
+        await ServiceHelper.GetService<IOpenLauncherService>().LaunchAppAsync(Apis.Environment.SccuPackageName);
+    }
+
+    /// <summary>
+    /// A launcher entry: its app opens (or its store page), a web entry its site.
+    /// </summary>
+    [RelayCommand]
+    private async Task OpenLauncherAsync(LauncherModel launcher)
+    {
+        if (string.IsNullOrEmpty(launcher?.AppAndroidPackageName))
+        {
+            await ServiceHelper.GetService<IBrowserService>().OpenAsync(launcher?.WebUrl, "web");
+        }
+        else if (!await ServiceHelper.GetService<IOpenLauncherService>().LaunchAppAsync(launcher.AppAndroidPackageName, launcher.AppAndroidClassName))
+        {
+            await ServiceHelper.GetService<IBrowserService>().OpenAsync(launcher.AppAndroidStoreUrl, "web");
+        }
     }
 
     [RelayCommand]

@@ -130,6 +130,10 @@ public partial class HomePage : BasePage
         borderMC.SetBinding(VisualElement.BackgroundColorProperty, new Binding("UserInfo.RankBackgroundColor", source: HomeViewModelSource()));
         borderMC.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsShowRank", source: HomeViewModelSource()));
         SetAppThemeResource(borderMC, Border.StrokeProperty, "UserRankBorder");
+        // A tap on the rank opens the membership card.
+        var rankTap = new TapGestureRecognizer();
+        rankTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("OpenMembershipCardCommand", source: HomeViewModelSource()));
+        borderMC.GestureRecognizers.Add(rankTap);
 
         var labelUserRank = new Label
         {

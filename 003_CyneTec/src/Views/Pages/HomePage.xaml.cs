@@ -1,5 +1,6 @@
 using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.Mvvm.Messaging;
 using SkiaSharp;
 using SkiaSharp.Views.Maui;
 using SkiaSharp.Views.Maui.Controls;
@@ -7,6 +8,7 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
+using CyneTec.Messages;
 using CyneTec.Models;
 using CyneTec.Services;
 using CyneTec.ViewModels;
@@ -46,8 +48,10 @@ public partial class HomePage : BasePage
     {
         // The view is built first: the binding context's change handler sizes its named layouts.
         InitializeComponent();
+        carouselView.ItemTemplate = new CarouselItemTemplateSelector(new DataTemplate(CreateMotorcycleItemView), (DataTemplate)Resources["registerItemTemplate"]);
         BindingContext = vm;
         HomeViewModel = vm;
+        WeakReferenceMessenger.Default.Register<HomePage, SetContentBubbleMessage>(this, (page, message) => page.SetContentBubble(message.Value));
         Shell.SetNavBarIsVisible(this, false);
         // Debounced by 500 ms so a burst of size changes yields only the last value, delivered on
         // the UI context captured here.
@@ -163,6 +167,24 @@ public partial class HomePage : BasePage
         bubbleMessageLastestGrid.IsVisible = false;
         // Also clears the shared flag so the bubble stays hidden elsewhere.
         Constant.IsShowBubbleLastestMessage = false;
+    }
+
+    /// <summary>
+    /// The latest message's bubble shows it until it is tapped away (IsShowBubbleLastestMessage).
+    /// </summary>
+    private void SetContentBubble(string content)
+    {
+        bubbleMessageLastestButton.Text = content;
+        bubbleMessageLastestGrid.IsVisible = Constant.IsShowBubbleLastestMessage && !string.IsNullOrEmpty(content);
+    }
+
+    /// <summary>
+    /// A bike's card is built by CreateMotorcycleItemView; the last card invites a registration.
+    /// </summary>
+    private sealed class CarouselItemTemplateSelector(DataTemplate motorcycle, DataTemplate register) : DataTemplateSelector
+    {
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container) =>
+            item is HomeViewModel.MotorcycleCarouselItemView ? motorcycle : register;
     }
 
     public void UpdateView()
