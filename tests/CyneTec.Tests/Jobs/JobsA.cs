@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J1–J12 as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
+// Jobs J1–J12 (J5 in JobsHome) as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
 public class JobsA : JobSteps
 {
     [Fact]
@@ -53,15 +53,6 @@ public class JobsA : JobSteps
         Do("tap \"Menu home\"");
         Wait("HomePage");
         Assert.Equal("False", UserSetting.Get(StorageKey.IsShowAppFeature));
-    }
-
-    [Fact]
-    public void J5_home_shows_the_bikes_rank_and_launcher_from_the_backend()
-    {
-        var home = Home();
-        Assert.Contains("NMAX 155", home);
-        Assert.Contains("Rank name silver", home);
-        Assert.Contains("Launcher other app", home);
     }
 
     [Fact]

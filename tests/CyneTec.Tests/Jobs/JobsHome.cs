@@ -10,6 +10,11 @@ public class JobsHome : JobSteps
     {
         // The owner's bike has the connected app (SCCU).
         var home = Home(data: d => d["motorcycles"]![0]!["model"]!["model_sccu_flg"] = true);
+        // The bike's card: its name, the rank, the menu with the count of services not yet read.
+        Assert.Contains("NMAX 155", home);
+        Assert.Contains("Rank name silver", home);
+        Assert.Contains("] 2 · Mc infor warranty and coupon", home);
+        Assert.Contains("Launcher other app", home);
         Assert.Contains("Menu message (2)", home);
         Assert.DoesNotContain("(Year-end campaign)", Do("tap \"Year-end campaign\""));
 
