@@ -13,6 +13,7 @@ namespace CyneTec.Models
         int Rating { get; set; }
         string Comment { get; set; }
         string ShortenedComment { get; }
+        bool IsAgree { get; set; }
         Color ButtonApplyColor { get; }
         string AgreeCountDisplay { get; }  
         bool IsSelected  { get; set; }

@@ -28,6 +28,15 @@ public partial class MessageDetailViewModel : BaseViewModel
 
     public bool IsVietNam => Locale == "VN";
 
+    /// <summary>
+    /// The booking a Booking message tells of can still be changed or cancelled (before its day); other
+    /// messages have no booking to block, so their links stay.
+    /// </summary>
+    [ObservableProperty]
+    private bool _isAvailableBookingOperation = true;
+
+    private ServiceBookingModel _booking;
+
     public MessageDetailViewModel(IDataService dataService) : base(dataService, true, true, false, true)
     {
     }
@@ -41,6 +50,66 @@ public partial class MessageDetailViewModel : BaseViewModel
             MessageItemViewModel item => item,
             _ => MessageItem
         };
+        if (MessageItem?.Model?.Type == "Booking")
+        {
+            var requestId = MessageItem.Parameters?.RequestId;
+            _booking = string.IsNullOrEmpty(requestId) ? null : await DataService.GetServiceBookingByIdAsync(requestId);
+            IsAvailableBookingOperation = _booking?.IsShowCancelButton == true;
+        }
+    }
+
+    [RelayCommand]
+    private async Task CopyToClipboardAsync()
+    {
+        if (!string.IsNullOrEmpty(MessageItem?.GeneralMessageCopy))
+        {
+            await Clipboard.SetTextAsync(MessageItem.GeneralMessageCopy);
+            await ServiceHelper.GetService<IToastService>().ShowAsync(I18nHelper.Get("Text_Copied_To_Clipboard"));
+        }
+    }
+
+    /// <summary>Opens the message's link, its placeholders filled with the owner's and the bike's values.</summary>
+    [RelayCommand]
+    private async Task MoreInformationAsync(MessageItemViewModel item)
+    {
+        var link = item?.ReplaceContentAndEncode(item.Parameters?.LinkUrl);
+        if (!string.IsNullOrEmpty(link))
+        {
+            await ServiceHelper.GetService<IBrowserService>().OpenAsync(link);
+        }
+    }
+
+    /// <summary>An approved booking is changed after the owner confirms; a waiting one is opened as it is.</summary>
+    [RelayCommand]
+    private async Task ChangeBookingAsync()
+    {
+        if (_booking == null || IsNavigationInProgress || (_booking.IsApproved && !await this.ChangeReservationConfirmAsync()))
+        {
+            return;
+        }
+
+        await NavigationService.PushToPageAsync<ServiceBookingPage>(_booking);
+    }
+
+    [RelayCommand]
+    private async Task CancelBookingAsync()
+    {
+        if (_booking == null || !await this.CancelReservationConfirmAsync())
+        {
+            return;
+        }
+
+        var (success, code) = await BookingHelper.BookServiceAsync(requestId: _booking.RequestId, reservationStatus: "Cancelled",
+            reservationDatetime: _booking.ReservationDatetime?.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture));
+        if (success)
+        {
+            _booking.ReservationStatus = "Cancelled";
+            IsAvailableBookingOperation = false;
+        }
+        else if (!string.IsNullOrEmpty(code))
+        {
+            await BookingHelper.HandleFailedBookingAsync(code);
+        }
     }
 
     [RelayCommand]

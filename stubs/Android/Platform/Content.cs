@@ -73,6 +73,9 @@ namespace Android.Content
 		ClearTop = 0x04000000,
 	}
 
+	// Named by an alias of the app's message page (MessageDetailPage.9); nothing calls it.
+	public class IntentFilter : Java.Lang.Object {}
+
 	public partial class Intent
 	{
 		public const string ActionMain = "android.intent.action.MAIN";

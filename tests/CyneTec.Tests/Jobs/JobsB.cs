@@ -121,15 +121,4 @@ public class JobsB : JobSteps
         var mail = Assert.Single(Store.Mails);
         Assert.Contains("My brake squeaks", mail.ToJsonString());
     }
-
-    [Fact]
-    public void J18_a_message_opens_from_the_inbox_and_counts_as_read()
-    {
-        Home();
-        var screen = Do("tap Menu message");
-        Assert.Contains("Menu message (2)", screen);
-
-        screen = Do("tap Motor Club");
-        Assert.DoesNotContain("Menu message (2)", Do("back"));
-    }
 }

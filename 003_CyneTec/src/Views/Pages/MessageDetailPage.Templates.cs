@@ -1,3 +1,4 @@
+using CommunityToolkit.Maui.Converters;
 using CyneTec.Helpers.Extensions;
 using CyneTec.ViewModels;
 using CyneTec.Views.Controls;
@@ -51,13 +52,17 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
             return label;
         }
 
-        /// <summary>The message's coupons in two rows, as the view model splits them.</summary>
+        /// <summary>The message's coupons in two rows, as the view model splits them; each row has its own coupon view.</summary>
         protected IEnumerable<View> CreateCoupons()
         {
-            foreach (var (path, visibility) in new (string, string)[] { ("TopCoupons", null), ("BottomCoupons", "IsShowBottomCoupons") })
+            foreach (var (path, visibility, template) in new (string, string, DataTemplate)[]
+            {
+                ("TopCoupons", null, new DataTemplate(root.CreateFscCouponView)),
+                ("BottomCoupons", "IsShowBottomCoupons", root.CreateCouponItemTemplate())
+            })
             {
                 var row = new HorizontalStackLayout { Spacing = 4 };
-                BindableLayout.SetItemTemplate(row, root.CreateCouponItemTemplate());
+                BindableLayout.SetItemTemplate(row, template);
                 row.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("MessageDetailViewModel." + path, source: root));
                 if (visibility != null)
                 {
@@ -75,14 +80,34 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
         }
     }
 
+    /// <summary>The serviced bike's rating, while the message's service is known; locked once it is submitted.</summary>
     private sealed class ThankYouTemplateLoader : MessageTemplateLoader
     {
         protected override string TextPath => nameof(MessageItemViewModel.MessageThankYouDisplay);
+
+        protected override IEnumerable<View> CreateExtras()
+        {
+            var ratingBar = new RatingBar();
+            ratingBar.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(MessageItemViewModel.ServiceDetail), converter: new IsNotNullConverter()));
+            ratingBar.SetBinding(VisualElement.IsEnabledProperty, new Binding(nameof(MessageItemViewModel.Submited), converter: new InvertedBoolConverter()));
+            ratingBar.SetBinding(RatingBar.OwnerChangedDateProperty, "Motorcycle.OwnerChangedDate");
+            ratingBar.SetBinding(RatingBar.ServiceDetailProperty, nameof(MessageItemViewModel.ServiceDetail));
+            ratingBar.SetBinding(RatingBar.SubmitCommandProperty, nameof(MessageItemViewModel.SubmitCommand));
+            yield return ratingBar;
+        }
     }
 
+    /// <summary>The purchase's rating: the bar reads and submits it by the message's sales history.</summary>
     private sealed class SalesTemplateLoader : MessageTemplateLoader
     {
         protected override string TextPath => nameof(MessageItemViewModel.MessageSalesDisplay);
+
+        protected override IEnumerable<View> CreateExtras()
+        {
+            var salesRatingBar = new SalesRatingBar();
+            salesRatingBar.SetBinding(SalesRatingBar.ParameterMessageProperty, new Binding(nameof(MessageItemViewModel.Parameters), BindingMode.OneWay));
+            yield return salesRatingBar;
+        }
     }
 
     private sealed class GuideTemplateLoader : MessageTemplateLoader
@@ -106,6 +131,8 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
             var image = new Image { Aspect = Aspect.AspectFit };
             image.SetBinding(Image.SourceProperty, nameof(MessageItemViewModel.GeneralMessageImage));
             yield return image;
+            yield return root.CreateCopyBox();
+            yield return root.CreateMoreInformation();
         }
     }
 
@@ -137,5 +164,58 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
     private sealed class BookingTemplateLoader : MessageTemplateLoader
     {
         protected override string TextPath => nameof(MessageItemViewModel.MessageDisplay);
+
+        protected override IEnumerable<View> CreateExtras()
+        {
+            var change = new Button { Text = "MessageDetailPage_Booking_Change".Get() };
+            change.SetBinding(Button.CommandProperty, new Binding("MessageDetailViewModel.ChangeBookingCommand", source: root));
+            var cancel = new Button { Text = "MessageDetailPage_Booking_Cancel".Get() };
+            cancel.SetBinding(Button.CommandProperty, new Binding("MessageDetailViewModel.CancelBookingCommand", source: root));
+            var buttons = new HorizontalStackLayout { Spacing = 8, Children = { change, cancel } };
+            buttons.SetBinding(VisualElement.IsVisibleProperty, root.CreateIsAvailableBookingOperationBinding());
+            yield return buttons;
+        }
+    }
+
+    /// <summary>
+    /// The code the message hands over: shown as a label, selectable in the entry while it has focus, and
+    /// copied by the button.
+    /// </summary>
+    private View CreateCopyBox()
+    {
+        var copyLabel = new Label { LineBreakMode = LineBreakMode.TailTruncation, MaxLines = 1 };
+        copyLabel.SetBinding(Label.TextProperty, CreateGeneralMessageCopyBinding());
+        copyLabel.SetBinding(VisualElement.IsVisibleProperty, nameof(MessageItemViewModel.IsShowLabelMessageCopy));
+        var copyEntry = new BorderlessEntry { IsTextPredictionEnabled = false };
+        copyEntry.Focused += BorderlessEntry_Focused;
+        copyEntry.Unfocused += BorderlessEntry_Unfocused;
+        copyEntry.TextChanged += TextChanged;
+        var copyButton = new Button { Text = "ReferralCode_Copy_Button".Get() };
+        copyButton.SetBinding(Button.CommandProperty, CreateCopyToClipboardCommandBinding());
+
+        var copyBox = new Grid { ColumnDefinitions = { new ColumnDefinition(GridLength.Star), new ColumnDefinition(GridLength.Auto) } };
+        copyBox.Add(copyLabel, 0, 0);
+        copyBox.Add(copyEntry, 0, 0);
+        copyBox.Add(copyButton, 1, 0);
+        copyBox.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(MessageItemViewModel.GeneralMessageCopy), converter: new IsStringNotNullOrEmptyConverter()));
+        return copyBox;
+    }
+
+    /// <summary>The message's link, hidden while a booking it tells of can no longer be changed.</summary>
+    private View CreateMoreInformation()
+    {
+        var button = new Button();
+        button.SetBinding(Button.CommandProperty, CreateMoreInformationCommandBinding());
+        button.SetBinding(Button.CommandParameterProperty, CreateMessageItemBinding());
+        button.SetBinding(Button.TextProperty, CreateMoreInformationButtonTextBinding());
+        var view = new CommandView { TargetView = button };
+        view.SetBinding(VisualElement.IsVisibleProperty, CreateMoreInformationButtonVisibleBinding());
+        view.Triggers.Add(new DataTrigger(typeof(CommandView))
+        {
+            Binding = CreateIsAvailableBookingOperationBinding(),
+            Value = false,
+            Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
+        });
+        return view;
     }
 }

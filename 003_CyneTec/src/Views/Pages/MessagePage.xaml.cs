@@ -14,7 +14,10 @@ public partial class MessagePage : BasePage
     {
         BindingContext = _vm = vm;
         InitializeComponent();
-        ((MessageItemTemplateSelector)Resources["MessageItemTemplateSelector"]).MessageItemTemplate = new DataTemplate(new MessageItemTemplate().LoadDataTemplate);
+        var selector = (MessageItemTemplateSelector)Resources["MessageItemTemplateSelector"];
+        selector.MessageItemTemplate = new DataTemplate(new MessageItemTemplate().LoadDataTemplate);
+        selector.HeaderTemplate = new DataTemplate(new MessageCellTemplate().LoadDataTemplate);
+        selector.FooterTemplate = new DataTemplate(new DescriptionCellTemplate().LoadDataTemplate);
     }
 
     protected override void OnAppearing()

@@ -1,5 +1,6 @@
 using Mopups.Pages;
 using System.ComponentModel;
+using CyneTec.Helpers.Extensions;
 using CyneTec.Models;
 using CyneTec.ViewModels;
 
@@ -90,8 +91,28 @@ namespace CyneTec.Views.Popups
             tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
             tap.Tapped += TapGestureRecognizer_Tapped;
             grid.GestureRecognizers.Add(tap);
-            grid.Add(new VerticalStackLayout { Spacing = 4, Children = { category, rating, date, shortComment, comment, readMore } });
+            // The helpful vote: the button turns its colour while the owner agrees, the label counts who agreed.
+            var helpful = new Button { Text = "RatingCustomerPopup_Helpful_Button".Get() };
+            helpful.SetBinding(BackgroundColorProperty, nameof(IRatingDetailModel.ButtonApplyColor));
+            helpful.Clicked += HelpfulButton_Clicked;
+            var agreeCount = new Label { VerticalOptions = LayoutOptions.Center };
+            agreeCount.SetBinding(Label.TextProperty, nameof(IRatingDetailModel.AgreeCountDisplay));
+            var vote = new HorizontalStackLayout { Spacing = 8, Children = { helpful, agreeCount } };
+            grid.Add(new VerticalStackLayout { Spacing = 4, Children = { category, rating, date, shortComment, comment, readMore, vote } });
             return grid;
+        }
+
+        /// <summary>
+        /// A tap turns the owner's vote over and hands the comment to its category's apply command, which
+        /// sends the new vote.
+        /// </summary>
+        private void HelpfulButton_Clicked(object sender, EventArgs e)
+        {
+            if (((Button)sender).BindingContext is IRatingDetailModel item && _vm.SelectedDealerRatingItem?.ApplyHelpfulCommand is { } apply)
+            {
+                item.IsAgree = !item.IsAgree;
+                apply.Execute(item);
+            }
         }
     }
 }
