@@ -47,15 +47,14 @@ public class JobsB : JobSteps
         Do("tap Menu dealer");
         WaitAllowing("Dealer Cilandak");
         Assert.Contains("(0217654321)", Do("tap Dealer Cilandak"));
-        Assert.Contains("Great sales", Do("tap Contact service rating"));
+        var screen = Do("tap Contact service rating");
+        Assert.Contains("Great sales", screen);
+        Assert.Contains("x 0", screen);
 
-        // The comment's "helpful" mark (its view has no button for it here).
-        var ratings = (RatingCustomerViewModel)Phone.Screen.CurrentPage.BindingContext;
-        var rating = (SalesRatingDetailModel)ratings.SelectedDealerRatingItem.RatingDetailsDisplay[0];
-        rating.IsAgree = true;
-        var vote = ratings.ApplyHelpfulSalesRatingCommand.ExecuteAsync(rating);
-        Assert.True(Phone.Looper.Loop(() => vote.IsCompleted, TimeSpan.FromSeconds(10)));
-        Assert.True((bool)Store.Rows("sales_ratings").Single()["helpful"]!["uid-id-1"]!);
+        // The comment's helpful vote: stored, and counted on the comment.
+        Do("tap Helpful");
+        Until(() => (bool?)Store.Rows("sales_ratings").Single()["helpful"]!["uid-id-1"] == true);
+        Wait("x 1");
         Assert.Contains("== Dealer Cilandak ==", Do("back"));
     }
 
