@@ -22,8 +22,8 @@ public sealed class Store
     /// <summary>Tracking uploads.</summary>
     public List<string> Tracked { get; } = [];
 
-    /// <summary>Verification codes sent by SMS: (phone, code).</summary>
-    public List<(string Tel, string Code)> Sms { get; } = [];
+    /// <summary>Verification codes sent by SMS: (phone, code); the phone gets each as it is added.</summary>
+    public System.Collections.ObjectModel.ObservableCollection<(string Tel, string Code)> Sms { get; } = [];
 
     public static Store Load(string dataFile)
     {

@@ -39,6 +39,7 @@ public sealed class StartOptions
                 case "--location": options.Commands.Add("location " + Next().Replace(',', ' ')); break;
                 case "--camera": options.Commands.Add("camera " + Next()); break;
                 case "--offline": options.Commands.Add("network off"); break;
+                case "--notifications": options.Commands.Add("notifications " + Next()); break;
                 default: throw new ArgumentException($"unknown option {args[i]}");
             }
         }
@@ -96,12 +97,20 @@ public sealed class Start : IDisposable
                 SignInService.AddAccount(account!.ToJsonString());
         }
         SignInService.ScreenSetUser = ScreenSetAsync;
+        SignInService.ProfileUser = ProfileAsync;
         // The credentials API checks the UID signatures the sign-in service makes: they share its key.
         SignInService.SignatureKey = Backend.Store.SignatureKey;
         // The app's popups are drawn above its pages.
         Phone.Popups = () => Mopups.Services.MopupService.Instance.PopupStack.Concat<Microsoft.Maui.Controls.Element>(CommunityToolkit.Maui.Views.PopupExtensions.Shown);
         foreach (var command in options.Commands)
             Device(command);
+        // The backend's verification codes reach the phone as SMS, which the messages app shows as notifications.
+        var looper = Phone.Looper;
+        Backend.Store.Sms.CollectionChanged += (_, e) =>
+        {
+            foreach ((string Tel, string Code) sms in e.NewItems ?? Array.Empty<object>())
+                looper.Post(() => AndroidDevice.Notify("SMS to " + sms.Tel, $"Your verification code is {sms.Code}"));
+        };
 
         // As Android does, from the app's manifest entries: its [Application] class and its MainLauncher activity.
         var application = app.GetTypes().SingleOrDefault(t => t.IsDefined(typeof(ApplicationAttribute)))
@@ -143,6 +152,14 @@ public sealed class Start : IDisposable
                 return uid;
             message = $"No account for '{dialog["email"]}'.";
         }
+    }
+
+    /// <summary>The profile screen-set: the signed-in account's profile fields, which the user changes and saves, or closes.</summary>
+    static async Task<JsonObject?> ProfileAsync(string screenSet, JsonObject profile, string? message)
+    {
+        var fields = profile.Select(p => KeyValuePair.Create(p.Key, p.Value?.ToString() ?? ""));
+        var dialog = await Phone.Ask($"Profile ({screenSet})", message, fields, "Save", "Close");
+        return dialog.Answered != "Save" ? null : new JsonObject(dialog.Fields.Select(f => KeyValuePair.Create(f.Key, (JsonNode?)f.Value)));
     }
 
     static bool Matches(JsonObject account, string typed) =>
@@ -191,6 +208,10 @@ public sealed class Start : IDisposable
             case "location":
                 var at = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(s => double.Parse(s, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
                 AndroidDevice.Location = new Android.Locations.Location("fused") { Latitude = at[0], Longitude = at[1], Accuracy = 10, Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+                return "";
+            case "notifications":
+                // The user's switch for the app's notifications, in the phone's settings.
+                AndroidDevice.NotificationsEnabled = rest.Trim() != "off";
                 return "";
             case "camera":
                 // The camera sees the image file; the lines after it are the text printed in it (what OCR reads).

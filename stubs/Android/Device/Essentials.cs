@@ -180,7 +180,8 @@ sealed class DeviceDisplayStandIn : IDeviceDisplay
 sealed class DeviceLauncher : ILauncher, IBrowser, IMap, IEmail
 {
 	public Task<bool> CanOpenAsync (Uri uri) => Task.FromResult (true);
-	public Task<bool> OpenAsync (Uri uri) => Task.FromResult (Phone.Open (uri.ToString ()));
+	// The address as the app gave it (Uri.ToString adds a "/" to "market://details?id=…").
+	public Task<bool> OpenAsync (Uri uri) => Task.FromResult (Phone.Open (uri.OriginalString));
 	public Task<bool> OpenAsync (OpenFileRequest request) => Task.FromResult (Phone.Open ("file:" + request.File?.FullPath));
 	public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
 	public Task<bool> OpenAsync (Uri uri, BrowserLaunchOptions options) => OpenAsync (uri);
@@ -191,8 +192,14 @@ sealed class DeviceLauncher : ILauncher, IBrowser, IMap, IEmail
 	public Task<bool> TryOpenAsync (Placemark placemark, MapLaunchOptions options) =>
 		Task.FromResult (Phone.Open ($"geo:0,0?q={string.Join (", ", new[] { placemark.Thoroughfare, placemark.Locality, placemark.AdminArea, placemark.CountryName }.Where (s => !string.IsNullOrEmpty (s)))}"));
 	public bool IsComposeSupported => true;
-	public Task ComposeAsync (EmailMessage? message) =>
-		Task.FromResult (Phone.Open ($"mailto:{string.Join (",", message?.To ?? new List<string> ())}?subject={message?.Subject}"));
+	/// <summary>As Android's Email does: a SENDTO intent to the recipients, with the subject and the body as its extras.</summary>
+	public Task ComposeAsync (EmailMessage? message)
+	{
+		var intent = new Android.Content.Intent (Android.Content.Intent.ActionSendto, Android.Net.Uri.Parse ($"mailto:{string.Join (",", message?.To ?? new List<string> ())}"))
+			.PutExtra (Android.Content.Intent.ExtraSubject, message?.Subject).PutExtra (Android.Content.Intent.ExtraText, message?.Body);
+		Android.App.AndroidDevice.StartActivity (intent);
+		return Task.CompletedTask;
+	}
 }
 
 sealed class DeviceClipboard : IClipboard

@@ -167,12 +167,16 @@ public static class Phone
 	}
 
 	/// <summary>Shows a dialog from any thread (a system or SDK screen); completes with the button that answered it.</summary>
-	public static Task<Dialog> Ask (string title, string? message, IEnumerable<string> fields, params string[] buttons)
+	public static Task<Dialog> Ask (string title, string? message, IEnumerable<string> fields, params string[] buttons) =>
+		Ask (title, message, fields.Select (f => KeyValuePair.Create (f, "")), buttons);
+
+	/// <summary>Shows a dialog whose fields hold these values.</summary>
+	public static Task<Dialog> Ask (string title, string? message, IEnumerable<KeyValuePair<string, string>> fields, params string[] buttons)
 	{
 		var done = new TaskCompletionSource<Dialog> ();
 		var dialog = new Dialog (title, message, buttons, (d, _) => done.TrySetResult (d)) { Cancel = buttons.LastOrDefault () };
 		foreach (var field in fields)
-			dialog[field] = "";
+			dialog[field.Key] = field.Value;
 		Looper.Post (() => Dialogs.Add (dialog));
 		return done.Task;
 	}

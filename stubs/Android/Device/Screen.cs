@@ -89,8 +89,14 @@ public sealed class Screen
 		foreach (var toast in AndroidDevice.Toasts.Skip (_toasts))
 			lines.Add ($"(toast: {toast})");
 		_toasts = AndroidDevice.Toasts.Count;
-		foreach (var intent in AndroidDevice.ExternalIntents.Skip (_intents))
-			lines.Add ($"(opened in another app: {intent.Action} {intent.DataString})");
+		foreach (var intent in AndroidDevice.ExternalIntents.Skip (_intents)) {
+			// What is handed over: a chooser's intent, a mail's or share's subject and text.
+			var handed = intent.Extras?.Get (Android.Content.Intent.ExtraIntent) as Android.Content.Intent;
+			lines.Add ($"(opened in another app: {intent.Action} {handed?.Action ?? intent.DataString})");
+			foreach (var (name, key) in new[] { ("subject", Android.Content.Intent.ExtraSubject), ("text", Android.Content.Intent.ExtraText) })
+				if ((handed ?? intent).GetStringExtra (key) is { Length: > 0 } value)
+					lines.Add ($"  {name}: {value}");
+		}
 		_intents = AndroidDevice.ExternalIntents.Count;
 		foreach (var posted in AndroidDevice.Notifications) {
 			var text = $"{posted.Notification.ContentTitle}: {posted.Notification.ContentText}";
@@ -375,11 +381,20 @@ public sealed class Screen
 			return n >= 1 && n <= _targets.Count ? _targets[n - 1] : null;
 		if (_dialog == null && (_popup ?? _page) is { } shown) {
 			var named = Named (shown, what) ?? _itemOf.Keys.Select (v => Named (v, what)).FirstOrDefault (o => o != null);
-			if (named != null)
+			// Only a view the screen shows takes a touch: not one that is hidden, or whose parent is.
+			if (named != null && !Hidden (named))
 				return named;
 		}
 		return _shown.FirstOrDefault (s => string.Equals (s.Text, what, StringComparison.OrdinalIgnoreCase)).Target
 			?? _shown.FirstOrDefault (s => s.Text.Contains (what, StringComparison.OrdinalIgnoreCase)).Target;
+	}
+
+	static bool Hidden (object target)
+	{
+		for (var element = target as Element; element != null; element = element.Parent)
+			if (element is VisualElement { IsVisible: false })
+				return true;
+		return false;
 	}
 
 	static object? Named (Element element, string name)

@@ -29,7 +29,8 @@ public sealed partial class SdkObject : JObject
 	[JavaMethod ("logout.()V")]
 	void Logout () => SignInService.Session = null;
 
-	/// <summary>Shows a screen-set: after the screen loads, it ends with onLogin(account) or onCanceled().</summary>
+	/// <summary>Shows a screen-set: after the screen loads, it ends with onLogin(account) or onCanceled(); a profile screen-set
+	/// (ProfileUpdate) saves the signed-in account's profile and ends with onAfterSubmit and onHide, or onCanceled.</summary>
 	[JavaMethod ("showScreenSet.(Ljava/lang/String;ZLjava/util/Map;Lcom/gigya/android/sdk/GigyaPluginCallback;)V")]
 	void ShowScreenSet (string screenSet, bool fullScreen, JMap? parameters, JObject callback)
 	{
@@ -40,14 +41,42 @@ public sealed partial class SdkObject : JObject
 		var uncover = Android.App.AndroidDevice.Cover ();
 		Later (async reply => {
 			reply ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V", new PluginEventObject ("afterScreenLoad", screenSet));
+			if (screenSet.EndsWith ("-ProfileUpdate")) {
+				await Profile (screenSet, reply);
+				uncover ();
+				return;
+			}
 			var uid = SignInService.ScreenSetUser == null ? null : await SignInService.ScreenSetUser (screenSet);
 			if (uid != null && SignInService.Accounts.ContainsKey (uid)) {
 				SignInService.Login (uid);
 				reply ("onLogin.(Ljava/lang/Object;)V", new AccountObject (SignInService.CurrentAccount ()!));
 			} else
-				reply ("onCanceled.()V", null);
+				reply ("onCanceled.()V");
 			uncover ();
 		}, callback);
+	}
+
+	/// <summary>The profile screen-set of the signed-in account: what the user saves goes into that account, which stays signed in.</summary>
+	static async Task Profile (string screenSet, Reply reply)
+	{
+		var uid = SignInService.Session?.Uid;
+		var fields = uid == null ? null : SignInService.ProfileOf (uid);
+		string? error = null;
+		while (fields != null && SignInService.ProfileUser != null) {
+			// A refused save shows the form again as the user filled it, with the service's error.
+			var saved = await SignInService.ProfileUser (screenSet, fields, error);
+			if (saved == null)
+				break;
+			if ((error = SignInService.SaveProfile (uid!, fields = saved)) != null)
+				continue;
+			const string submitted = "(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V";
+			reply ("onBeforeSubmit." + submitted, new PluginEventObject ("beforeSubmit", screenSet));
+			reply ("onSubmit." + submitted, new PluginEventObject ("submit", screenSet));
+			reply ("onAfterSubmit." + submitted, new PluginEventObject ("afterSubmit", screenSet));
+			reply ("onHide.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;Ljava/lang/String;)V", new PluginEventObject ("hide", screenSet), new JString ("finished"));
+			return;
+		}
+		reply ("onCanceled.()V");
 	}
 
 	/// <summary>Sends an API call; the account APIs answer with the signed-in account.</summary>
@@ -65,14 +94,17 @@ public sealed partial class SdkObject : JObject
 		return Task.CompletedTask;
 	}, callback);
 
+	/// <summary>A callback of the caller's, by its id, with its arguments.</summary>
+	delegate void Reply (string id, params JObject[] args);
+
 	/// <summary>Runs a request off the caller's thread; its callbacks come back on the caller's thread (the main thread) when it has one,
 	/// one at a time and in the order the request gave them, as a looper delivers them (a context may run posted work in any order).</summary>
-	static void Later (Func<Action<string, JObject?>, Task> request, JObject callback)
+
+	static void Later (Func<Reply, Task> request, JObject callback)
 	{
 		var caller = SynchronizationContext.Current;
 		var replies = new Queue<(string Id, object?[] Args)> ();
-		Action<string, JObject?> reply = (id, arg) => {
-			object?[] args = arg == null ? [] : [arg];
+		Reply reply = (id, args) => {
 			if (caller == null) {
 				callback.Call (id, args);
 				return;
@@ -99,7 +131,13 @@ public partial class PluginCallbackObject : JObject
 {
 	[JavaMethod ("onAfterScreenLoad.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V")]
 	[JavaMethod ("onLogin.(Ljava/lang/Object;)V")]
+	[JavaMethod ("onBeforeSubmit.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V")]
+	[JavaMethod ("onSubmit.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V")]
+	[JavaMethod ("onAfterSubmit.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;)V")]
 	void Ignore (JObject? value) {}
+
+	[JavaMethod ("onHide.(Lcom/gigya/android/sdk/ui/plugin/GigyaPluginEvent;Ljava/lang/String;)V")]
+	void Hide (JObject? value, string? reason) {}
 
 	[JavaMethod ("onCanceled.()V")]
 	void Canceled () {}

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -19,6 +20,15 @@ public static class SignInService
 	/// signed in, or null when the screen was closed. Unset, every screen-set is closed.
 	/// </summary>
 	public static Func<string, Task<string?>>? ScreenSetUser { get; set; }
+
+	/// <summary>
+	/// How a shown profile screen-set ends, as the user decides on the device: given the screen-set, the fields it shows
+	/// with the account's values and the service's last answer (an error, or null), the fields as saved, or null when closed.
+	/// </summary>
+	public static Func<string, JsonObject, string?, Task<JsonObject?>>? ProfileUser { get; set; }
+
+	/// <summary>The fields the profile screen-set asks, before the account's other profile fields.</summary>
+	static readonly string[] ProfileFields = ["firstName", "lastName", "email", "username"];
 
 	/// <summary>The key that signs UIDs (UIDSignature), shared with whoever verifies them.</summary>
 	public static byte[] SignatureKey { get; set; } = RandomNumberGenerator.GetBytes (32);
@@ -68,6 +78,29 @@ public static class SignInService
 	internal static void Login (string uid)
 	{
 		Session = new SessionInfoObject (NewToken (), NewToken ()) { Uid = uid };
+	}
+
+	/// <summary>The profile screen-set's fields with the signed-in account's values.</summary>
+	internal static JsonObject ProfileOf (string uid)
+	{
+		var profile = Accounts [uid] ["profile"] as JsonObject ?? new JsonObject ();
+		var fields = new JsonObject ();
+		foreach (var name in ProfileFields.Union (profile.Select (p => p.Key)))
+			fields [name] = profile [name]?.DeepClone () ?? "";
+		return fields;
+	}
+
+	/// <summary>Saves the fields into the account's profile, as accounts.setAccountInfo does; an error when the e-mail is another account's.</summary>
+	internal static string? SaveProfile (string uid, JsonObject fields)
+	{
+		var email = (string?) fields ["email"];
+		if (Accounts.Any (a => a.Key != uid && string.Equals ((string?) a.Value ["profile"]? ["email"], email, StringComparison.OrdinalIgnoreCase)))
+			return $"Login identifier exists: '{email}' is another account's.";
+		var profile = (JsonObject) (Accounts [uid] ["profile"] ??= new JsonObject ());
+		foreach (var (name, value) in fields)
+			profile [name] = value?.DeepClone ();
+		Save ();
+		return null;
 	}
 
 	/// <summary>The signed-in account with a fresh UID signature, or null when nobody is signed in.</summary>

@@ -16,6 +16,7 @@ public static class AndroidDevice
 	public static int WidthPixels { get; set; } = 1080;
 	public static int HeightPixels { get; set; } = 2340;
 	public static float Density { get; set; } = 2.625f;
+	/// <summary>The user's switch for the app's notifications in the phone's settings.</summary>
 	public static bool NotificationsEnabled { get; set; } = true;
 	public static bool KeyboardVisible { get; set; }
 	public static long TotalMemory { get; set; } = 4L << 30;
@@ -147,6 +148,14 @@ public static class AndroidDevice
 		Activities.Remove (activity);
 		if (!clearing)
 			Current?.PerformResume ();
+	}
+
+	/// <summary>Another app's notification (the messages app's, for an SMS that arrived): the shade shows it whatever the app's own switch.</summary>
+	public static void Notify (string title, string text)
+	{
+		var posted = new global::Android.Service.Notification.StatusBarNotification ("other-app", Notifications.Count, new Notification { ContentTitle = title, ContentText = text, AutoCancel = true });
+		Notifications.Add (posted);
+		Show (posted);
 	}
 
 	/// <summary>Taps a notification: its content intent is sent and, when auto-cancel, it leaves the list.</summary>

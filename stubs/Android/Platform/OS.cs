@@ -13,6 +13,7 @@ namespace Android.OS
 		internal void Put (string key, object? value) => values [key] = value;
 		public void PutString (string key, string? value) => values [key] = value;
 		public void PutInt (string key, int value) => values [key] = value;
+		internal object? Get (string key) => values.GetValueOrDefault (key);
 		public string? GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 		public int GetInt (string key, int defaultValue = 0) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
 		public bool ContainsKey (string key) => values.ContainsKey (key);

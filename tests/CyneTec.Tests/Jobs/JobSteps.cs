@@ -39,6 +39,7 @@ public abstract class JobSteps : IDisposable
     public virtual void Dispose()
     {
         Android.App.AndroidDevice.NotificationsEnabled = true;
+        Android.App.AndroidDevice.Notifications.Clear();
         Android.App.AndroidDevice.GrantedPermissions.IntersectWith(granted);
         start?.Screen(1);
         start?.Dispose();
@@ -65,6 +66,10 @@ public abstract class JobSteps : IDisposable
         Assert.Contains(text, screen);
         return screen;
     }
+
+    /// <summary>The code of the last verification SMS the screen shows (the messages app's notification).</summary>
+    protected string SmsCode() =>
+        System.Text.RegularExpressions.Regex.Matches(Wait("verification code is"), @"verification code is (\d+)").Last().Groups[1].Value;
 
     /// <summary>Runs the app until the screen shows <paramref name="text"/>, allowing the permission the device asks for first (once per device).</summary>
     protected string WaitAllowing(string text)

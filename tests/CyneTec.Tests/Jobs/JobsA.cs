@@ -29,9 +29,9 @@ public class JobsA : JobSteps
     [Fact]
     public void J2_J3_J4_a_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_and_opts_in_to_pushes()
     {
-        // The phone's notifications are off: the tour asks to allow them.
-        Android.App.AndroidDevice.NotificationsEnabled = false;
+        // The phone's notifications are off for the app: the tour asks to allow them.
         SignIn("sari@example.com");
+        Do("notifications off");
         Wait("Vietnam");
         Do("tap Indonesia", "tap \"Start button\"");
         Assert.Equal("ID", UserSetting.Get(StorageKey.Locale));
@@ -47,8 +47,7 @@ public class JobsA : JobSteps
         Assert.Empty(Store.Rows("pushes"));
         Do("tap OK");
         Until(() => Store.Rows("pushes").Any(p => Store.Str(p, "owner") == "uid-id-2"));
-        Android.App.AndroidDevice.NotificationsEnabled = true;
-        Do("tap 2", "tap 4");
+        Do("notifications on", "tap 2", "tap 4");
         Assert.Contains("✓ Feature3", start.Screen());
         Do("tap \"Menu home\"");
         Wait("HomePage");
@@ -73,7 +72,7 @@ public class JobsA : JobSteps
         // A wrong code is refused; the one sent by SMS is taken.
         Do("type 8 000000", "tap OK");
         Assert.Null(Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
-        Do("type 8 " + Store.Sms.Last().Code, "tap OK");
+        Do("type 8 " + SmsCode(), "tap OK");
         Wait("VerificationSucceededPage");
         Assert.Equal("uid-id-1", Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
 

@@ -69,6 +69,10 @@ public class JobsB : JobSteps
         // The call button (the second tappable icon) dials the bike's roadside dealer.
         var screen = Do("tap 2");
         Assert.True(screen.Contains("tel:0217654321"), screen);
+        // The message icon hands the owner's details and where the phone is to the chat app, in the link as the app gives it.
+        screen = Do("tap 1");
+        Assert.Contains("VIEW whatsapp://send?phone=https://wa.me/62217654321&text=SOS ", screen);
+        Assert.Contains("VIN: MH3SG3190NK000001", screen);
     }
 
     [Fact]

@@ -70,7 +70,7 @@ public class JobsCamera : JobSteps
         WaitAllowing("Input infor go next");
         Do("tap \"Input infor go next\"");
         Wait("(OK)");
-        Do("type 7 " + Store.Sms.Last().Code, "tap OK");
+        Do("type 7 " + SmsCode(), "tap OK");
         Wait("ThankYouPage");
         var applied = Store.Rows("warranty_applications").Single();
         Assert.Equal(("MH3SG3190NK000002", "UPDATE", "budi@example.com"), (Store.Str(applied, "vin"), Store.Str(applied, "apply_type"), Store.Str(applied, "mail_address")));

@@ -63,8 +63,13 @@ public class JobsDealer : JobSteps
         Do("tap \"Dealer Depok\"");
         Wait("== Dealer Depok ==");
         Assert.Contains("(opened in another app: android.intent.action.VIEW tel:0217777888)", Do("tap 2"));
-        Assert.Contains("(opened in another app: android.intent.action.VIEW mailto:depok@dealer.example?subject=", Do("tap depok@dealer.example"));
-        Assert.Contains("(opened in another app: android.intent.action.CHOOSER", Do("tap \"Contact email\""));
+        // The mail to the dealer holds the owner's name, phone and e-mail; the dealer shared by e-mail holds the dealer's.
+        var mail = Do("tap depok@dealer.example");
+        Assert.Contains("(opened in another app: android.intent.action.SENDTO mailto:depok@dealer.example)\n  subject: Contact dealer by email subject", mail);
+        Assert.Contains("Name: Budi Santoso<br/>Phone: 081234567890<br/>Email: budi@example.com", mail);
+        var shared = Do("tap \"Contact email\"");
+        Assert.Contains("(opened in another app: android.intent.action.CHOOSER android.intent.action.SEND)\n  text: <p>Dealer Depok</p>", shared);
+        Assert.Contains("0217777888", shared);
     }
 
     [Fact]

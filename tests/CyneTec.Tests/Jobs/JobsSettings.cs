@@ -1,7 +1,6 @@
 using System.Text.Json.Nodes;
 using CyneTec.Helpers;
 using CyneTec.Services;
-using Jvm.SignIn;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Xunit;
@@ -40,13 +39,13 @@ public class JobsSettings : JobSteps
         Until(() => Application.Current!.UserAppTheme == AppTheme.Dark);
         Assert.Contains("VIEW https://account.example/detail.html", Do("tap \"Account control\""));
 
-        // The profile screen-set: the user changes the name there, and the app reads the account again once settings shows.
+        // The profile screen-set shows the account's profile: the user changes the name there and saves it, and the app reads
+        // the account again once settings shows.
         Do("tap \"Owner infor owner profile\"");
         Wait("Allow");
         Do("answer Allow");
-        Wait("Standard-3.0-ProfileUpdate");
-        SignInService.Accounts["uid-id-1"]["profile"]!["firstName"] = "Budiman";
-        Do("answer Close");
+        Assert.Contains("firstName: «Budi»", Wait("Standard-3.0-ProfileUpdate"));
+        Do("type firstName Budiman", "tap Save");
 
         Assert.Contains("Newtonsoft.Json", Do("tap Title"));
         Assert.Contains("VIEW https://licenses.nuget.org/MIT", Do("tap Newtonsoft.Json"));
@@ -54,7 +53,7 @@ public class JobsSettings : JobSteps
         Until(() => ServiceHelper.GetService<IGigyaService>().GigyaAccount.FirstName == "Budiman");
 
         Do("tap Rate our app title");
-        Assert.Contains("market://details", Do("answer Dialog button ok"));
+        Assert.Contains("VIEW market://details?id=YOUR_APP_PACKAGE_ID", Do("answer Dialog button ok"));
         Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
 
         Do("pick Language \"Bahasa Indonesia\"");

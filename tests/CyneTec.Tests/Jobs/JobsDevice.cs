@@ -1,0 +1,36 @@
+using Xunit;
+
+namespace CyneTec.Tests.Jobs;
+
+// Jobs that rest on what the sign-in SDK shows: its profile screen-set (J17's booking guard).
+public class JobsDevice : JobSteps
+{
+    [Fact]
+    public void J17_a_booking_without_the_owners_phone_asks_for_it_in_the_profile_then_books()
+    {
+        Home();
+        // The owner's phone is cleared in the profile.
+        Do("tap \"Menu settings\"", "tap \"Owner infor owner profile\"");
+        Wait("Allow");
+        Do("answer Allow");
+        Wait("Standard-3.0-ProfileUpdate");
+        Do("type username \"\"", "tap Save");
+
+        Do("tap \"Menu dealer\"");
+        WaitAllowing("Dealer Depok");
+        Do("tap \"Dealer Depok\"");
+        Wait("== Dealer Depok ==");
+        Do("tap Title");
+        Wait("Service booking account tittle");
+        Do("answer OK");
+        Assert.Contains("username: «»", Wait("Standard-3.0-ProfileUpdate"));
+        // Another account's e-mail is refused there: the same owner stays signed in.
+        Do("type username 081234567890", "type email sari@example.com", "tap Save");
+        Assert.Contains("Login identifier exists", Wait("another account's"));
+        Do("type email budi@example.com", "tap Save");
+        Wait("== Dealer Depok ==");
+        Do("tap Title");
+        Wait("Service item ksg");
+        Assert.Contains("«Budi Santoso»", Do("tap \"Menu settings\"", "tap \"Contact us title\""));
+    }
+}
