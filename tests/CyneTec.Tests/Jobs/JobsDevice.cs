@@ -2,7 +2,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs that rest on what the sign-in SDK shows: its profile screen-set (J17's booking guard).
+// Jobs that rest on what the sign-in SDK and the phone show: the profile screen-set (J17's booking guard), a hand-off (J24).
 public class JobsDevice : JobSteps
 {
     [Fact]
@@ -32,5 +32,15 @@ public class JobsDevice : JobSteps
         Do("tap Title");
         Wait("Service item ksg");
         Assert.Contains("«Budi Santoso»", Do("tap \"Menu settings\"", "tap \"Contact us title\""));
+    }
+
+    [Fact]
+    public void J24_the_contact_centre_is_reached_from_the_inquiry_by_its_channels()
+    {
+        Home("minh@example.com");
+        Do("tap \"Menu settings\"", "tap \"Contact us title\"");
+        Wait("Zalo content link");
+        Assert.Contains("(opened in another app: android.intent.action.VIEW mailto:cskh@motor-vn.example)", Do("tap cskh@motor-vn.example"));
+        Assert.Contains("(opened in another app: android.intent.action.VIEW https://zalo.me/18001234)", Do("tap \"Zalo content link\""));
     }
 }
