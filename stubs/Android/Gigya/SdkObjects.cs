@@ -99,7 +99,6 @@ public sealed partial class SdkObject : JObject
 
 	/// <summary>Runs a request off the caller's thread; its callbacks come back on the caller's thread (the main thread) when it has one,
 	/// one at a time and in the order the request gave them, as a looper delivers them (a context may run posted work in any order).</summary>
-
 	static void Later (Func<Reply, Task> request, JObject callback)
 	{
 		var caller = SynchronizationContext.Current;
