@@ -103,7 +103,7 @@ public class JobsB : JobSteps
         var screen = Do("tap Menu settings", "tap Referral code");
         Assert.Contains("ID1001", screen);
 
-        Do("type 3 ID1002", "tap ReferralCodePage_Send");
+        Do("type 3 ID1002", "tap Send");
         Assert.Contains("Invitation success alert title", start.WaitFor("Invitation success"));
         Assert.Equal("uid-id-2", (string)Owner("uid-id-1")["invited_by"]);
         Assert.Equal(1, (int)Owner("uid-id-2")["referral"]!["invitation_use_of_time"]!);
@@ -120,6 +120,14 @@ public class JobsB : JobSteps
         Assert.Contains("Content thank you", start.WaitFor("ThankForContactPage"));
         var mail = Assert.Single(Store.Mails);
         Assert.Contains("My brake squeaks", mail.ToJsonString());
+
+        // The customer's copy, from the inquiry template of the language and country.
+        Do("tap \"Content send email\"");
+        Until(() => Store.Mails.Count == 2);
+        Assert.Equal("budi@example.com", (string)Store.Mails[1]["to"]![0]);
+        var body = (string)Store.Mails[1]["body"];
+        foreach (var text in new[] { "Dear Budi Santoso", "My brake squeaks", "Phone: 081234567890" })
+            Assert.Contains(text, body);
     }
 
     [Fact]

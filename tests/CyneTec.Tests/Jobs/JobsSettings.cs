@@ -18,7 +18,7 @@ public class JobsSettings : JobSteps
         {
             var answers = d["s3"]!["prd-yta-appdb-comn"]!["param/TELNELIX/faq.json"]!["QuestionAndAnswer"]![0]!["SubCategories"]![0]!["Questions"]![0]!["Answers"]!.AsArray();
             answers.Add(Link("Show Detail", "https://www.motor-id.example/register"));
-            answers.Add(Link("Ask the call centre", "callcenter"));
+            answers.Add(Link("Ask the call centre", "callcenter", "WarrantyFSC"));
         });
         var screen = Do("tap Menu help");
         Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
@@ -28,7 +28,10 @@ public class JobsSettings : JobSteps
         Assert.Contains("Enter the VIN and the phone number registered at your dealer", screen);
         Assert.Contains("VIEW https://www.motor-id.example/register", Do("tap \"Show Detail\""));
 
-        Assert.Contains("«Budi Santoso»", Do("tap \"Ask the call centre\""));
+        // The inquiry opens with the question of the answer's link already written.
+        screen = Do("tap \"Ask the call centre\"");
+        Assert.Contains("«Budi Santoso»", screen);
+        Assert.Contains("I have a question about the warranty and the free service coupons.", screen);
     }
 
     [Fact]
@@ -57,12 +60,13 @@ public class JobsSettings : JobSteps
         Assert.Contains("market://details", Do("answer Dialog button ok"));
         Assert.False((bool)Owner("uid-id-1")["app_rating"]!["is_evaluable"]!);
 
+        // The app comes back in Indonesian.
         Do("pick Language \"Bahasa Indonesia\"");
         Wait("HomePage");
-        Assert.Contains("Language: Bahasa Indonesia", Do("tap Menu settings"));
+        Assert.Contains("Bahasa: Bahasa Indonesia", Do("tap Pengaturan"));
         Assert.Equal("id", UserSetting.Get(StorageKey.Language));
     }
 
-    static JsonNode Link(string text, string route) =>
-        new JsonObject { ["AnswerContentOne"] = "", ["AnswerContentTwo"] = "", ["AnswerContentThree"] = "", ["LinkLevelOne"] = text, ["Route"] = route };
+    static JsonNode Link(string text, string route, string parameter = null) =>
+        new JsonObject { ["AnswerContentOne"] = "", ["AnswerContentTwo"] = "", ["AnswerContentThree"] = "", ["LinkLevelOne"] = text, ["Route"] = route, ["LinkParameter"] = parameter };
 }
