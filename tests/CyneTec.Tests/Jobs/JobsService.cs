@@ -63,11 +63,11 @@ public class JobsService : JobSteps
 
         Do("back");
         Assert.Contains("Oil changed", OpenLatestService());
-        Do("tap ServiceDetailPage_AddReview");
-        Wait("RatingPopup_Improve_Service");
+        Do("tap \"Add review\"");
+        Wait("Waiting time");
         Do("tap 4", "tap 6", "tap \"Sales rating submit\"");
         Wait("Rating maintenance thanks for your evaluation");
-        Assert.DoesNotContain("ServiceDetailPage_AddReview", Do("answer OK"));
+        Assert.DoesNotContain("Add review", Do("answer OK"));
         var rating = Store.Rows("service_ratings").Single(r => Store.Str(r, "service_history_id") == "SV0001");
         Assert.Equal(("uid-id-1", "4", "1"), (Store.Str(rating, "owner"), Store.Str(rating, "rating"), Store.Str(rating, "ev_service")));
     }
@@ -81,8 +81,8 @@ public class JobsService : JobSteps
         // SV0001, refused by the backend (the popup closes); then the arrow back to SV0000, months old, refused by the app before it calls (the popup stays).
         foreach (var (steps, after) in new[] { (new string[0], "== ServiceDetailPage =="), (["tap 1"], "== RatingBarPopup ==") })
         {
-            Do([.. steps, "tap ServiceDetailPage_AddReview"]);
-            Wait("RatingPopup_Improve_Service");
+            Do([.. steps, "tap \"Add review\""]);
+            Wait("Waiting time");
             Do("tap 4", "tap \"Sales rating submit\"");
             Wait("Rating has expired");
             Assert.StartsWith(after, Do("answer OK"));
