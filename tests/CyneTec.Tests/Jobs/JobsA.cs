@@ -78,7 +78,7 @@ public class JobsA : JobSteps
         Assert.Equal("uid-id-1", Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
 
         Do("tap \"Verification succeeded check message\"");
-        Assert.Contains("Your motorcycle is registered.", Wait("MessageDetailPage"));
+        Assert.Contains("Your motorcycle is registered.", Wait("== Message detail =="));
         var welcome = Store.Rows("messages").Single(m => Store.Str(m, "type") == "Welcome");
         Until(() => welcome["checked"]?["uid-id-1"] != null);
     }
