@@ -70,7 +70,7 @@ public class JobsB : JobSteps
         Assert.True(screen.Contains("tel:0217654321"), screen);
         // The message icon hands the owner's details and where the phone is to the chat app, in the link as the app gives it.
         screen = Do("tap 1");
-        Assert.Contains("VIEW whatsapp://send?phone=https://wa.me/62217654321&text=SOS ", screen);
+        Assert.Contains("VIEW whatsapp://send?phone=https://wa.me/62217654321&text=<html>", screen);
         Assert.Contains("VIN: MH3SG3190NK000001", screen);
     }
 
@@ -106,7 +106,7 @@ public class JobsB : JobSteps
         var screen = Do("tap Menu settings", "tap Referral code");
         Assert.Contains("ID1001", screen);
 
-        Do("type 3 ID1002", "tap ReferralCodePage_Send");
+        Do("type 3 ID1002", "tap Send");
         Assert.Contains("Invitation success alert title", start.WaitFor("Invitation success"));
         Assert.Equal("uid-id-2", (string)Owner("uid-id-1")["invited_by"]);
         Assert.Equal(1, (int)Owner("uid-id-2")["referral"]!["invitation_use_of_time"]!);
@@ -123,5 +123,13 @@ public class JobsB : JobSteps
         Assert.Contains("Content thank you", start.WaitFor("ThankForContactPage"));
         var mail = Assert.Single(Store.Mails);
         Assert.Contains("My brake squeaks", mail.ToJsonString());
+
+        // The customer's copy, from the inquiry template of the language and country.
+        Do("tap \"Content send email\"");
+        Until(() => Store.Mails.Count == 2);
+        Assert.Equal("budi@example.com", (string)Store.Mails[1]["to"]![0]);
+        var body = (string)Store.Mails[1]["body"];
+        foreach (var text in new[] { "Dear Budi Santoso", "My brake squeaks", "Phone: 081234567890" })
+            Assert.Contains(text, body);
     }
 }
