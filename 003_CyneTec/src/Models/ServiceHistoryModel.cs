@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Realms;
 using CyneTec.Helpers;
+using CyneTec.Helpers.Extensions;
 
 namespace CyneTec.Models
 {
@@ -20,6 +21,25 @@ namespace CyneTec.Models
         /// null mileage gives " km".
         /// </summary>
         public string ServiceMileageView => $"{ServiceMileageNum?.ToString("#,###0")} km";
+        /// <summary>
+        /// The service's mileage for its row, as ServiceMileageView but empty when unknown.
+        /// </summary>
+        public string MileageDisplay => ServiceMileageNum is double mileage ? $"{mileage:#,###0} km" : string.Empty;
+        /// <summary>
+        /// The day of the service, dd/MM/yyyy.
+        /// </summary>
+        public string PlanDateDisplay => ServiceDate?.LocalDateTime.GetDate();
+        public bool IsVietNam => UserSetting.Get(StorageKey.Locale) == "VN";
+        /// <summary>
+        /// The reminder of the bike's next free service (FSC) that follows this service, and
+        /// whether its last day has passed; set with HasBalloon on the newest service only.
+        /// </summary>
+        [Ignored]
+        public bool IsReminderFSC { get; set; }
+        [Ignored]
+        public bool IsExpiredFSC { get; set; }
+        [Ignored]
+        public string RecommendedMonth { get; set; }
         public string ServiceCategory { get; set; }
         public string ServicePackage { get; set; }
         public double? ServiceTotalAmountNum { get; set; }

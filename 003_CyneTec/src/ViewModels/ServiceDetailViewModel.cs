@@ -29,7 +29,7 @@ public partial class ServiceDetailViewModel : BaseViewModel, IRecipient<LoadRati
     private ServiceHistoryModel _service;
 
     [ObservableProperty] private ObservableCollection<ReplacementPartModel> _replacementParts = new();
-    [ObservableProperty] private ObservableCollection<ServiceItemModel> _serviceDetails = new();
+    [ObservableProperty] private ObservableCollection<ProductModel> _serviceDetails = new();
     [ObservableProperty] private bool _isVisibleContentPartReplacement;
     [ObservableProperty] private bool _isVisibleContentTechnical;
     [ObservableProperty] private bool _isExistServiceDetail;
@@ -87,11 +87,7 @@ public partial class ServiceDetailViewModel : BaseViewModel, IRecipient<LoadRati
             PartNumbers = new List<PartNumberModel> { new() { FirstPartCode = p.ProductCode } },
             IsLastItemReplacementPart = i == parts.Count - 1
         }));
-        ServiceDetails = new ObservableCollection<ServiceItemModel>(products.Where(p => p.ProductType != PartProductType)
-            .Select(p => new ServiceItemModel
-            {
-                ServiceItemInfoData = new List<ServiceItemInfoModel> { new() { DetailTitle = p.ProductName, ReferenceValue = p.ProductCode } }
-            }));
+        ServiceDetails = new ObservableCollection<ProductModel>(products.Where(p => p.ProductType != PartProductType));
         IsExistServiceDetail = service != null;
         OnPropertyChanged(nameof(IsVisiblePartReplacement));
         OnPropertyChanged(nameof(IsExistServiceItem));
@@ -175,21 +171,6 @@ public partial class ServiceDetailViewModel : BaseViewModel, IRecipient<LoadRati
         await base.ViewIsRemovedAsync();
         WeakReferenceMessenger.Default.UnregisterAll(this);
     }
-}
-
-/// <summary>A service item and its checked values.</summary>
-public class ServiceItemModel
-{
-    public List<ServiceItemInfoModel> ServiceItemInfoData { get; set; } = new();
-}
-
-/// <summary>One checked value of a service item.</summary>
-public class ServiceItemInfoModel
-{
-    public string DetailTitle { get; set; }
-    public string ReferenceValue { get; set; }
-    public string Judgment { get; set; }
-    public bool IsSpecializeVisible { get; set; }
 }
 
 /// <summary>A replaced part with its part numbers.</summary>

@@ -80,8 +80,7 @@ public partial class ServiceViewModel : BaseViewModel
             Motorcycle = await DataService.GetMotorcycleItemAsync(Motorcycle.Vin, true) ?? Motorcycle;
         }
 
-        OrderedServices = new ObservableCollection<ServiceHistoryModel>(
-            (Motorcycle.Services ?? new List<ServiceHistoryModel>()).OrderByDescending(s => s.ServiceDate));
+        var services = (Motorcycle.Services ?? new List<ServiceHistoryModel>()).OrderByDescending(s => s.ServiceDate).ToList();
         var messages = (await DataService.GetMessageAsync(forceUpdate))?.Messages;
         var reminder = messages?
             .Where(m => (m.Type == ReminderFreeService || m.Type == ReminderMaintenance) && m.Parameters?.VinCode == Motorcycle.Vin)
@@ -89,6 +88,17 @@ public partial class ServiceViewModel : BaseViewModel
             .FirstOrDefault();
         _reminderType = reminder?.Type;
         Reminder = reminder?.Parameters;
+
+        // The newest service's row carries the balloon with the reminder of the service after it.
+        foreach (var service in services)
+        {
+            var isNewest = service == services[0];
+            service.HasBalloon = isNewest && HasReminder;
+            service.IsReminderFSC = isNewest && IsReminderFSC;
+            service.IsExpiredFSC = isNewest && IsExpiredFSC;
+            service.RecommendedMonth = isNewest ? RecommendedMonth : null;
+        }
+        OrderedServices = new ObservableCollection<ServiceHistoryModel>(services);
     }
 
     [RelayCommand]

@@ -1,4 +1,5 @@
 using CommunityToolkit.Maui.Converters;
+using CyneTec.Helpers.Extensions;
 using CyneTec.ViewModels;
 using CyneTec.Views.Pages.BasePages;
 
@@ -28,6 +29,7 @@ public partial class DealerDetailPage : BasePage
         var whatsAppButton = new Button();
         whatsAppButton.SetBinding(IsVisibleProperty, nameof(DealerDetailViewModel.IsExistWhatApp));
         whatsAppButton.SetBinding(Button.CommandProperty, "Dealer.SelectedDealer.WhatsAppCommand");
+        whatsAppButton.SetBinding(Button.TextProperty, "Dealer.SelectedDealer.ContWhatappUrl");
 
         var zaloSeparator = new BoxView();
         zaloSeparator.SetBinding(IsVisibleProperty, nameof(DealerDetailViewModel.IsExistZalo));
@@ -35,6 +37,7 @@ public partial class DealerDetailPage : BasePage
         var zaloButton = new Button();
         zaloButton.SetBinding(IsVisibleProperty, nameof(DealerDetailViewModel.IsExistZalo));
         zaloButton.SetBinding(Button.CommandProperty, "Dealer.SelectedDealer.ZaloCommand");
+        zaloButton.SetBinding(Button.TextProperty, "Dealer.SelectedDealer.ContZaloUrl");
 
         contactButtons.Children.Add(whatsAppSeparator);
         contactButtons.Children.Add(whatsAppButton);
@@ -82,19 +85,19 @@ public partial class DealerDetailPage : BasePage
         var liftLabel = new Label();
         liftLabel.SetBinding(Label.TextProperty, "Dealer.SelectedDealer.CapLiftNum");
 
-        var facilityHeader = new Label();
+        var facilityHeader = new Label { Text = I18nHelper.Get("DealerDetailPage_Facility_Facilities") };
         facilityHeader.SetBinding(IsVisibleProperty, "Dealer.SelectedDealer.IsShowFacility");
 
         var facilityIcons = new HorizontalStackLayout();
         facilityIcons.SetBinding(IsVisibleProperty, "Dealer.SelectedDealer.IsShowFacility");
 
         var facilityTap = new TapGestureRecognizer();
-        facilityTap.SetBinding(TapGestureRecognizer.CommandProperty, nameof(DealerDetailViewModel.OpenFacilityCommand));
+        // The recognizer follows the layout's context, which is rebound to the dealer below, so
+        // OpenFacilityCommand is read from the page's view model through the page.
+        facilityTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext." + nameof(DealerDetailViewModel.OpenFacilityCommand), source: this));
         facilityIcons.GestureRecognizers.Add(facilityTap);
         // Rebinding the context to Dealer.SelectedDealer makes the flag and image paths on the
-        // icons below relative to the dealer, while OpenFacilityCommand above still resolves
-        // against the page's view model, because bindings on the recognizer follow the layout's
-        // new context.
+        // icons below relative to the dealer.
         facilityIcons.SetBinding(BindingContextProperty, "Dealer.SelectedDealer");
 
         var roadServiceIcon = new Image();

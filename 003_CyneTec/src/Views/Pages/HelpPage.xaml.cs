@@ -14,6 +14,22 @@ public partial class HelpPage
 		BindingContext = _vm = vm;
 		InitializeComponent();
 		Resources.Add("templateQuestion", new DataTemplate(CreateQuestionView));
+		Resources.Add("templateSubCategory", new DataTemplate(CreateSubCategoryView));
+	}
+
+	/// <summary>A sub-category of the help: its name, then its questions.</summary>
+	private View CreateSubCategoryView()
+	{
+		var subCategory = new StackLayout();
+		subCategory.Loaded += SubCategory_Loaded;
+		var name = new Label { Margin = new Thickness(10, 10, 0, 0), FontSize = 15, Style = FindQuestionResource("HeadingLabel") as Style };
+		name.SetBinding(Label.TextProperty, CreateSubCategoryNameBinding());
+		var questions = new CollectionView();
+		questions.SetDynamicResource(ItemsView.ItemTemplateProperty, "templateQuestion");
+		questions.SetBinding(ItemsView.ItemsSourceProperty, CreateSubCategoryQuestionsBinding());
+		subCategory.Children.Add(name);
+		subCategory.Children.Add(questions);
+		return subCategory;
 	}
 
 	protected override void OnAppearing()

@@ -36,7 +36,7 @@ public partial class SOSPage : BasePage
             {
                 // The card binds to the dealer held by the enclosing FillItem, not to the cell's
                 // own binding context.
-                Source = new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(FillItem)),
+                Source = new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(FillItem)),
             };
             dealerView.SetBinding(BindableObject.BindingContextProperty, itemBinding);
             dealerView.VerticalOptions = LayoutOptions.Start;

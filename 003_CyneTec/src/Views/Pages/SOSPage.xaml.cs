@@ -11,6 +11,11 @@ public partial class SOSPage : BasePages.BasePage
 		// view model.
 		BindingContext = vm;
         InitializeComponent();
+        // The dealer list's rows: one dealer across, two side by side, and the spacer rows above and below them.
+        ((DataTemplate)Resources["singleSOSDealerTemplate"]).LoadTemplate = new DealerItemTemplate().LoadDataTemplate;
+        ((DataTemplate)Resources["doubleSOSDealerTemplate"]).LoadTemplate = new DealerItemTemplate2().LoadDataTemplate;
+        ((DataTemplate)Resources["HeaderTemplate"]).LoadTemplate = new DraggableCellTemplate().LoadDataTemplate;
+        ((DataTemplate)Resources["FooterTemplate"]).LoadTemplate = new DraggableCellTemplate().LoadDataTemplate;
 	}
     protected override void OnAppearing()
     {

@@ -30,7 +30,7 @@ namespace CyneTec.Views.Pages
 
                 var leftItem = new SOSDealerView();
                 leftItem.SetBinding(BindableObject.BindingContextProperty,
-                    new Binding("LeftItem", source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(DoubleItem))));
+                    new Binding("LeftItem", source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(DoubleItem))));
                 rowGrid.Children.Add(leftItem);
 
                 var rightGrid = new Grid();
@@ -38,7 +38,7 @@ namespace CyneTec.Views.Pages
                 rightGrid.SetBinding(VisualElement.IsVisibleProperty,
                     new Binding("RightItem",
                         converter: (IValueConverter)Application.Current.Resources["NullToFalseConverter"],
-                        source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(DoubleItem))));
+                        source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(DoubleItem))));
 
                 var rightItem = new SOSDealerView();
                 ((INameScope)nameScope).RegisterName("rightItem", rightItem);
@@ -47,7 +47,7 @@ namespace CyneTec.Views.Pages
                     rightItem.StyleId = "rightItem";
                 }
                 rightItem.SetBinding(BindableObject.BindingContextProperty,
-                    new Binding("RightItem", source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(DoubleItem))));
+                    new Binding("RightItem", source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(DoubleItem))));
                 rightGrid.Children.Add(rightItem);
 
                 rowGrid.Children.Add(rightGrid);

@@ -17,6 +17,8 @@ public partial class ServiceDetailPage : BasePage
         // The view model is bound before InitializeComponent, so the XAML bindings already resolve
         // against it when the page is built.
         InitializeComponent();
+        // Each of the service's items (its products that are not parts): name and code.
+        BindableLayout.SetItemTemplate(serviceItemList, new DataTemplate(new ServiceDetailTemplate().LoadDataTemplate));
     }
     protected override void OnAppearing()
     {
