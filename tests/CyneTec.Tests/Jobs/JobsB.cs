@@ -60,18 +60,6 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J23_sos_shows_the_bike_and_calls_its_roadside_number()
-    {
-        Home();
-        // The bike's SOS column: the menu grid picks its column by where the finger lands.
-        Do("tap \"Mc infor sos call\"");
-        WaitAllowing("MH3SG3190NK000001");
-        // The call button (the second tappable icon) dials the bike's roadside dealer.
-        var screen = Do("tap 2");
-        Assert.True(screen.Contains("tel:0217654321"), screen);
-    }
-
-    [Fact]
     public void J28_live_chat_shows_the_chat_page_from_the_bucket()
     {
         Home("minh@example.com");

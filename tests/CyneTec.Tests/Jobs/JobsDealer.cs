@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Text.RegularExpressions;
 using CyneTec.Helpers;
 using CyneTec.Services;
 using Stubs.Backend;
@@ -7,7 +8,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// The dealer jobs (J15, J17) as a user carries them out on the start: typed at its screen, checked on the screen and in the stores.
+// The dealer jobs (J15, J17, J23) as a user carries them out on the start: typed at its screen, checked on the screen and in the stores.
 public class JobsDealer : JobSteps
 {
     /// <summary>The device has no location fix, and the app (a new process) has read none.</summary>
@@ -50,21 +51,28 @@ public class JobsDealer : JobSteps
     [Fact]
     public void J15_dealers_are_listed_nearest_first_one_is_kept_as_a_favourite_and_its_detail_calls_and_mails()
     {
-        Home();
+        // Depok has a rating.
+        Home(data: d => d["service_ratings"]![0]!["dealer_id"] = "ID002");
         NoFix();
         Do("location -6.37 106.83");
         var list = Dealers();
         Assert.Matches(@"Dealer Depok · 0\.5km · \[\d+\] ☆.*\n.*Dealer Cilandak · 8\.9km.*\n.*Dealer Bekasi \(closed\) · - km", list);
 
-        // The nearest is marked as a favourite, kept on the phone.
-        Assert.Contains("Dealer Depok · 0.5km · [6] ★", Do("tap ☆"));
+        // The nearest is marked as a favourite, kept on the phone; each row marks a dealer that takes bookings.
+        Assert.Contains("Dealer Depok · 0.5km · [6] ★ · Jl. Margonda Raya 100, Depok · Service container service reservation", Do("tap ☆"));
         Assert.True(ServiceHelper.GetService<IDataService>().GetIsFavoritedDealer("ID002"));
 
+        // Its detail: the star, the phone, the mail, the share and the facilities (the icons open their PDF).
         Do("tap \"Dealer Depok\"");
-        Wait("== Dealer Depok ==");
-        Assert.Contains("(opened in another app: android.intent.action.VIEW tel:0217777888)", Do("tap 2"));
+        Assert.Contains("[1] ★", Wait("== Dealer Depok =="));
+        Assert.Contains("4 ★\n11/06/2026\nQuick and friendly", Wait("Quick and friendly"));
+        Assert.Contains("(opened in another app: android.intent.action.VIEW tel:0217777888)", Do("tap 3"));
         Assert.Contains("(opened in another app: android.intent.action.VIEW mailto:depok@dealer.example?subject=", Do("tap depok@dealer.example"));
-        Assert.Contains("(opened in another app: android.intent.action.CHOOSER", Do("tap \"Contact email\""));
+        var detail = Do("tap \"Contact email\"");
+        Assert.Contains("(opened in another app: android.intent.action.CHOOSER", detail);
+        Assert.Matches(@"Facility facilities\n\[5\] \(tap\)", detail);
+        Do("tap 5");
+        Wait("== PdfPage ==");
     }
 
     [Fact]
@@ -98,5 +106,37 @@ public class JobsDealer : JobSteps
         Do("tap Menu settings", "tap Service booking history", "tap \"Cancel booking\"", "answer OK");
         Until(() => Store.Str(changed, "reservation_status") == "Cancelled");
         Assert.Contains("Cancelled", start.WaitFor("Book again"));
+    }
+
+    [Fact]
+    public void J23_sos_shows_the_bike_calls_its_roadside_number_and_the_dealers_nearby()
+    {
+        // Every dealer is open all day, every day.
+        Home(data: d =>
+        {
+            foreach (var dealer in d["dealers"]!.AsArray())
+            {
+                foreach (var day in new[] { "weekday", "saturday", "sunday" })
+                    (dealer[$"bizhour_{day}_open_time"], dealer[$"bizhour_{day}_close_time"]) = ("0000", "2359");
+                foreach (var day in new[] { "mon", "tue", "wed", "thu", "fri", "sat", "sun" })
+                    dealer[$"bizday_{day}_flg"] = true;
+                dealer["expire_date"] = "20991231";
+            }
+        });
+        NoFix();
+        Do("location -6.37 106.83");
+        // The bike's SOS column: the menu grid picks its column by where the finger lands.
+        Do("tap \"Mc infor sos call\"");
+        WaitAllowing("MH3SG3190NK000001");
+        // The call button (the second tappable icon) dials the bike's roadside dealer.
+        var screen = Do("tap 2");
+        Assert.True(screen.Contains("tel:0217654321"), screen);
+
+        // The dealers within 10 km, roadside service first: each dials its number and opens its detail.
+        var nearby = Wait("Dealer Depok");
+        Assert.Matches(@"Road Service · 8\.9km · Dealer Cilandak · \[\d+\] 0217654321\n- \[\d+\] \[\d+\] ★ · 0\.5km · Dealer Depok · \[\d+\] 0217777888", nearby);
+        Assert.Contains("tel:0217777888", Do("tap " + Regex.Match(nearby, @"\[(\d+)\] 0217777888").Groups[1].Value));
+        Do("tap \"Dealer Depok\"");
+        Assert.Contains("(0217777888)", Wait("== Dealer Depok =="));
     }
 }

@@ -57,12 +57,16 @@ public class JobsService : JobSteps
     public void J14_a_service_from_the_history_opens_in_detail_and_its_rating_is_stored()
     {
         Home(data: ServiceDoneAgo(5));
-        Assert.Contains("MH3SG3190NK000001", Do("tap \"Mc infor service history\""));
+        // Each row shows its service's mileage and day.
+        var rows = Do("tap \"Mc infor service history\"");
+        Assert.Contains("MH3SG3190NK000001", rows);
+        Assert.Matches(@"5,000 km · \d\d/\d\d/\d{4} · .*\n.*1,000 km · 11/06/2026", rows);
         var history = (ServiceViewModel)Phone.Screen.CurrentPage.BindingContext;
         Assert.Equal(["SV0001", "SV0000"], history.OrderedServices.Select(s => s.ServiceId));
 
         Do("back");
         Assert.Contains("Oil changed", OpenLatestService());
+        Assert.Contains("Engine oil\nOIL-10W40", Do("tap \"Service detail items\""));
         Do("tap ServiceDetailPage_AddReview");
         Wait("RatingPopup_Improve_Service");
         Do("tap 4", "tap 6", "tap \"Sales rating submit\"");

@@ -24,7 +24,9 @@ public class JobsSettings : JobSteps
         Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
         Assert.Contains("mailto:contact_center@motor-id.example", Do("tap contact_center@motor-id.example"));
 
-        screen = Do("tap Registration", "tap \"How do I register my motorcycle?\"");
+        // The category's sub-category, its name above its questions.
+        Assert.Matches(@"Registration · - \[\d+\] Motorcycle · - \[\d+\] \[\d+\] \[\d+\] How do I register my motorcycle\?", Do("tap Registration"));
+        screen = Do("tap \"How do I register my motorcycle?\"");
         Assert.Contains("Enter the VIN and the phone number registered at your dealer", screen);
         Assert.Contains("VIEW https://www.motor-id.example/register", Do("tap \"Show Detail\""));
 
