@@ -127,14 +127,15 @@ public class JobsDealer : JobSteps
         Do("location -6.37 106.83");
         // The bike's SOS column: the menu grid picks its column by where the finger lands.
         Do("tap \"Mc infor sos call\"");
-        WaitAllowing("MH3SG3190NK000001");
+        // The bike, then the dealers within 10 km (once the location may be read), roadside service first.
+        var nearby = WaitAllowing("Dealer Depok");
+        Assert.Contains("MH3SG3190NK000001", nearby);
+        Assert.Matches(@"Road Service · 8\.9km · Dealer Cilandak · \[\d+\] 0217654321\n- \[\d+\] \[\d+\] ★ · 0\.5km · Dealer Depok · \[\d+\] 0217777888", nearby);
         // The call button (the second tappable icon) dials the bike's roadside dealer.
         var screen = Do("tap 2");
         Assert.True(screen.Contains("tel:0217654321"), screen);
 
-        // The dealers within 10 km, roadside service first: each dials its number and opens its detail.
-        var nearby = Wait("Dealer Depok");
-        Assert.Matches(@"Road Service · 8\.9km · Dealer Cilandak · \[\d+\] 0217654321\n- \[\d+\] \[\d+\] ★ · 0\.5km · Dealer Depok · \[\d+\] 0217777888", nearby);
+        // Each dealer dials its number and opens its detail.
         Assert.Contains("tel:0217777888", Do("tap " + Regex.Match(nearby, @"\[(\d+)\] 0217777888").Groups[1].Value));
         Do("tap \"Dealer Depok\"");
         Assert.Contains("(0217777888)", Wait("== Dealer Depok =="));
