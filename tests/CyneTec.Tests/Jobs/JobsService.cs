@@ -56,11 +56,19 @@ public class JobsService : JobSteps
     [Fact]
     public void J14_a_service_from_the_history_opens_in_detail_and_its_rating_is_stored()
     {
-        Home(data: ServiceDoneAgo(5));
-        // Each row shows its service's mileage and day.
+        // A reminder of the bike's next free service.
+        Home(data: d =>
+        {
+            ServiceDoneAgo(5)(d);
+            d["messages"]!.AsArray().Add(JsonNode.Parse($$"""
+                { "message_id": "M0009", "owner": "uid-id-1", "market": "ID", "type": "ReminderFreeService", "message_datetime": "{{DaysFromNow(-1)}}",
+                  "message_title": "Free service", "parameters": { "vin_code": "MH3SG3190NK000001", "plan_date": "{{DaysFromNow(20)}}", "recommend_month": "2027-01-15T00:00:00Z" } }
+                """));
+        });
+        // Each row shows its service's mileage and day; the newest carries the reminder.
         var rows = Do("tap \"Mc infor service history\"");
         Assert.Contains("MH3SG3190NK000001", rows);
-        Assert.Matches(@"5,000 km · \d\d/\d\d/\d{4} · .*\n.*1,000 km · 11/06/2026", rows);
+        Assert.Matches(@"- \[\d+\] 5,000 km · \d\d/\d\d/\d{4} · Mc infor recommend time · Reminder title fsc · .* · 01/2027\n- \[\d+\] 1,000 km · 11/06/2026 · ", rows);
         var history = (ServiceViewModel)Phone.Screen.CurrentPage.BindingContext;
         Assert.Equal(["SV0001", "SV0000"], history.OrderedServices.Select(s => s.ServiceId));
 
