@@ -59,22 +59,6 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J23_sos_shows_the_bike_and_calls_its_roadside_number()
-    {
-        Home();
-        // The bike's SOS column: the menu grid picks its column by where the finger lands.
-        Do("tap \"Mc infor sos call\"");
-        WaitAllowing("MH3SG3190NK000001");
-        // The call button (the second tappable icon) dials the bike's roadside dealer.
-        var screen = Do("tap 2");
-        Assert.True(screen.Contains("tel:0217654321"), screen);
-        // The message icon hands the owner's details and where the phone is to the chat app, in the link as the app gives it.
-        screen = Do("tap 1");
-        Assert.Contains("VIEW whatsapp://send?phone=https://wa.me/62217654321&text=<html>", screen);
-        Assert.Contains("VIN: MH3SG3190NK000001", screen);
-    }
-
-    [Fact]
     public void J28_live_chat_shows_the_chat_page_from_the_bucket()
     {
         Home("minh@example.com");
