@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.StaticFiles;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
@@ -50,10 +51,13 @@ public sealed class BackendHost : IAsyncDisposable
         app.MapPost("/cognito", CognitoAsync);
         app.MapPost("/", CognitoAsync);
         app.MapGet("/master/appVersion.json", () => Results.Text(store.Root["app_version"].ToJsonString(), "application/json"));
+        // S3 objects: those the store holds, then the documents shipped in data/documents/{bucket}/{key}.
         app.MapGet("/{bucket}/{**key}", (string bucket, string key) =>
             store.Root["s3"]?[bucket]?[key] is JsonNode obj
                 ? Results.Text(obj.GetValueKind() == JsonValueKind.String ? obj.GetValue<string>() : obj.ToJsonString())
-                : Results.Text("<Error><Code>NoSuchKey</Code></Error>", "application/xml", statusCode: 404));
+                : typeof(BackendHost).Assembly.GetManifestResourceStream($"documents/{bucket}/{key}") is { } document
+                    ? Results.Stream(document, new FileExtensionContentTypeProvider().TryGetContentType(key, out var type) ? type : "application/octet-stream")
+                    : Results.Text("<Error><Code>NoSuchKey</Code></Error>", "application/xml", statusCode: 404));
         app.MapPost("/prd/mail", async (HttpRequest req) =>
         {
             store.Mails.Add(JsonNode.Parse(await new StreamReader(req.Body).ReadToEndAsync()).AsObject());
@@ -67,6 +71,7 @@ public sealed class BackendHost : IAsyncDisposable
 
         await app.StartAsync();
         host.BaseUrl = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+        store.BaseUrl = host.BaseUrl;
         return host;
 
         // Credentials API: a known account (uid and signature) gets a Cognito identity and login token.

@@ -24,6 +24,12 @@ public sealed class Operations
 
     private static readonly string[] Prefixes = ["Comn", "Ymvn", "Yimm", "Zallevel", "Telnelix"];
 
+    /// <summary>Operations the app sends under both market names (Ymvn… for VN, Yimm… for ID, from its own documents): they answer for the market they name.</summary>
+    private static readonly string[] Documents = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceNames();
+
+    private static readonly HashSet<string> MarketOperations =
+        Documents.Where(n => n.StartsWith("Scheme.Yimm") && Documents.Contains("Scheme.Ymvn" + n[11..])).Select(n => n[11..^4]).ToHashSet();
+
     private readonly Store _store;
     private readonly Dictionary<string, Func<Call, Reply>> _handlers;
 
@@ -60,9 +66,12 @@ public sealed class Operations
             ["FscLogGet"] = c => c.Rows("used_coupons").FirstOrDefault(u => Str(u, "vin_hin") == c.Arg("vin") && Str(u, "coupon_level_num") == c.Arg("level_number")) is { } u
                 ? Reply.Ok(u) : Reply.Fail("E001"),
             ["JwUnitGGet"] = c => c.Rows("jw_units").FirstOrDefault(u => Str(u, "stamping_style") == c.Arg("stamping_style") && Str(u, "serial_no") == c.Arg("serial_no")) is { } u
-                ? Reply.Ok(u) : Reply.Fail("E001"),
+                ? Reply.Ok(u) : Reply.Fail("E003"),
             ["CampaignMessageGetList"] = c => Reply.Ok(c.Market("campaigns")),
-            ["PromotionList"] = c => Reply.Ok(c.Market("promotions")),
+            // The banners in their period, in their display order.
+            ["PromotionList"] = c => Reply.Ok(new JsonArray(c.Market("promotions").OfType<JsonObject>()
+                .Where(p => Date(Str(p, "effective_datetime")) <= DateTime.UtcNow && DateTime.UtcNow <= Date(Str(p, "expire_datetime")))
+                .OrderBy(p => (int?)p["disp_order"]).Select(p => p.DeepClone()).ToArray())),
             ["LauncherList"] = c => Reply.Ok(c.Market("launchers")),
             ["BenefitListGet"] = c => Reply.Ok(c.Market("rewards")),
             ["BenefitListBenefitHistoryGet"] = c => Reply.Ok(new JsonObject
@@ -107,7 +116,7 @@ public sealed class Operations
             ["NotificationAreaApply"] = NotificationAreaApply,
             ["ReferralCodeGenerate"] = c => c.Owner["referral"] != null ? Reply.Fail("E004") : Done(c.Owner["referral"] = new JsonObject
             {
-                ["invitation_code"] = $"{c.MarketCode}{c.Next("referral_seq") + 1000}", ["invitation_use_of_time"] = 0,
+                ["invitation_code"] = NewReferralCode(c), ["invitation_use_of_time"] = 0,
                 ["invitation_limit_of_time"] = (int)_store.Root["referral_limit"], ["invited_flg"] = false,
             }),
             ["ReferralApply"] = ReferralApply,
@@ -133,6 +142,7 @@ public sealed class Operations
     public object Run(string name, IResolveFieldContext ctx)
     {
         var owner = (JsonObject)ctx.UserContext["owner"];
+        var market = !MarketOperations.Contains(BaseName(name)) ? Str(owner, "market") : name.StartsWith("Ymvn") ? "VN" : "ID";
         var args = new JsonObject();
         foreach (var (key, value) in ctx.Arguments ?? new Dictionary<string, GraphQL.Execution.ArgumentValue>())
         {
@@ -144,11 +154,12 @@ public sealed class Operations
         }
         Reply reply;
         lock (_store)
-            reply = _handlers[BaseName(name)](new Call(_store, owner, args));
+            reply = _handlers[BaseName(name)](new Call(_store, owner, market, args));
         return new JsonObject
         {
             ["result"] = new JsonObject { ["status"] = reply.Code.StartsWith('S') ? "Success" : "Failure", ["code"] = reply.Code, ["message"] = reply.Code.StartsWith('S') ? "" : "Error " + reply.Code },
-            ["data"] = reply.Data?.DeepClone(),
+            // Seed values "s3://bucket/key" name the backend's own S3 objects: they are answered as its URLs.
+            ["data"] = reply.Data is { } data ? JsonNode.Parse(data.ToJsonString().Replace("\"s3://", $"\"{_store.BaseUrl}/")) : null,
             ["next_offset"] = reply.NextOffset,
         };
     }
@@ -161,13 +172,13 @@ public sealed class Operations
     }
 
     /// <summary>One call: the caller (identified by its signature), the variables by normalised name, the store.</summary>
-    public sealed class Call(Store store, JsonObject owner, JsonObject args)
+    public sealed class Call(Store store, JsonObject owner, string market, JsonObject args)
     {
         public JsonObject Owner => owner;
 
         public string Uid => Str(owner, "uid");
 
-        public string MarketCode => Str(owner, "market");
+        public string MarketCode => market;
 
         public string Arg(string name) => args.FirstOrDefault(p => Norm(p.Key) == Norm(name)).Value?.ToString();
 
@@ -199,7 +210,8 @@ public sealed class Operations
     private static string Now() => Iso(DateTime.UtcNow);
 
     private static DateTime? Date(string text) =>
-        DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var d) ? d : null;
+        DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var d)
+        || DateTime.TryParseExact(text, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out d) ? d : null;
 
     private static string Iso(string text) => Date(text) is { } d ? Iso(d) : text;
 
@@ -265,15 +277,16 @@ public sealed class Operations
         return Reply.Ok(c.Rows("sales_ratings").FirstOrDefault(r => Str(r, "sales_history_id") == c.Arg("history_id") && Str(r, "owner") == c.Uid));
     }
 
+    /// <summary>Booking check (type 01): a request for the bike that still waits for the dealer refuses another, E010 when it was sent less than a day ago, else E011.</summary>
     private Reply GeneralCheck(Call c)
     {
-        var parameters = JsonNode.Parse(c.Arg("parameters") ?? "{}");
-        var vin = Str(parameters, "vin_hin");
-        var motorcycle = Motorcycle(c, vin);
-        if (c.Arg("check_type") != "01" || motorcycle == null)
-            return Reply.Fail("E010");
-        var isOthers = (bool?)parameters["is_others"] ?? false;
-        return !isOthers && Str(motorcycle, "owner") != c.Uid ? Reply.Fail("E011") : Reply.Ok(new JsonObject { ["message_code"] = "S001" });
+        var vin = Str(JsonNode.Parse(c.Arg("parameters") ?? "{}"), "vin_hin");
+        var last = c.Rows("bookings").Where(b => Str(b, "owner") == c.Uid && Str(b, "vin_hin") == vin && Str(b, "reservation_status") == "Waiting"
+                                                  && Date(Str(b, "reservation_datetime")) > DateTime.UtcNow)
+            .Select(b => Date(Str(b, "create_date"))).Max();
+        if (c.Arg("check_type") == "01" && last != null)
+            return Reply.Fail(last > DateTime.UtcNow.AddDays(-1) ? "E010" : "E011");
+        return Reply.Ok(new JsonObject { ["message_code"] = "S001" });
     }
 
     private Reply BookingCalendar(Call c)
@@ -290,19 +303,25 @@ public sealed class Operations
         var days = new JsonArray();
         for (var day = start; day <= end; day = day.AddDays(1))
         {
-            var open = day.DayOfWeek != DayOfWeek.Sunday || (bool?)dealer["bizday_sun_flg"] == true;
+            // The dealer's own days and hours ("hhmm"): an hour can be booked when it starts at or after opening and before closing.
+            var week = day.DayOfWeek switch { DayOfWeek.Saturday => "saturday", DayOfWeek.Sunday => "sunday", _ => "weekday" };
+            var open = (bool?)dealer[$"bizday_{day.DayOfWeek.ToString()[..3].ToLowerInvariant()}_flg"] == true ? Hhmm(dealer, $"bizhour_{week}_open_time") : null;
+            var close = Hhmm(dealer, $"bizhour_{week}_close_time");
             days.Add(new JsonObject
             {
                 ["date"] = Iso(day),
                 ["time_schedule"] = new JsonArray(Enumerable.Range(6, 16).Select(h => (JsonNode)new JsonObject
                 {
                     ["hour"] = h,
-                    ["can_reserve"] = open && day >= from && h is >= 8 and < 17 && !booked.Contains(Iso(day.AddHours(h))),
+                    ["can_reserve"] = day >= from && TimeSpan.FromHours(h) >= open && TimeSpan.FromHours(h) < close && !booked.Contains(Iso(day.AddHours(h))),
                 }).ToArray()),
             });
         }
         return Reply.Ok(new JsonObject { ["biz_schedule"] = days });
     }
+
+    private static TimeSpan? Hhmm(JsonObject dealer, string name) =>
+        TimeSpan.TryParseExact(Str(dealer, name), "hhmm", CultureInfo.InvariantCulture, out var time) ? time : null;
 
     private Reply MotorcycleApply(Call c)
     {
@@ -315,13 +334,14 @@ public sealed class Operations
         if (tel != c.Arg("telno"))
             return Reply.Ok(new JsonObject { ["tel_last_digits"] = tel[^4..] }, "E004");
         if (OwnedMotorcycles(c).Count() >= (int)_store.Root["vehicle_limit"])
-            return Reply.Fail("E009");
-        // The phone of the signed-in account is the registered one: no SMS is needed.
+            return Reply.Fail("E016");
+        // The phone of the signed-in account is the registered one: no SMS is needed; the request stays for the VIN's photo.
         if (c.Arg("gigya_tel_no") == tel)
         {
-            var id = $"motorcycle-{c.Next("request_seq")}";
-            Welcome(c, motorcycle, id);
-            return Reply.Ok(new JsonObject { ["message_id"] = id }, "S002");
+            var request = new JsonObject { ["request_id"] = c.Next("request_seq"), ["type"] = "motorcycle", ["owner"] = c.Uid, ["vin"] = Str(motorcycle, "vin"), ["verified"] = true };
+            c.Table("requests").Add(request);
+            Welcome(c, motorcycle, $"motorcycle-{request["request_id"]}");
+            return Reply.Ok(new JsonObject { ["request_id"] = request["request_id"].DeepClone(), ["message_id"] = $"motorcycle-{request["request_id"]}" }, "S002");
         }
         return Reply.Ok(NewRequest(c, "motorcycle", tel, new JsonObject { ["vin"] = Str(motorcycle, "vin") }));
     }
@@ -374,7 +394,7 @@ public sealed class Operations
     private Reply Verify(Call c, string type, Action<JsonObject> onVerified)
     {
         var request = Request(c);
-        if (request == null || Str(request, "type") != type)
+        if (request == null || Str(request, "type") != type || (bool?)request["verified"] == true)
             return Reply.Fail("E004");
         if (DateTime.Parse(Str(request, "expires"), null, DateTimeStyles.RoundtripKind) < DateTime.UtcNow)
             return Reply.Fail("E010");
@@ -385,7 +405,8 @@ public sealed class Operations
             request["attempts"] = (int)request["attempts"] + 1;
             return Reply.Fail("E004");
         }
-        c.Table("requests").Remove(request);
+        // The request stays (the app sends the VIN's photo for it next), verified once.
+        request["verified"] = true;
         onVerified(request);
         return Reply.Ok(new JsonObject { ["message_id"] = $"{type}-{Str(request, "request_id")}" });
     }
@@ -505,18 +526,28 @@ public sealed class Operations
         if (inviter == null)
             return Reply.Fail("E003");
         if (inviter == c.Owner)
-            return Reply.Fail("E007");
+            return Reply.Fail("E009");
         if (c.Owner["invited_by"] != null)
-            return Reply.Fail("E008");
+            return Reply.Fail("E007");
         var referral = inviter["referral"];
         if ((int)referral["invitation_use_of_time"] >= (int)referral["invitation_limit_of_time"])
-            return Reply.Fail("E009");
+            return Reply.Fail("E008");
         referral["invitation_use_of_time"] = (int)referral["invitation_use_of_time"] + 1;
         c.Owner["invited_by"] = Str(inviter, "uid");
         c.Owner["invited_name"] = c.Arg("full_name");
         if (c.Owner["referral"] is JsonObject own)
             own["invited_flg"] = true;
         return Reply.Ok(null);
+    }
+
+    /// <summary>A new invitation code no owner has yet.</summary>
+    private static string NewReferralCode(Call c)
+    {
+        string code;
+        do
+            code = $"{c.MarketCode}{c.Next("referral_seq") + 1000}";
+        while (c.Rows("owners").Any(o => Str(o["referral"], "invitation_code") == code));
+        return code;
     }
 
     private Reply EventCheckIn(Call c)
@@ -526,9 +557,9 @@ public sealed class Operations
             return Reply.Fail("E004");
         var checkins = (JsonObject)(campaign["checkins"] ??= new JsonObject());
         if (checkins[c.Uid] != null)
-            return Reply.Fail("E005");
-        if (DateTime.UtcNow < Date(Str(campaign, "start_date")) || DateTime.UtcNow > Date(Str(campaign, "end_date"))?.AddDays(1))
             return Reply.Fail("E006");
+        if (DateTime.UtcNow < Date(Str(campaign, "start_date")) || DateTime.UtcNow > Date(Str(campaign, "end_date"))?.AddDays(1))
+            return Reply.Fail("E005");
         checkins[c.Uid] = Now();
         return Reply.Ok(null);
     }
@@ -580,7 +611,8 @@ public sealed class Operations
                                         && Str(b, "request_id") != c.Arg("request_id")))
             return Reply.Fail("E009");
         if (booking == null)
-            c.Table("bookings").Add(booking = new JsonObject { ["request_id"] = $"B{c.Next("booking_seq"):D6}", ["owner"] = c.Uid, ["create_date"] = Now() });
+            // The id the app shows: the owner code, then yyMMdd and a number (shown as "yyMMdd-nnn").
+            c.Table("bookings").Add(booking = new JsonObject { ["request_id"] = $"{c.MarketCode}{DateTime.UtcNow:yyMMdd}{c.Next("booking_seq"):D3}", ["owner"] = c.Uid, ["create_date"] = Now() });
         var dealer = c.Rows("dealers").FirstOrDefault(d => Str(d, "id") == dealerCd);
         booking["sys_owner_cd"] = c.MarketCode;
         booking["dealer_name"] = Str(dealer, "name");

@@ -16,6 +16,9 @@ public sealed class Store
 
     public JsonObject Root { get; private init; }
 
+    /// <summary>The backend's own address (set when it starts), where its S3 objects are served.</summary>
+    public string BaseUrl { get; set; }
+
     /// <summary>Mail sent through the mail API.</summary>
     public List<JsonObject> Mails { get; } = [];
 
