@@ -181,7 +181,7 @@ sealed class DeviceLauncher : ILauncher, IBrowser, IMap, IEmail
 {
 	public Task<bool> CanOpenAsync (Uri uri) => Task.FromResult (true);
 	public Task<bool> OpenAsync (Uri uri) => Task.FromResult (Phone.Open (uri.ToString ()));
-	public Task<bool> OpenAsync (OpenFileRequest request) => Task.FromResult (Phone.Open ("file:" + request.File?.FullPath));
+	public Task<bool> OpenAsync (OpenFileRequest request) => Task.FromResult (Phone.Open (new Uri (request.File!.FullPath).AbsoluteUri));
 	public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
 	public Task<bool> OpenAsync (Uri uri, BrowserLaunchOptions options) => OpenAsync (uri);
 	public Task OpenAsync (double latitude, double longitude, MapLaunchOptions options) => TryOpenAsync (latitude, longitude, options);
