@@ -21,10 +21,10 @@ public class RatingAndReferralApiTests(ApiFixture api)
     [Fact]
     public async Task AReferralCodeIsAppliedOnce()
     {
-        Assert.Equal("E007", (await api.Data.ApplyReferralAsync("ID1001", "Budi")).Code);
+        Assert.Equal("E009", (await api.Data.ApplyReferralAsync("ID1001", "Budi")).Code);
         Assert.Equal("E003", (await api.Data.ApplyReferralAsync("NOPE", "Budi")).Code);
         Assert.True((await api.Data.ApplyReferralAsync("ID1002", "Budi")).IsSuccess);
-        Assert.Equal("E008", (await api.Data.ApplyReferralAsync("ID1002", "Budi")).Code);
+        Assert.Equal("E007", (await api.Data.ApplyReferralAsync("ID1002", "Budi")).Code);
         Assert.Equal("ID1001", (await api.Data.GetReferralAsync()).Data.InvitationCode);
     }
 }

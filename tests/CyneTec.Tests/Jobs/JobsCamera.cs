@@ -38,25 +38,54 @@ public class JobsCamera : JobSteps
         Home();
         Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Scan");
         WaitAllowing("BarCodeScanPage");
-        // The label carries the stamping style at 2–6 and the serial number at 7–13; the backend knows the VIN they stand for.
-        Do("camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
+        // The label carries the stamping style at 2–6 and the serial number at 7–13; the backend knows the VIN they stand for (not this one).
+        Do("camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK9999"));
+        Wait("Alert not found");
+        Do("answer OK", "camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
         Assert.Contains("«MH3SG3190NK000002»", Wait("Content vin code id"));
+    }
+
+    /// <summary>From the home page: the VIN read by OCR from the frame's picture, the bike's phone typed, and Next.</summary>
+    void RegisterByOcr(string vin, string tel)
+    {
+        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap \"Scan ocr motorcycle\"");
+        WaitAllowing("Scan ocr no frame");
+        Do("camera " + Picture(BarcodeFormat.QR_CODE, "frame") + " | SO KHUNG: " + vin);
+        Wait("OCRSubmitConfirmationPopup");
+        Do("tap OK");
+        Assert.Contains($"«{vin}»", Wait("Content vin code vn"));
+        Do("type telEntry " + tel, "tap \"Input infor go next\"");
     }
 
     [Fact]
     public void J8_the_VIN_is_read_by_OCR_and_its_picture_stored()
     {
-        Home("minh@example.com");
+        // Two bikes for Minh: one with his account's phone (no SMS), one with another phone (an SMS code).
+        Home("minh@example.com", d =>
+        {
+            foreach (var (vin, tel) in new[] { ("RLCUG0610KY000123", "0901234567"), ("RLCUG0610KY000456", "0907654321") })
+                d["motorcycles"]!.AsArray().Add(new System.Text.Json.Nodes.JsonObject
+                {
+                    ["vin"] = vin, ["market"] = "VN", ["owner"] = null, ["tel"] = tel, ["engine_no"] = "G3R3E-" + vin[^7..],
+                    ["model"] = new System.Text.Json.Nodes.JsonObject { ["model_code"] = "BJ9", ["model_name"] = "Grande" },
+                });
+        });
         // The choice of a text scan is offered while the OCR function is on in the settings.
         Do("tap \"Menu settings\"", "tap ocrSwitch", "tap \"Menu home\"");
-        Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap \"Scan ocr motorcycle\"");
-        WaitAllowing("Scan ocr no frame");
-        // The frame's picture, and the text printed in it that the recognizer reads.
-        Do("camera " + Picture(BarcodeFormat.QR_CODE, "frame") + " | SO KHUNG: RLCUG0610KY000123");
-        Wait("OCRSubmitConfirmationPopup");
-        Do("tap OK");
-        Assert.Contains("«RLCUG0610KY000123»", Wait("Content vin code vn"));
+        // The frame's picture, and the text printed in it that the recognizer reads; the picture is stored, and named for the registration's request.
+        RegisterByOcr("RLCUG0610KY000123", "0901234567");
         Until(() => Store.Root["s3"]!["prd-yta-appdb-comn"]!.AsObject().Any(o => o.Key.EndsWith("_RLCUG0610KY000123.jpg") && o.Value!.ToString().Length > 100));
+        Wait("VerificationSucceededPage");
+        string Photo(string vin) => Store.Str(Store.Rows("requests").Single(r => Store.Str(r, "vin") == vin), "vin_file_name");
+        Until(() => Photo("RLCUG0610KY000123")?.EndsWith("_RLCUG0610KY000123.jpg") == true);
+
+        Do("back");
+        Wait("HomePage");
+        RegisterByOcr("RLCUG0610KY000456", "0907654321");
+        Wait("Verification sms");
+        Do("type 8 " + Store.Sms.Last().Code, "tap OK");
+        Wait("VerificationSucceededPage");
+        Until(() => Photo("RLCUG0610KY000456")?.EndsWith("_RLCUG0610KY000456.jpg") == true);
     }
 
     [Fact]
@@ -88,11 +117,24 @@ public class JobsCamera : JobSteps
     [Fact]
     public void J21_the_event_is_checked_in_with_its_QR_code()
     {
-        Home();
+        // The festival's check-in opens on its first day, a minute from now.
+        Home(data: d =>
+        {
+            var festival = d["campaigns"]![1]!;
+            (festival["promotion_pattern"], festival["start_date"], festival["end_date"]) =
+                ("EVENT_PARTICIPATION", DateTime.UtcNow.AddMinutes(1).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'"), "2099-12-31T00:00:00Z");
+        });
         Do("tap campaignListButton", "tap Riding Day", "tap \"Check in\"");
         WaitAllowing("Qr code top text");
         Do("camera " + Picture(BarcodeFormat.QR_CODE, "RIDE2026"));
         Wait("Success");
         Assert.NotNull(Store.Rows("campaigns").Single(c => Store.Str(c, "event_code") == "RIDE2026")["checkins"]?["uid-id-1"]);
+
+        // Checked in once; and the festival's code is out of its period before it starts.
+        foreach (var (campaign, code, error) in new[] { ("Riding Day", "RIDE2026", "Error already check in"), ("Past festival", "FEST2025", "Error out of period") })
+        {
+            Do("answer OK", "back", $"tap \"{campaign}\"", "camera " + Picture(BarcodeFormat.QR_CODE, code), "tap \"Check in\"");
+            Wait(error);
+        }
     }
 }
