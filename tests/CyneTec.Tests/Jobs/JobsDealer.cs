@@ -70,15 +70,20 @@ public class JobsDealer : JobSteps
     [Fact]
     public void J17_a_service_is_booked_at_a_dealer_and_an_approved_booking_is_changed_then_cancelled()
     {
-        // The approved booking is a month ahead.
-        Home(data: d => d["bookings"]![0]!["reservation_datetime"] = DateTime.UtcNow.Date.AddDays(30).AddHours(9).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'"));
+        // The approved booking is a month ahead, for Budi's other bike (a bike's waiting request holds back another for it).
+        Home(data: d =>
+        {
+            d["motorcycles"]![2]!["owner"] = "uid-id-1";
+            (d["bookings"]![0]!["reservation_datetime"], d["bookings"]![0]!["vin_hin"]) =
+                (DateTime.UtcNow.Date.AddDays(30).AddHours(9).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'"), "MH3SG3190NK000003");
+        });
         Dealers();
         Do("tap \"Dealer Depok\"");
         Wait("== Dealer Depok ==");
         Do("tap Title");
         Wait("Service item ksg");
-        // The bike, a service, then Saturday 09:00 on the calendar (its first week always has it).
-        Do("pick 1 1", "tap \"Service item ksg description\"");
+        // The NMAX (second in the list), a service, then Saturday 09:00 on the calendar (its first week always has it).
+        Do("pick 1 2", "tap \"Service item ksg description\"");
         BookAt(34);
         var booked = Store.Rows("bookings").Single(b => Store.Str(b, "dealer_cd") == "ID002");
         Assert.Equal(("Waiting", "KSG", "MH3SG3190NK000001"), (Store.Str(booked, "reservation_status"), Store.Str(booked, "service_contents"), Store.Str(booked, "vin_hin")));
@@ -90,7 +95,7 @@ public class JobsDealer : JobSteps
         Do("tap Change booking", "answer OK");
         Wait("Dealer Cilandak");
         BookAt(42);
-        var changed = Store.Rows("bookings").Single(b => Store.Str(b, "request_id") == "B000000");
+        var changed = Store.Rows("bookings").Single(b => Store.Str(b, "request_id") == "ID261210001");
         Assert.Equal(("Waiting", "ID001", "Periodic service"), (Store.Str(changed, "reservation_status"), Store.Str(changed, "dealer_cd"), Store.Str(changed, "service_contents")));
         Assert.Equal((DayOfWeek.Saturday, 10), At(changed));
 
@@ -98,5 +103,50 @@ public class JobsDealer : JobSteps
         Do("tap Menu settings", "tap Service booking history", "tap \"Cancel booking\"", "answer OK");
         Until(() => Store.Str(changed, "reservation_status") == "Cancelled");
         Assert.Contains("Cancelled", start.WaitFor("Book again"));
+    }
+
+    [Fact]
+    public void J17_a_bike_with_a_waiting_request_is_not_booked_again_and_the_calendar_keeps_the_dealers_hours()
+    {
+        static string Days(int days) => DateTime.UtcNow.Date.AddDays(days).AddHours(9).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
+        void BookingAtDepok()
+        {
+            Dealers();
+            Do("tap \"Dealer Depok\"");
+            Wait("== Dealer Depok ==");
+            Do("tap Title");
+            Wait("Service item ksg");
+            Do("pick 1 1", "tap \"Service item ksg description\"");
+        }
+
+        // Budi's request for his bike, sent three days ago, still waits for the dealer's answer.
+        Home(data: d => (d["bookings"]![0]!["reservation_status"], d["bookings"]![0]!["reservation_datetime"], d["bookings"]![0]!["create_date"]) = ("Waiting", Days(30), Days(-3)));
+        BookingAtDepok();
+        Do("tap 3");
+        start.WaitFor("Mon ");
+        // Next week at Depok: open 09–12 on Sunday (the first column), 08–17 on weekdays, 08–15 on Saturday (the last).
+        var week = Do("tap >");
+        Assert.Matches(@"14:00 · \[\d+\] \(tap\)( · \[\d+\] \S · \S){6}\n", week);
+        Assert.Matches(@"15:00 · \[\d+\] \(tap\)( · \[\d+\] \S · \S){5} · \[\d+\] \(tap\)\n", week);
+        // Friday 15:00: the waiting request (three days old) holds it back.
+        Do("tap 82", "tap OK", "tap \"Input infor go next\"");
+        Wait("Reservation exists check more1 day");
+
+        // Cancelled, the request no longer holds the bike back; the new one's id begins with today's date, and it holds back another.
+        Do("answer OK", "back", "back");
+        Wait("Dealer Cilandak");
+        var history = Do("tap \"Menu settings\"", "tap \"Service booking history\"");
+        Assert.Contains("261210-001", history);
+        Do("tap \"Cancel booking\"", "answer OK");
+        Until(() => Store.Str(Store.Rows("bookings").First(), "reservation_status") == "Cancelled");
+        BookingAtDepok();
+        BookAt(34);
+        Do("tap \"Menu settings\"");
+        Wait($"{DateTime.UtcNow:yyMMdd}-001 · Waiting for approval");
+        BookingAtDepok();
+        Do("tap 3");
+        start.WaitFor("Mon ");
+        Do("tap 42", "tap OK", "tap \"Input infor go next\"");
+        Wait("Reservation exists check less1 day");
     }
 }
