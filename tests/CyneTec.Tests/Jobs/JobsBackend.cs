@@ -80,6 +80,14 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
+    public void J20_a_vouchers_expiry_date_shows_on_its_benefit()
+    {
+        Home(data: d => d["rewards"]![0]!["category"] = "Voucher");
+        Do("tap benefitsButton", "tap Service");
+        Wait("31/12/2027");
+    }
+
+    [Fact]
     public void J22_a_code_is_refused_as_ones_own_full_or_once_invited_and_a_new_code_is_unique()
     {
         // Budi has no code yet, and Sari already has the first one the backend would give; Sari's code is used up; Minh has one left.
