@@ -24,9 +24,10 @@ public sealed class Operations
 
     private static readonly string[] Prefixes = ["Comn", "Ymvn", "Yimm", "Zallevel", "Telnelix"];
 
-    /// <summary>Operations the app sends under both market names (Ymvn… for VN, Yimm… for ID, from its own documents): they answer for the market they name.</summary>
+    /// <summary>The app's own GraphQL documents ("Scheme.{operation}.gql") and the other embedded files.</summary>
     private static readonly string[] Documents = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceNames();
 
+    /// <summary>Operations the app sends under both market names (Ymvn… for VN, Yimm… for ID): they answer for the market they name.</summary>
     private static readonly HashSet<string> MarketOperations =
         Documents.Where(n => n.StartsWith("Scheme.Yimm") && Documents.Contains("Scheme.Ymvn" + n[11..])).Select(n => n[11..^4]).ToHashSet();
 
