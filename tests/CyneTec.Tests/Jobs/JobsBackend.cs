@@ -42,6 +42,21 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
+    public void J6_a_bike_past_the_vehicle_limit_is_refused_with_its_message()
+    {
+        // Minh may have one bike, and has it; the backend knows another with his phone.
+        Home("minh@example.com", d =>
+        {
+            d["vehicle_limit"] = 1;
+            d["motorcycles"]!.AsArray().Add(JsonNode.Parse("""
+                { "vin": "RLCUG0610KY000123", "market": "VN", "owner": null, "tel": "0901234567", "engine_no": "G3R3E-0000123", "model": { "model_code": "BJ9", "model_name": "Grande" } }
+                """));
+        });
+        Do("tap \"Mc infor register motocycle\"", "type vinEntry RLCUG0610KY000123", "type telEntry 0901234567", "tap \"Input infor go next\"");
+        Wait("Input infor error max vehicles registered");
+    }
+
+    [Fact]
     public void J12_the_bikes_policy_documents_are_downloaded_from_the_backend_and_opened()
     {
         Home();
