@@ -38,6 +38,7 @@ public sealed class StartOptions
                 case "--push": options.Push = Pairs(Next().Split(',')); break;
                 case "--location": options.Commands.Add("location " + Next().Replace(',', ' ')); break;
                 case "--camera": options.Commands.Add("camera " + Next()); break;
+                case "--gallery": options.Commands.Add("gallery " + Next()); break;
                 case "--offline": options.Commands.Add("network off"); break;
                 default: throw new ArgumentException($"unknown option {args[i]}");
             }
@@ -80,8 +81,12 @@ public sealed class Start : IDisposable
     void Boot(StartOptions options)
     {
         System.Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", Backend.BaseUrl);
-        // As in Android's app sandbox, the app's home folder (where its files and databases go) is in its own data.
-        System.Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(options.DataFolder, "home")).FullName);
+        // As in Android's app sandbox, the app's home folder (where its files and databases go) is in its own data,
+        // with the media folders an Android app's home has (Environment.SpecialFolder.MyPictures…).
+        var home = Directory.CreateDirectory(Path.Combine(options.DataFolder, "home")).FullName;
+        System.Environment.SetEnvironmentVariable("HOME", home);
+        foreach (var folder in new[] { "Pictures", "Music", "Videos" })
+            Directory.CreateDirectory(Path.Combine(home, folder));
         var app = Assembly.Load("CyneTec");
         Phone.Install(options.DataFolder, app);
         // A new process of the app: nothing of the last one's in-memory cache.
@@ -199,6 +204,12 @@ public sealed class Start : IDisposable
                 if (image == null)
                     return $"no image in '{parts[0].Trim()}'";
                 AndroidDevice.Camera = new CameraFrame(image, parts.Skip(1).Select(p => p.Trim()).ToList());
+                return "";
+            case "gallery":
+                // The user puts an image file in the device's Pictures folder, which the gallery shows.
+                if (BitmapFactory.DecodeFile(rest.Trim(), null) == null)
+                    return $"no image in '{rest.Trim()}'";
+                File.Copy(rest.Trim(), Path.Combine(Directory.CreateDirectory(Path.Combine(Phone.DataFolder, "Pictures")).FullName, Path.GetFileName(rest.Trim())), true);
                 return "";
             default:
                 return Phone.Screen.Run(command);

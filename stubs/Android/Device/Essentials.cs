@@ -1,4 +1,4 @@
-// Stand-in of the device's side of MAUI Essentials: storage in files of the device's data folder, an online network, a phone's info and display, hand-offs to other apps recorded on the screen, and the camera app.
+// Stand-in of the device's side of MAUI Essentials: storage in files of the device's data folder, an online network, a phone's info and display, hand-offs to other apps recorded on the screen, and the camera app and gallery.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -181,7 +181,15 @@ sealed class DeviceLauncher : ILauncher, IBrowser, IMap, IEmail
 {
 	public Task<bool> CanOpenAsync (Uri uri) => Task.FromResult (true);
 	public Task<bool> OpenAsync (Uri uri) => Task.FromResult (Phone.Open (uri.ToString ()));
-	public Task<bool> OpenAsync (OpenFileRequest request) => Task.FromResult (Phone.Open ("file:" + request.File?.FullPath));
+	/// <summary>As Android's MAUI does: the file goes to the viewer as a content URI of the app's file provider, with its MIME type.</summary>
+	public Task<bool> OpenAsync (OpenFileRequest request)
+	{
+		var path = string.Join ('/', Path.GetRelativePath (Phone.DataFolder, request.File!.FullPath).Split ('/').Select (Uri.EscapeDataString));
+		var intent = new global::Android.Content.Intent (global::Android.Content.Intent.ActionView)
+			.SetDataAndType (global::Android.Net.Uri.Parse ($"content://{AppInfo.PackageName}.fileProvider/{path}"), request.File.ContentType);
+		global::Android.App.AndroidDevice.StartActivity (intent);
+		return Task.FromResult (true);
+	}
 	public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
 	public Task<bool> OpenAsync (Uri uri, BrowserLaunchOptions options) => OpenAsync (uri);
 	public Task OpenAsync (double latitude, double longitude, MapLaunchOptions options) => TryOpenAsync (latitude, longitude, options);
@@ -218,20 +226,30 @@ sealed class DeviceFileSystem (string dataFolder) : IFileSystem
 	public Task<bool> AppPackageFileExistsAsync (string filename) => Task.FromResult (File.Exists (Path.Combine (AppContext.BaseDirectory, filename)));
 }
 
-/// <summary>The camera app: a photo taken is what the device's camera sees (see the <c>camera</c> command); the gallery is empty.</summary>
+/// <summary>The camera app and the gallery: a photo taken is what the device's camera sees (see the <c>camera</c> command) and is
+/// kept in DCIM/Camera; the gallery shows the pictures of DCIM and Pictures (see the <c>gallery</c> command), newest first, to pick one.</summary>
 sealed class DeviceMediaPicker (string dataFolder) : IMediaPicker
 {
+	public static readonly string[] GalleryFolders = { "DCIM", "Pictures" };
+
 	public bool IsCaptureSupported => true;
 	public Task<FileResult?> CapturePhotoAsync (MediaPickerOptions? options = null)
 	{
 		if (global::Android.App.AndroidDevice.Camera is not { } frame)
 			return Task.FromResult<FileResult?> (null);
-		var path = Path.Combine (Directory.CreateDirectory (Path.Combine (dataFolder, "camera")).FullName, $"IMG_{DateTime.Now:yyyyMMdd_HHmmssfff}.jpg");
+		var path = Path.Combine (Directory.CreateDirectory (Path.Combine (dataFolder, "DCIM", "Camera")).FullName, $"IMG_{DateTime.Now:yyyyMMdd_HHmmssfff}.jpg");
 		using (var file = File.Create (path))
 			frame.Image.Compress (global::Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, file);
 		return Task.FromResult<FileResult?> (new FileResult (path));
 	}
-	public Task<FileResult?> PickPhotoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
+	public async Task<FileResult?> PickPhotoAsync (MediaPickerOptions? options = null)
+	{
+		var pictures = GalleryFolders.Select (f => Path.Combine (dataFolder, f)).Where (Directory.Exists)
+			.SelectMany (f => Directory.EnumerateFiles (f, "*", SearchOption.AllDirectories)).OrderByDescending (File.GetLastWriteTimeUtc).ToList ();
+		var names = pictures.Select (Path.GetFileName).ToList ();
+		var picked = await Phone.Ask ("Gallery", pictures.Count == 0 ? "No photos" : null, Array.Empty<string> (), [.. names!, "Cancel"]);
+		return names.IndexOf (picked.Answered) is var i and >= 0 ? new FileResult (pictures[i]) : null;
+	}
 	public Task<List<FileResult>> PickPhotosAsync (MediaPickerOptions? options = null) => Task.FromResult (new List<FileResult> ());
 	public Task<FileResult?> PickVideoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
 	public Task<List<FileResult>> PickVideosAsync (MediaPickerOptions? options = null) => Task.FromResult (new List<FileResult> ());

@@ -113,6 +113,7 @@ namespace Android.Content
 		public Intent SetAction (string? action) { Action = action; return this; }
 		public Intent SetData (Android.Net.Uri? data) { Data = data; return this; }
 		public Intent SetType (string? type) { Type = type; return this; }
+		public Intent SetDataAndType (Android.Net.Uri? data, string? type) { (Data, Type) = (data, type); return this; }
 		public Intent SetPackage (string? packageName) { Package = packageName; return this; }
 		public Intent SetClassName (string packageName, string className) { (Package, ClassName) = (packageName, className); return this; }
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }

@@ -1,5 +1,7 @@
 // Stands in for Mopups' popup navigation: the stack of popups shown over the app's window.
+using Microsoft.Maui;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Hosting;
 using Mopups.Pages;
 
@@ -40,8 +42,11 @@ namespace Mopups.Services
 		{
 			if (stack.Contains(page))
 				throw new InvalidOperationException("This popup is already shown");
-			// The popup takes the window's page as parent, so it finds the app's resources.
+			// The popup takes the window's page as parent, so it finds the app's resources, and, as on the phone, a
+			// native side in the window's context, so it shows what it asks of its page (alerts, action sheets).
 			page.Parent ??= Application.Current?.Windows.FirstOrDefault()?.Page;
+			if (page.Handler is null && page.Parent?.Handler?.MauiContext is { } context)
+				page.Handler = new PopupPageHandler(context);
 			stack.Add(page);
 			page.SendAppearing();
 			return Task.CompletedTask;
@@ -61,9 +66,18 @@ namespace Mopups.Services
 			if (!stack.Remove(page))
 				throw new InvalidOperationException("The page has not been pushed yet or has been removed already");
 			page.SendDisappearing();
+			page.Handler = null;
 			page.Parent = null;
 			return Task.CompletedTask;
 		}
+	}
+
+	/// <summary>A popup's native side: blank, as the device draws the popup as text.</summary>
+	sealed class PopupPageHandler : ViewHandler<IView, object>
+	{
+		public PopupPageHandler(IMauiContext context) : base(new PropertyMapper<IView, PopupPageHandler>()) => SetMauiContext(context);
+
+		protected override object CreatePlatformView() => new object();
 	}
 }
 

@@ -1,7 +1,8 @@
-// Stands in for Realm's database: an in-process object store per database path, queried with LINQ.
+// Stands in for Realm's database: an object store per database file (RealmFile.cs keeps it in the file), queried with LINQ.
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Realms.Weaving;
 
 namespace Realms
@@ -9,15 +10,20 @@ namespace Realms
 	/// <summary>One open view of a database. Objects are added and removed inside a write transaction.</summary>
 	public sealed class Realm : IDisposable
 	{
-		static readonly ConcurrentDictionary<string, Store> stores = new();
+		// The databases each process of the app (each start of its Application) has open, read from their files.
+		static readonly ConditionalWeakTable<object, ConcurrentDictionary<string, Lazy<Store>>> processes = new();
 
 		readonly Store store;
 
 		Realm(Store store) => this.store = store;
 
-		public static Realm GetInstance(string databasePath = null) =>
-			// A relative path lies in the app's files on the device, as on the phone: each device has its own.
-			new(stores.GetOrAdd(Path.Combine(Android.App.AndroidDevice.StorageRoot, databasePath ?? "default.realm"), _ => new Store()));
+		public static Realm GetInstance(string databasePath = null)
+		{
+			// A relative path lies in the app's home folder (its files) on the device, as on the phone: each device has its own.
+			var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), databasePath ?? "default.realm");
+			var stores = processes.GetValue(Android.App.Application.Context, _ => new());
+			return new(stores.GetOrAdd(path, file => new(() => Store.Open(file, store => new Realm(store)))).Value);
+		}
 
 		public bool IsClosed { get; private set; }
 
@@ -161,7 +167,9 @@ namespace Realms
 			store.InTransaction.Value = true;
 			try
 			{
-				return function();
+				var result = function();
+				store.Save();
+				return result;
 			}
 			finally
 			{
@@ -241,7 +249,7 @@ namespace Realms
 		}
 	}
 
-	sealed class Store
+	sealed partial class Store
 	{
 		static readonly ConcurrentDictionary<Type, PropertyInfo> primaryKeys = new();
 		static readonly ConcurrentDictionary<Type, IRealmObjectHelper> helpers = new();
