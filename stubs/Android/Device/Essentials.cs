@@ -256,7 +256,8 @@ sealed class DeviceMediaPicker (string dataFolder) : IMediaPicker
 	public Task<FileResult?> CaptureVideoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
 }
 
-/// <summary>A file handed to the app (a photo taken) is read from its path, as Android's build of MAUI reads it; plain net10.0 MAUI has no hook there, so it is patched.</summary>
+/// <summary>A file handed to the app (a photo taken) is read from its path and its type is the device's MIME type of its extension,
+/// as Android's build of MAUI does; plain net10.0 MAUI has no hook there, so it is patched.</summary>
 static class DeviceFiles
 {
 	static bool _installed;
@@ -267,7 +268,16 @@ static class DeviceFiles
 			return;
 		_installed = true;
 		var open = typeof (FileBase).GetMethod ("PlatformOpenReadAsync", BindingFlags.Instance | BindingFlags.NonPublic);
-		new HarmonyLib.Harmony ("Stubs.Device.Files").Patch (open, prefix: new HarmonyLib.HarmonyMethod (typeof (DeviceFiles), nameof (OpenRead)));
+		var harmony = new HarmonyLib.Harmony ("Stubs.Device.Files");
+		harmony.Patch (open, prefix: new HarmonyLib.HarmonyMethod (typeof (DeviceFiles), nameof (OpenRead)));
+		var type = typeof (FileBase).GetMethod ("PlatformGetContentType", BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic);
+		harmony.Patch (type, prefix: new HarmonyLib.HarmonyMethod (typeof (DeviceFiles), nameof (ContentType)));
+	}
+
+	static bool ContentType (string extension, ref string __result)
+	{
+		__result = HeyRed.Mime.MimeTypesMap.GetMimeType ("file" + extension);
+		return false;
 	}
 
 	static bool OpenRead (FileBase __instance, ref Task<Stream> __result)

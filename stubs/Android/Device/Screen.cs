@@ -90,7 +90,7 @@ public sealed class Screen
 			lines.Add ($"(toast: {toast})");
 		_toasts = AndroidDevice.Toasts.Count;
 		foreach (var intent in AndroidDevice.ExternalIntents.Skip (_intents))
-			lines.Add ($"(opened in another app: {intent.Action} {intent.DataString})");
+			lines.Add ($"(opened in another app: {intent.Action} {intent.DataString}{(intent.Type != null ? " " + intent.Type : "")})");
 		_intents = AndroidDevice.ExternalIntents.Count;
 		foreach (var posted in AndroidDevice.Notifications) {
 			var text = $"{posted.Notification.ContentTitle}: {posted.Notification.ContentText}";
