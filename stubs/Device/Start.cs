@@ -81,12 +81,6 @@ public sealed class Start : IDisposable
     void Boot(StartOptions options)
     {
         System.Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL", Backend.BaseUrl);
-        // As in Android's app sandbox, the app's home folder (where its files and databases go) is in its own data,
-        // with the media folders an Android app's home has (Environment.SpecialFolder.MyPictures…).
-        var home = Directory.CreateDirectory(Path.Combine(options.DataFolder, "home")).FullName;
-        System.Environment.SetEnvironmentVariable("HOME", home);
-        foreach (var folder in new[] { "Pictures", "Music", "Videos" })
-            Directory.CreateDirectory(Path.Combine(home, folder));
         var app = Assembly.Load("CyneTec");
         Phone.Install(options.DataFolder, app);
         // A new process of the app: nothing of the last one's in-memory cache.

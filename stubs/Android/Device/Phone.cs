@@ -78,6 +78,12 @@ public static class Phone
 	{
 		Directory.CreateDirectory (dataFolder);
 		DataFolder = Path.GetFullPath (dataFolder);
+		// As in Android's app sandbox, the app's home folder (where its files and databases go) is in its own data, with the
+		// media folders an Android app's home has (Environment.SpecialFolder.MyPictures…).
+		var home = Path.Combine (DataFolder, "home");
+		foreach (var folder in new[] { "Pictures", "Music", "Videos" })
+			Directory.CreateDirectory (Path.Combine (home, folder));
+		Environment.SetEnvironmentVariable ("HOME", home);
 		Run++;
 		Looper = new Looper ();
 		Looper.Enter ();

@@ -10,7 +10,7 @@ namespace Realms
 	/// <summary>One open view of a database. Objects are added and removed inside a write transaction.</summary>
 	public sealed class Realm : IDisposable
 	{
-		// The databases each process of the app (each start of its Application) has open, read from their files.
+		// The databases each process of the app (each run of the device's main thread) has open, read from their files.
 		static readonly ConditionalWeakTable<object, ConcurrentDictionary<string, Lazy<Store>>> processes = new();
 
 		readonly Store store;
@@ -21,7 +21,7 @@ namespace Realms
 		{
 			// A relative path lies in the app's home folder (its files) on the device, as on the phone: each device has its own.
 			var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), databasePath ?? "default.realm");
-			var stores = processes.GetValue(Android.App.Application.Context, _ => new());
+			var stores = processes.GetValue(Stubs.Device.Phone.Looper, _ => new());
 			return new(stores.GetOrAdd(path, file => new(() => Store.Open(file, store => new Realm(store)))).Value);
 		}
 
