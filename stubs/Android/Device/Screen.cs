@@ -92,7 +92,7 @@ public sealed class Screen
 		foreach (var intent in AndroidDevice.ExternalIntents.Skip (_intents)) {
 			// What is handed over: a chooser's intent, a mail's or share's subject and text.
 			var handed = intent.Extras?.Get (Android.Content.Intent.ExtraIntent) as Android.Content.Intent;
-			lines.Add ($"(opened in another app: {intent.Action} {handed?.Action ?? intent.DataString})");
+			lines.Add ($"(opened in another app: {intent.Action} {handed?.Action ?? intent.DataString}{(intent.Type != null ? " " + intent.Type : "")})");
 			foreach (var (name, key) in new[] { ("subject", Android.Content.Intent.ExtraSubject), ("text", Android.Content.Intent.ExtraText) })
 				if ((handed ?? intent).GetStringExtra (key) is { Length: > 0 } value)
 					lines.Add ($"  {name}: {value}");
