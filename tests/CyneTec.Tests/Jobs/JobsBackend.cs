@@ -66,9 +66,9 @@ public class JobsBackend : JobSteps
         {
             Do($"tap \"{menu}\"");
             Wait("(web page");
-            // The open button downloads the document and hands it to another app (shown once, as it happens).
+            // The open button downloads the document and hands it to a viewer with its type (shown once, as it happens).
             Assert.Equal("", start.Device("tap 2"));
-            Assert.Matches($@"\(opened in another app: android.intent.action.VIEW file:///.*/{file}\)", Wait("opened in another app"));
+            Assert.Matches($@"\(opened in another app: android.intent.action.VIEW content://\S+/{file} application/pdf\)", Wait("opened in another app"));
             Do("tap Close");
             Wait("Free service coupon");
         }
@@ -116,12 +116,12 @@ public class JobsBackend : JobSteps
         Assert.Contains("ID1002", Do("tap \"Menu settings\"", "tap \"Referral code\""));
         foreach (var (code, message) in new[] { ("ID1002", "Input infor cannot use your own invitation code"), ("ID1001", "Api error title") })
         {
-            Do($"type 3 {code}", "tap ReferralCodePage_Send");
+            Do($"type 3 {code}", "tap Send");
             Wait(message);
         }
-        Do("type 3 VN5000", "tap ReferralCodePage_Send");
+        Do("type 3 VN5000", "tap Send");
         Wait("Invitation success");
-        Do("answer OK", "type 3 VN5000", "tap ReferralCodePage_Send");
+        Do("answer OK", "type 3 VN5000", "tap Send");
         Wait("Input infor user is already invited");
     }
 }

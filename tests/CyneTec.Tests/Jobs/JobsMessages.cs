@@ -25,7 +25,7 @@ public class JobsMessages : JobSteps
         d["messages"]!.AsArray().Add(JsonNode.Parse($$"""
             { "message_id": "M0004", "owner": "uid-id-1", "market": "ID", "type": "Booking", "message_datetime": "{{Iso(TimeSpan.FromHours(-1))}}",
               "message_title": "Booking approved", "messages": ["Your booking is approved."], "messages_local": ["Booking disetujui."], "from": "Booking Cilandak",
-              "parameters": { "request_id": "B000000", "dealer_id": "ID001", "vin_code": "MH3SG3190NK000001" } }
+              "parameters": { "request_id": "ID261210001", "dealer_id": "ID001", "vin_code": "MH3SG3190NK000001" } }
             """));
     }
 

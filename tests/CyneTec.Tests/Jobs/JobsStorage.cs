@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// The jobs that keep or hand over files (J10's bike picture, J12's PDF, J24's photo) and the local database across a restart, on the start.
+// The jobs that keep or hand over files (J10's bike picture, J24's photo) and the local database across a restart, on the start.
 public class JobsStorage : JobSteps
 {
     readonly string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
@@ -48,33 +48,6 @@ public class JobsStorage : JobSteps
         Do("tap Done");
         Wait("NMAX 155");
         Assert.Single(Directory.GetFiles(pictures, "*.png", SearchOption.AllDirectories));
-    }
-
-    [Fact]
-    public void J12_the_warranty_PDF_is_downloaded_and_handed_to_a_viewer()
-    {
-        Launch();
-        // The warranty's PDF lies on this run's backend.
-        Store.Root["s3"]!["prd-yta-appdb-comn"]!["book/warranty.pdf"] = "%PDF-1.4\n%%EOF\n";
-        Store.Rows("motorcycles").First()["model"]!["warranty_policy_url"] = start.Backend.BaseUrl + "/prd-yta-appdb-comn/book/warranty.pdf";
-        Wait("Allow");
-        Do("answer Allow");
-        Wait("Sign in (");
-        Do("type email budi@example.com", "tap \"Sign in\"");
-        Wait("(Start button)");
-        Do("tap \"Start button\"");
-        Wait("(Menu home)");
-        Do("tap \"Menu home\"");
-        Wait("NMAX 155");
-
-        Do("tap \"Mc infor warranty and coupon\"");
-        Wait("Free service coupon");
-        Do("tap \"Menu warranty break line policy\"");
-        Wait("WarrantyPage");
-        // The screen shows a hand-off once, when it happens.
-        var screen = Do("tap 2");
-        Assert.Matches(@"opened in another app: android.intent.action.VIEW content://\S+/warranty.pdf application/pdf",
-            screen.Contains("opened in another app") ? screen : Wait("opened in another app"));
     }
 
     [Fact]
