@@ -75,6 +75,19 @@ public class DataService : BaseDataService, IDataService
         }
     }
 
+    /// <summary>The call that changes an API table: the next read of the table fetches it.</summary>
+    private static async Task<T> ChangeTableAsync<T>(Task<T> call, string table)
+    {
+        try
+        {
+            return await call;
+        }
+        finally
+        {
+            MemoryCacheManager.Instance.RemoveItem(table);
+        }
+    }
+
     private Task SetFlagAsync<T>(string id, bool isSet, Func<T> create) where T : RealmObject =>
         isSet ? _realmService.AddAsync(create())
             : _realmService.GetById<T>(id) is { } stored ? _realmService.DeleteAsync(stored) : Task.CompletedTask;
@@ -156,15 +169,16 @@ public class DataService : BaseDataService, IDataService
     }
 
     public Task<MotorcycleApplyModel> ApplyMotorcycleAsync(string tel, string vinCd, string gigyaTelNo) =>
-        AppSyncClient.ApplyMotorcycleAsync(tel, vinCd, gigyaTelNo);
+        ChangeTableAsync(AppSyncClient.ApplyMotorcycleAsync(tel, vinCd, gigyaTelNo), nameof(MotorcycleModel));
 
     public Task<MotorcycleVerifyModel> VerifyMotorcycleAsync(int requestId, string verifyCd) =>
-        AppSyncClient.VerifyMotorcycleAsync(requestId, verifyCd);
+        ChangeTableAsync(AppSyncClient.VerifyMotorcycleAsync(requestId, verifyCd), nameof(MotorcycleModel));
 
     public Task<VerificationCodeResendModel> ResendVerificationCodeAsync(int requestId, string type, string telNo, string lang) =>
         AppSyncClient.ResendVerificationCodeAsync(requestId, type, telNo, lang);
 
-    public Task<MotorcycleDeleteModel> DeleteMotorcycleAsync(string vinCd) => AppSyncClient.DeleteMotorcycleAsync(vinCd);
+    public Task<MotorcycleDeleteModel> DeleteMotorcycleAsync(string vinCd) =>
+        ChangeTableAsync(AppSyncClient.DeleteMotorcycleAsync(vinCd), nameof(MotorcycleModel));
 
     public async Task<bool> GetVehicleLimitAsync() =>
         (await AppSyncClient.GetVehicleLimitAsync(await Environment.GetDeviceIdAsync())).Data.CheckResult;
@@ -255,8 +269,8 @@ public class DataService : BaseDataService, IDataService
     public Task<ServiceBookingApplyModel> ApplyServiceBookingAsync(string requestId, string dealerCd, string vinHin,
         string modelNameOther, string customerName, string customerTelNo, string reservationDatetime, string reservationStatus,
         string methodType, string serviceContents, string comment) =>
-        AppSyncClient.ApplyServiceBookingAsync(requestId, dealerCd, vinHin, modelNameOther, customerName, customerTelNo,
-            reservationDatetime, reservationStatus, methodType, serviceContents, comment);
+        ChangeTableAsync(AppSyncClient.ApplyServiceBookingAsync(requestId, dealerCd, vinHin, modelNameOther, customerName, customerTelNo,
+            reservationDatetime, reservationStatus, methodType, serviceContents, comment), nameof(ServiceBookingListModel));
 
     #endregion
 

@@ -1,6 +1,5 @@
 using System.Text.Json.Nodes;
 using CyneTec.Helpers;
-using CyneTec.Services;
 using Stubs.Backend;
 using Stubs.Device;
 using Xunit;
@@ -24,16 +23,15 @@ public abstract class JobSteps : IDisposable
 
     protected JsonObject Owner(string uid) => Store.OwnerByUid(uid);
 
-    /// <summary>Starts the app (again, as a new process on the same device) against the backend's seed data as <paramref name="data"/> changes it.</summary>
-    protected void Launch(Action<JsonObject> data = null)
+    /// <summary>Starts the app (again, as a new process on the same device) against the backend's seed data as <paramref name="data"/> changes it, opened from <paramref name="link"/> if given.</summary>
+    protected void Launch(Action<JsonObject> data = null, string link = null)
     {
         start?.Dispose();
-        MemoryCacheManager.Instance.ClearCache();
         Directory.CreateDirectory(folder);
         var seed = Store.Load(null).Root;
         data?.Invoke(seed);
         File.WriteAllText(Path.Combine(folder, "seed.json"), seed.ToJsonString());
-        start = DeviceStart.Launch(new StartOptions { DataFolder = Path.Combine(folder, "device"), BackendData = Path.Combine(folder, "seed.json"), Accounts = { Accounts } });
+        start = DeviceStart.Launch(new StartOptions { DataFolder = Path.Combine(folder, "device"), BackendData = Path.Combine(folder, "seed.json"), Accounts = { Accounts }, Link = link });
     }
 
     public virtual void Dispose()
