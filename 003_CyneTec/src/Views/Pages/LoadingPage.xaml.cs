@@ -290,6 +290,8 @@ public partial class LoadingPage : BasePage
             {
                 await ServiceUpdateHelper.CheckServiceTask;
             }
+            // The session starts with the master tables (dealers, provinces) loading in the background.
+            _ = dataService.UpdateMasterAsync();
         }
         // check if user just filled select country page
         var isFirstLoginStr = UserSetting.Get(StorageKey.IsFirstLogin);
