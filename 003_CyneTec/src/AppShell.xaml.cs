@@ -12,9 +12,11 @@ namespace CyneTec;
 /// The app's tabs (Home, Dealer, Message, Help, Settings; each tab's route is its page's name
 /// with "Tab"). A tab page's view model gets its page when the tab is first shown, and tapping
 /// the shown tab again scrolls a page that can to its top. A tapped push opens its message and
-/// the dealer link the dealer tab, also when the app was started from them.
+/// the dealer link the dealer tab, the referral link the referral code page with its code, also
+/// when the app was started from them.
 /// </summary>
-public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<DealerOpeningMessage>
+public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<DealerOpeningMessage>,
+    IRecipient<GoReferralCodePageMessage>
 {
     /// <summary>
     /// Cleared when the shell must set up its tab pages again (app sleep, market or language
@@ -32,15 +34,19 @@ public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<
         InitializeComponent();
         WeakReferenceMessenger.Default.Register<AppNotifyMessage>(this);
         WeakReferenceMessenger.Default.Register<DealerOpeningMessage>(this);
+        WeakReferenceMessenger.Default.Register<GoReferralCodePageMessage>(this);
     }
 
     public void Receive(AppNotifyMessage message) => OpenFromIntent();
 
     public void Receive(DealerOpeningMessage message) => OpenFromIntent();
 
+    public void Receive(GoReferralCodePageMessage message) => OpenFromIntent();
+
     /// <summary>
     /// Opens what MainActivity was last opened for and no one has opened yet: the dealer tab for
-    /// the dealer link, the message tab with a tapped push's message. A shell not shown leaves it.
+    /// the dealer link, the message tab with a tapped push's message, the referral code page (ID) with
+    /// the referral link's code. A shell not shown leaves it.
     /// </summary>
     private async void OpenFromIntent()
     {
@@ -63,6 +69,12 @@ public partial class AppShell : Shell, IRecipient<AppNotifyMessage>, IRecipient<
             {
                 await inbox.OpenPushedMessageAsync(notification.MessageId);
             }
+        }
+
+        if (Constant.InvitationCode is { Length: > 0 } invitationCode && UserSetting.Get(StorageKey.Locale) == "ID")
+        {
+            Constant.InvitationCode = string.Empty;
+            await ServiceHelper.GetService<Navigation.INavigationService>().PushToPageAsync<ReferralCodePage>(invitationCode, false, true);
         }
     }
 

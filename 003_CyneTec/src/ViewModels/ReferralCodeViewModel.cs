@@ -241,7 +241,7 @@ namespace CyneTec.ViewModels
             ReferralCode = result.Data;
         }
 
-        void OnInvitedCodeChanged()
+        partial void OnInvitedCodeChanged(string? value)
         {
             // Uppercases and strips spaces on every edit; if the text is already normalized, the
             // assignment is expected to be a no-op, so the handler should not recurse endlessly.
