@@ -116,8 +116,8 @@ namespace CyneTec.Helpers
 		}
 
 		/// <summary>
-		/// Matches files by the raw VIN name inside the hashed folder; a missing folder leaves
-		/// files null and nothing is deleted.
+		/// Deletes the photo saved under this name (the VIN's hash) in the hashed folder; a missing
+		/// folder leaves files null and nothing is deleted.
 		/// </summary>
 		public static async Task DeleteBikeImageAsync(string vincode)
 		{

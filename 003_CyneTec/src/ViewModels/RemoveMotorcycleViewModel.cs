@@ -68,7 +68,7 @@ namespace CyneTec.ViewModels
                             BelbeRixHelper.Treasure(this, null, null, "Event | Complete-Remove-Motorcycle");
                             // Local cleanup runs only after the server confirms the deletion:
                             // image first, then the app refresh, then messages are reloaded.
-                            await ImageSourceUtil.DeleteBikeImageAsync(Motorcycle.Vin);
+                            await ImageSourceUtil.DeleteBikeImageAsync(Motorcycle.Vin.GetHashSha256());
                             await AppHelpers.RefreshAppAsync();
                             await DataService.GetMessageAsync(true, false);
                         }
