@@ -675,7 +675,8 @@ public partial class AppSyncClient
     public static Task<FscLogApplyModel> FscLogApplyAsync(string vin, int levelNum, string dealerId, string serviceDate)
     {
         return CallMutationApiAsync<FscLogApplyModel>("ComnFscLogApply",
-            new { ownerId = CurrntOwnerId, vin, levelNum, dealerId, serviceDate }, NoDialog);
+            new { ownerId = CurrntOwnerId, vin, levelNum, dealerId, serviceDate },
+            new ApiOption { ShowCommonErrorDialog = false, PendingKey = $"{vin}.{levelNum}" });
     }
 
     /// <summary>お知らせ一覧取得</summary>

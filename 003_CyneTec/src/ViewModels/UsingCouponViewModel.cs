@@ -175,7 +175,7 @@ public partial class UsingCouponViewModel : BaseViewModel
                 // Any offline rejection drops the pending API entry stored under the same key.
                 if (!string.IsNullOrEmpty(CommonErrorMessage))
                 {
-                    await DataService.RemovePendingApiAsync(pendingKeyId);
+                    await DataService.RemovePendingApiAsync(nameof(FscLogApplyModel) + pendingKeyId);
                 }
             }
             BusyManager.DecreaseRequest();
