@@ -94,7 +94,9 @@ namespace CyneTec.Navigation
         private static Page TopPage(INavigation navigation, bool modal)
             => modal ? navigation?.ModalStack.LastOrDefault() : navigation?.NavigationStack.LastOrDefault();
 
-        private static Page PageOf(Page page) => page is NavigationPage navigationPage ? navigationPage.RootPage : page;
+        // A shell's stack holds its tab's root page as null.
+        private static Page PageOf(Page page) => page is NavigationPage navigationPage ? navigationPage.RootPage
+            : page ?? (Shell.Current?.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.Page;
 
         private static async Task RemovedAsync(Page page)
         {
