@@ -1,5 +1,4 @@
-using CyneTec.Helpers;
-using CyneTec.Services;
+using System.Text.Json.Nodes;
 using CyneTec.Views.Pages;
 using Stubs.Backend;
 using Stubs.Device;
@@ -32,16 +31,32 @@ public class JobsPlumbing : JobSteps
     }
 
     [Fact]
-    public void J30_a_check_cut_off_by_the_network_is_resent_when_it_comes_back()
+    public void J30_a_coupon_used_while_the_network_is_off_is_sent_when_it_comes_back()
     {
-        Home();
-        // A message check sent as the network goes (the verification page sends it only while online).
-        Do("network off");
-        var check = ServiceHelper.GetService<IDataService>().CheckMessageAsync("ThankYou", "M0001");
-        Until(() => check.IsCompleted);
-        Assert.Null(Store.Rows("messages").First()["checked"]);
-        Do("answer OK", "network on");
-        Until(() => Store.Str(Store.Rows("messages").First()["checked"], "uid-id-1") == "ThankYou");
+        Home("minh@example.com", d =>
+        {
+            d["motorcycles"]![3]!["fsc"] = new JsonArray(new JsonObject
+            {
+                ["level_num"] = 1, ["plan_mileage_num"] = 1000, ["apply_flg"] = false, ["used_flg"] = false, ["expired_flg"] = false,
+                ["plan_date_from"] = DateTime.UtcNow.AddDays(-10).ToString("yyyy-MM-ddTHH:mm:ssZ"), ["plan_date_to"] = DateTime.UtcNow.AddDays(80).ToString("yyyy-MM-ddTHH:mm:ssZ"),
+            });
+            // The dealer's expiry in the form the app reads (yyyyMMdd).
+            d["dealers"]![3]!["expire_date"] = "20991231";
+        });
+        Do("tap \"Mc infor warranty and coupon\"");
+        Wait("Coupon status next");
+        Do("tap 2");
+        Wait("android.permission.CAMERA");
+        Do("answer Allow", "tap \"Toolbar manual input\"", "type 1 VN001", "tap OK");
+        Wait("Dai ly Quan 1(VN001)");
+        // The coupon is used as the network goes: the app checks it itself and keeps the request.
+        Do("network off", "tap \"Use coupon\"", "answer OK");
+        Wait("Error network");
+        Assert.Contains("Status no internet", Do("answer OK"));
+        Assert.DoesNotContain(Store.Rows("used_coupons"), u => Store.Str(u, "id") == "RLCUG0610NY000001.1");
+        // Back online, the next page the user opens loads, and the kept request goes with it.
+        Do("network on", "tap Close");
+        Until(() => Store.Rows("used_coupons").Any(u => Store.Str(u, "id") == "RLCUG0610NY000001.1" && Store.Str(u, "dealer_id") == "VN001"));
     }
 
     // The message page lays a message out by its type's name: a General one shows its general text.
