@@ -94,8 +94,9 @@ public class JobsDealer : JobSteps
         Assert.Equal(("Waiting", "ID001", "Periodic service"), (Store.Str(changed, "reservation_status"), Store.Str(changed, "dealer_cd"), Store.Str(changed, "service_contents")));
         Assert.Equal((DayOfWeek.Saturday, 10), At(changed));
 
-        // Then it is cancelled from the history (the latest booking comes first).
-        Do("tap Menu settings", "tap Service booking history", "tap \"Cancel booking\"", "answer OK");
+        // The history shows the change; then it is cancelled there (the latest booking comes first).
+        Assert.Matches(@"Dealer Cilandak · .* 10:00 · Periodic service · .* · Waiting for approval", Do("tap Menu settings", "tap Service booking history"));
+        Do("tap \"Cancel booking\"", "answer OK");
         Until(() => Store.Str(changed, "reservation_status") == "Cancelled");
         Assert.Contains("Cancelled", start.WaitFor("Book again"));
     }
