@@ -1,4 +1,3 @@
-using System.Text.Json.Nodes;
 using CyneTec.Views.Pages;
 using Stubs.Backend;
 using Stubs.Device;
@@ -6,7 +5,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J29 (forced update) and J30 (pending requests) as the start runs them; the push is in JobsPush.
+// Job J29 (forced update) as the start runs it; J30 (pending requests) is in JobsService, the push in JobsPush.
 public class JobsPlumbing : JobSteps
 {
     [Fact]
@@ -28,35 +27,6 @@ public class JobsPlumbing : JobSteps
         Wait("(Start button)");
         Do("tap \"Start button\"");
         Until(() => Phone.Screen.CurrentPage is ServiceStopPage);
-    }
-
-    [Fact]
-    public void J30_a_coupon_used_while_the_network_is_off_is_sent_when_it_comes_back()
-    {
-        Home("minh@example.com", d =>
-        {
-            d["motorcycles"]![3]!["fsc"] = new JsonArray(new JsonObject
-            {
-                ["level_num"] = 1, ["plan_mileage_num"] = 1000, ["apply_flg"] = false, ["used_flg"] = false, ["expired_flg"] = false,
-                ["plan_date_from"] = DateTime.UtcNow.AddDays(-10).ToString("yyyy-MM-ddTHH:mm:ssZ"), ["plan_date_to"] = DateTime.UtcNow.AddDays(80).ToString("yyyy-MM-ddTHH:mm:ssZ"),
-            });
-            // The dealer's expiry in the form the app reads (yyyyMMdd).
-            d["dealers"]![3]!["expire_date"] = "20991231";
-        });
-        Do("tap \"Mc infor warranty and coupon\"");
-        Wait("Coupon status next");
-        Do("tap 2");
-        Wait("android.permission.CAMERA");
-        Do("answer Allow", "tap \"Toolbar manual input\"", "type 1 VN001", "tap OK");
-        Wait("Dai ly Quan 1(VN001)");
-        // The coupon is used as the network goes: the app checks it itself and keeps the request.
-        Do("network off", "tap \"Use coupon\"", "answer OK");
-        Wait("Error network");
-        Assert.Contains("Status no internet", Do("answer OK"));
-        Assert.DoesNotContain(Store.Rows("used_coupons"), u => Store.Str(u, "id") == "RLCUG0610NY000001.1");
-        // Back online, the next page the user opens loads, and the kept request goes with it.
-        Do("network on", "tap Close");
-        Until(() => Store.Rows("used_coupons").Any(u => Store.Str(u, "id") == "RLCUG0610NY000001.1" && Store.Str(u, "dealer_id") == "VN001"));
     }
 
     // The message page lays a message out by its type's name: a General one shows its general text.

@@ -6,26 +6,36 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J13–J14 as a user carries them out on the start: a free-service coupon used at a dealer, a service rated.
+// Jobs J13–J14 as a user carries them out on the start: a free-service coupon used at a dealer (J30: with the network off), a service rated.
 public class JobsService : JobSteps
 {
     /// <summary>A date as the backend sends it (the app reads dates in this one form).</summary>
     static string DaysFromNow(int days) => DateTime.UtcNow.AddDays(days).ToString("yyyy-MM-ddTHH:mm:ssZ");
 
-    [Fact]
-    public void J13_a_free_service_coupon_is_used_at_a_dealer_by_its_code()
+    /// <summary>Opens Minh's free-service coupon (his first one open, at <paramref name="level"/>) and types dealer VN001's code: the coupon's use page.</summary>
+    void UsingCouponAtVN001(int level = 1, Action<JsonObject> data = null)
     {
-        Home("minh@example.com", d => d["motorcycles"]![3]!["fsc"] = new JsonArray(new JsonObject
+        Home("minh@example.com", d =>
         {
-            ["level_num"] = 1, ["plan_mileage_num"] = 1000, ["apply_flg"] = false, ["used_flg"] = false, ["expired_flg"] = false,
-            ["plan_date_from"] = DaysFromNow(-10), ["plan_date_to"] = DaysFromNow(80), ["coupon_no"] = "1",
-        }));
+            d["motorcycles"]![3]!["fsc"] = new JsonArray(new JsonObject
+            {
+                ["level_num"] = level, ["plan_mileage_num"] = 1000, ["apply_flg"] = false, ["used_flg"] = false, ["expired_flg"] = false,
+                ["plan_date_from"] = DaysFromNow(-10), ["plan_date_to"] = DaysFromNow(80), ["coupon_no"] = level.ToString(),
+            });
+            data?.Invoke(d);
+        });
         Do("tap \"Mc infor warranty and coupon\"");
         Wait("Coupon status next");
         Do("tap 2");
         Wait("android.permission.CAMERA");
         Do("answer Allow", "tap \"Toolbar manual input\"", "type 1 VN001", "tap OK");
         Wait("Dai ly Quan 1(VN001)");
+    }
+
+    [Fact]
+    public void J13_a_free_service_coupon_is_used_at_a_dealer_by_its_code()
+    {
+        UsingCouponAtVN001();
         Do("tap \"Use coupon\"", "answer OK");
 
         var screen = Wait("Status success");
@@ -34,6 +44,22 @@ public class JobsService : JobSteps
         var used = Store.Rows("used_coupons").Single(u => Store.Str(u, "id") == "RLCUG0610NY000001.1");
         Assert.Equal("VN001", Store.Str(used, "dealer_id"));
         Assert.Contains("q1@dealer.example", Assert.Single(Store.Mails).ToJsonString());
+    }
+
+    [Fact]
+    public void J30_a_coupon_used_while_the_network_is_off_is_sent_when_it_comes_back()
+    {
+        // The dealer's expiry in the form the app reads (yyyyMMdd). Level 2: the process keeps the coupons it used offline
+        // (UserSetting.UsingCoupons), and the tests' apps share one process.
+        UsingCouponAtVN001(2, d => d["dealers"]![3]!["expire_date"] = "20991231");
+        // The coupon is used as the network goes: the app checks it itself and keeps the request.
+        Do("network off", "tap \"Use coupon\"", "answer OK");
+        Wait("Error network");
+        Assert.Contains("Status no internet", Do("answer OK"));
+        Assert.DoesNotContain(Store.Rows("used_coupons"), u => Store.Str(u, "id") == "RLCUG0610NY000001.2");
+        // Back online, the next page the user opens loads, and the kept request goes with it.
+        Do("network on", "tap Close");
+        Until(() => Store.Rows("used_coupons").Any(u => Store.Str(u, "id") == "RLCUG0610NY000001.2" && Store.Str(u, "dealer_id") == "VN001"));
     }
 
     /// <summary>Budi's latest service (SV0001) done <paramref name="daysAgo"/> days ago.</summary>
