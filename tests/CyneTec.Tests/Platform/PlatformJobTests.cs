@@ -117,6 +117,8 @@ public class PlatformJobTests : IDisposable
         start.Device("link " + Apis.Environment.AppDomain + "referral/index.html?page=ReferralCodePage&invitation_code=INV42");
         Assert.Equal("INV42", Constant.InvitationCode);
         Assert.IsType<MainActivity>(AndroidDevice.Current);
+        // No shell opens it here: the next run of the app must not find it.
+        Constant.InvitationCode = null;
     }
 
     [Fact]
