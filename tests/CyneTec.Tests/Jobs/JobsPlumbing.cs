@@ -1,5 +1,3 @@
-using CyneTec.Helpers;
-using CyneTec.Services;
 using CyneTec.Views.Pages;
 using Stubs.Backend;
 using Stubs.Device;
@@ -7,7 +5,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J29 (forced update) and J30 (pending requests) as the start runs them; the push is in JobsPush.
+// Job J29 (forced update) as the start runs it; J30 (pending requests) is in JobsService, the push in JobsPush.
 public class JobsPlumbing : JobSteps
 {
     [Fact]
@@ -29,19 +27,6 @@ public class JobsPlumbing : JobSteps
         Wait("(Start button)");
         Do("tap \"Start button\"");
         Until(() => Phone.Screen.CurrentPage is ServiceStopPage);
-    }
-
-    [Fact]
-    public void J30_a_check_cut_off_by_the_network_is_resent_when_it_comes_back()
-    {
-        Home();
-        // A message check sent as the network goes (the verification page sends it only while online).
-        Do("network off");
-        var check = ServiceHelper.GetService<IDataService>().CheckMessageAsync("ThankYou", "M0001");
-        Until(() => check.IsCompleted);
-        Assert.Null(Store.Rows("messages").First()["checked"]);
-        Do("answer OK", "network on");
-        Until(() => Store.Str(Store.Rows("messages").First()["checked"], "uid-id-1") == "ThankYou");
     }
 
     // The message page lays a message out by its type's name: a General one shows its general text.
