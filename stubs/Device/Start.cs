@@ -84,7 +84,10 @@ public sealed class Start : IDisposable
         System.Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(options.DataFolder, "home")).FullName);
         var app = Assembly.Load("CyneTec");
         Phone.Install(options.DataFolder, app);
-        // A new process of the app: nothing of the last one's in-memory cache.
+        // A new process of the app: its static state as it first is, no recipients of its messages, nothing of the
+        // last one's in-memory cache.
+        NewProcess(app);
+        CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset();
         foreach (var item in System.Runtime.Caching.MemoryCache.Default.ToList())
             System.Runtime.Caching.MemoryCache.Default.Remove(item.Key);
         AndroidDevice.StorageRoot = Phone.DataFolder;
@@ -119,6 +122,33 @@ public sealed class Start : IDisposable
         foreach (var (key, value) in options.Push ?? new())
             intent.PutExtra(key, value);
         AndroidDevice.Launch(Create<Activity>(launcher, intent));
+    }
+
+    static bool _launched;
+
+    /// <summary>
+    /// After the first run in this process, the app's static state starts over as in a new process: each type's static
+    /// fields get their defaults and its static initializer runs again (a bindable property is the type's declaration, not state).
+    /// </summary>
+    static void NewProcess(Assembly app)
+    {
+        if (!_launched)
+        {
+            _launched = true;
+            return;
+        }
+        foreach (var type in app.GetTypes().Where(t => !t.ContainsGenericParameters && !t.Name.StartsWith('<')))
+        {
+            var fields = type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .Where(f => !f.IsLiteral && !f.IsInitOnly && !f.Name.StartsWith("<>") && f.FieldType != typeof(Microsoft.Maui.Controls.BindableProperty)).ToList();
+            if (fields.Count == 0)
+                continue;
+            foreach (var field in fields)
+                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+            // The runtime runs an initializer once per process; its code is called again directly.
+            if (type.TypeInitializer is { } initializer)
+                unsafe { ((delegate*<void>)initializer.MethodHandle.GetFunctionPointer())(); }
+        }
     }
 
     static T Create<T>(Type type, Intent? intent = null) where T : class

@@ -63,7 +63,7 @@ public static class Phone
 	/// <summary>The app's popups (a popup library's pages or views shown above the window), the last on top, when one is in use.</summary>
 	public static Func<IEnumerable<Element>>? Popups { get; set; }
 
-	internal static DeviceConnectivity Network { get; } = new ();
+	internal static DeviceConnectivity Network { get; private set; } = new ();
 	public static string DataFolder { get; private set; } = "";
 	public static Window? Window { get; private set; }
 
@@ -84,6 +84,8 @@ public static class Phone
 		DispatcherProvider.SetCurrent (new LooperDispatcherProvider (new LooperDispatcher (Looper), Looper));
 		typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
 			.Invoke (null, new object[] { (Func<bool>) (() => Looper.IsMainThread), (Action<Action>) Looper.Post });
+		// A new process of the app has its own Connectivity on the device's network: the last one's listeners end with it.
+		Network = new () { Online = Network.Online };
 		Essentials.Install (DataFolder, app, Network);
 		// A new process of the app: no routes registered yet.
 		typeof (Routing).GetMethod ("Clear", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke (null, null);
