@@ -20,7 +20,7 @@ public class JobsAppGaps : JobSteps
         // A verified SMS code.
         Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081299998888", "tap \"Input infor go next\"");
         Wait("Verification sms");
-        Do("type 8 " + Store.Sms.Last().Code, "tap OK");
+        Do("type 8 " + SmsCode(), "tap OK");
         Assert.Contains("AEROX 155", Wait("VerificationSucceededPage"));
         Assert.Contains("[8] (tap) · AEROX 155", Do("back"));
 

@@ -83,7 +83,7 @@ public class JobsCamera : JobSteps
         Wait("HomePage");
         RegisterByOcr("RLCUG0610KY000456", "0907654321");
         Wait("Verification sms");
-        Do("type 8 " + Store.Sms.Last().Code, "tap OK");
+        Do("type 8 " + SmsCode(), "tap OK");
         Wait("VerificationSucceededPage");
         Until(() => Photo("RLCUG0610KY000456")?.EndsWith("_RLCUG0610KY000456.jpg") == true);
     }

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Text.RegularExpressions;
 using CyneTec.Helpers;
 using CyneTec.Services;
@@ -11,12 +10,8 @@ namespace CyneTec.Tests.Jobs;
 // The dealer jobs (J15, J17, J23) as a user carries them out on the start: typed at its screen, checked on the screen and in the stores.
 public class JobsDealer : JobSteps
 {
-    /// <summary>The device has no location fix, and the app (a new process) has read none.</summary>
-    static void NoFix()
-    {
-        Android.App.AndroidDevice.Location = null;
-        typeof(DeviceLocation).GetField("_location", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
-    }
+    /// <summary>The device has no location fix.</summary>
+    static void NoFix() => Android.App.AndroidDevice.Location = null;
 
     public override void Dispose()
     {

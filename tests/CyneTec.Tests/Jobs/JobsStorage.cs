@@ -27,7 +27,7 @@ public class JobsStorage : JobSteps
     }
 
     [Fact]
-    public void J10_the_bikes_picture_is_taken_then_chosen_from_the_gallery_and_kept_in_the_phones_pictures()
+    public void J10_J11_the_bikes_picture_is_taken_then_chosen_from_the_gallery_kept_in_the_phones_pictures_and_removed_with_the_bike()
     {
         Home();
         Do("camera " + picture, "tap 5", "tap \"Edit picture\"");
@@ -48,6 +48,12 @@ public class JobsStorage : JobSteps
         Do("tap Done");
         Wait("NMAX 155");
         Assert.Single(Directory.GetFiles(pictures, "*.png", SearchOption.AllDirectories));
+
+        // Removed, the bike takes its picture with it.
+        Do("tap 5", "tap \"Remove motorcycle page\"", "tap \"Remove button\"");
+        Wait("Dialog warning");
+        Do("answer OK");
+        Until(() => Directory.GetFiles(pictures, "*.png", SearchOption.AllDirectories).Length == 0);
     }
 
     [Fact]

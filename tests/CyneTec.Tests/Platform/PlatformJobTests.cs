@@ -107,8 +107,6 @@ public class PlatformJobTests : IDisposable
         WeakReferenceMessenger.Default.Register<object, AppNotifyMessage>(recipient, (_, m) => opened = m.Value);
         AndroidDevice.Tap(plain);
         Assert.Equal("p-1", opened?.MessageId);
-        // No shell opens it here: the next run of the app must not find it.
-        Constant.Notification = null;
     }
 
     [Fact]
@@ -117,8 +115,6 @@ public class PlatformJobTests : IDisposable
         start.Device("link " + Apis.Environment.AppDomain + "referral/index.html?page=ReferralCodePage&invitation_code=INV42");
         Assert.Equal("INV42", Constant.InvitationCode);
         Assert.IsType<MainActivity>(AndroidDevice.Current);
-        // No shell opens it here: the next run of the app must not find it.
-        Constant.InvitationCode = null;
     }
 
     [Fact]
