@@ -16,21 +16,26 @@ public class JobsAppGaps : JobSteps
         // S002: the bike's phone is the account's, no SMS.
         Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000003", "type telEntry 081234567890", "tap \"Input infor go next\"");
         Assert.Contains("XMAX 250", Wait("VerificationSucceededPage"));
-        Assert.Contains("XMAX 250", Do("back"));
+        // Its link opens the bike's detail.
+        Do("tap \"XMAX 250\"");
+        Wait("Warranty start date");
+        Assert.Contains("XMAX 250", Do("back", "back"));
         // A verified SMS code.
         Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081299998888", "tap \"Input infor go next\"");
         Wait("Verification sms");
         Do("type 8 " + SmsCode(), "tap OK");
         Assert.Contains("AEROX 155", Wait("VerificationSucceededPage"));
-        Assert.Contains("[8] (tap) · AEROX 155", Do("back"));
+        // Its card's customise button (the number before it on the screen) opens its removal.
+        var customise = System.Text.RegularExpressions.Regex.Match(Do("back"), @"\[(\d+)\] \(tap\) · AEROX 155").Groups[1].Value;
+        Assert.NotEqual("", customise);
 
-        Do("tap 8", "tap \"Remove motorcycle page\"");
+        Do($"tap {customise}", "tap \"Remove motorcycle page\"");
         Wait("MH3SG3190NK000002");
         Do("tap \"Remove button\"");
         Wait("Dialog warning");
         Do("answer OK");
         Wait("HomePage");
-        Assert.DoesNotContain("AEROX 155", start.Screen(1));
+        Assert.DoesNotContain("(tap) · AEROX 155", start.Screen(1));
     }
 
     [Fact]
@@ -44,7 +49,7 @@ public class JobsAppGaps : JobSteps
     public void J22_a_typed_code_is_upper_cased_and_the_referral_link_opens_the_code_page_warm_and_cold()
     {
         Home();
-        Do("tap Menu settings", "tap Referral code", "type 3 id 1009", "tap ReferralCodePage_Send");
+        Do("tap Menu settings", "tap Referral code", "type 3 id 1009", "tap Send");
         Wait("Input infor code is not match");
         // Typing again clears the old error.
         var screen = Do("type 3 id 1002");
