@@ -87,6 +87,21 @@ namespace CyneTec.Helpers
             return (resBooking.IsSuccess, resBooking.Code);
         }
 
+        /// <summary>
+        /// Cancels a booking; a refusal shows its error. True when the booking is cancelled.
+        /// </summary>
+        public static async Task<bool> CancelBookingAsync(string requestId, DateTimeOffset? reservationDatetime)
+        {
+            var (success, code) = await BookServiceAsync(requestId: requestId, reservationStatus: "Cancelled",
+                reservationDatetime: reservationDatetime?.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture));
+            if (!success && !string.IsNullOrEmpty(code))
+            {
+                await HandleFailedBookingAsync(code);
+            }
+
+            return success;
+        }
+
         public static async Task HandleFailedBookingAsync(string errorCode)
         {
             // Only E009 gets the booking-specific message and a one-page pop without animation.

@@ -24,7 +24,7 @@ namespace CyneTec.Models
         /// <summary>
         /// The service's mileage for its row, as ServiceMileageView but empty when unknown.
         /// </summary>
-        public string MileageDisplay => ServiceMileageNum is double mileage ? $"{mileage:#,###0} km" : string.Empty;
+        public string MileageDisplay => ServiceMileageNum.HasValue ? ServiceMileageView : string.Empty;
         /// <summary>
         /// The day of the service, dd/MM/yyyy.
         /// </summary>

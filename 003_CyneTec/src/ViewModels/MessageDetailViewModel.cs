@@ -99,16 +99,10 @@ public partial class MessageDetailViewModel : BaseViewModel
             return;
         }
 
-        var (success, code) = await BookingHelper.BookServiceAsync(requestId: _booking.RequestId, reservationStatus: "Cancelled",
-            reservationDatetime: _booking.ReservationDatetime?.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture));
-        if (success)
+        if (await BookingHelper.CancelBookingAsync(_booking.RequestId, _booking.ReservationDatetime))
         {
             _booking.ReservationStatus = "Cancelled";
             IsAvailableBookingOperation = false;
-        }
-        else if (!string.IsNullOrEmpty(code))
-        {
-            await BookingHelper.HandleFailedBookingAsync(code);
         }
     }
 

@@ -89,15 +89,9 @@ public partial class ServiceBookingHistoryViewModel : BaseViewModel
             return;
         }
 
-        var (success, code) = await BookingHelper.BookServiceAsync(requestId: item.RequestId, reservationStatus: "Cancelled",
-            reservationDatetime: item.ReservationDatetime?.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture));
-        if (success)
+        if (await BookingHelper.CancelBookingAsync(item.RequestId, item.ReservationDatetime))
         {
             await LoadBookingsAsync(true);
-        }
-        else if (!string.IsNullOrEmpty(code))
-        {
-            await BookingHelper.HandleFailedBookingAsync(code);
         }
     }
 }

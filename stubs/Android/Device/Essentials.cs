@@ -237,7 +237,7 @@ sealed class DeviceFileSystem (string dataFolder) : IFileSystem
 /// kept in DCIM/Camera; the gallery shows the pictures of DCIM and Pictures (see the <c>gallery</c> command), newest first, to pick one.</summary>
 sealed class DeviceMediaPicker (string dataFolder) : IMediaPicker
 {
-	public static readonly string[] GalleryFolders = { "DCIM", "Pictures" };
+	static readonly string[] GalleryFolders = { "DCIM", "Pictures" };
 
 	public bool IsCaptureSupported => true;
 	public Task<FileResult?> CapturePhotoAsync (MediaPickerOptions? options = null)
