@@ -55,7 +55,13 @@ public sealed class Operations
                 ["check_result"] = OwnedMotorcycles(c).Count() < (int)_store.Root["vehicle_limit"],
                 ["is_deleted_vhc"] = c.Rows("motorcycles").Any(m => Str(m, "deleted_by") == c.Uid),
             }),
-            ["MotorcycleList"] = c => Reply.Ok(new JsonArray(OwnedMotorcycles(c).Select(m => m.DeepClone()).ToArray())),
+            // Each bike with its services by service date, oldest first.
+            ["MotorcycleList"] = c => Reply.Ok(new JsonArray(OwnedMotorcycles(c).Select(m =>
+            {
+                var bike = m.DeepClone();
+                bike["services"] = new JsonArray(m["services"]?.AsArray().OrderBy(s => Date(Str(s, "service_date"))).Select(s => s.DeepClone()).ToArray() ?? []);
+                return bike;
+            }).ToArray())),
             ["OwnersUpdateList"] = c => Reply.Ok(new JsonArray(OwnedMotorcycles(c).Select(m => new JsonObject
             {
                 ["vin_hin"] = Str(m, "vin"), ["engine_no"] = Str(m, "engine_no"),

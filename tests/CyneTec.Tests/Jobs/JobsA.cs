@@ -81,9 +81,9 @@ public class JobsA : JobSteps
         Assert.Contains("NMAX 155, Blue Arrow", Wait("Blue Arrow"));
         Assert.Equal("Blue Arrow", CyneTec.Helpers.LocalData.MotocycleLocalData.Of("MH3SG3190NK000001").NickName);
 
-        // J11: the account no longer owns it, and the home page no longer shows it.
+        // J11: the remove page shows the newest service's mileage; the account no longer owns it, and the home page no longer shows it.
         Do("tap 5", "tap \"Remove motorcycle page\"");
-        Wait("MH3SG3190NK000001");
+        Assert.Contains("5,000 km", Wait("MH3SG3190NK000001"));
         Do("tap \"Remove button\"");
         Wait("Dialog warning");
         Do("answer OK");
