@@ -107,10 +107,10 @@ public class DataService : BaseDataService, IDataService
         try
         {
             var dealers = await GetTableAsync(false, () => AppSyncClient.GetDealerListAsync(null, null));
-            // Each dealer's distance is from the device's last fix, nearest first.
+            // Each dealer's distance is from the device's last fix, nearest first; each carries its stored favourite flag.
             var location = await DeviceLocation.GetDeviceLocationAsync();
             foreach (var dealer in dealers)
-                dealer.DeviceLocation = location;
+                (dealer.DeviceLocation, dealer.IsFavorite) = (location, GetIsFavoritedDealer(dealer.Id));
             return new ObservableCollection<DealerModel>(dealers.OrderBy(d => d.Distance));
         }
         finally

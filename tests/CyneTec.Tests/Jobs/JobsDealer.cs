@@ -72,6 +72,11 @@ public class JobsDealer : JobSteps
         Assert.Matches(@"Facility facilities\n\[5\] \(tap\)", detail);
         Do("tap 5");
         Wait("== PdfPage ==");
+
+        // Started again on the same data, the list shows the favourite at once.
+        Launch();
+        Wait("NMAX 155");
+        Assert.Matches(@"Dealer Depok · 0\.5km · \[\d+\] ★", Dealers());
     }
 
     [Fact]
@@ -117,7 +122,7 @@ public class JobsDealer : JobSteps
     public void J23_sos_shows_the_bike_calls_its_roadside_number_and_the_dealers_nearby()
     {
         // Every dealer is open all day, every day.
-        Home(data: d =>
+        Action<System.Text.Json.Nodes.JsonObject> allDay = d =>
         {
             foreach (var dealer in d["dealers"]!.AsArray())
             {
@@ -127,9 +132,12 @@ public class JobsDealer : JobSteps
                     dealer[$"bizday_{day}_flg"] = true;
                 dealer["expire_date"] = "20991231";
             }
-        });
+        };
+        Home(data: allDay);
         NoFix();
         Do("location -6.37 106.83");
+        // Cilandak, the bike's roadside dealer, is starred in the dealer list.
+        Do("tap " + Regex.Match(Dealers(), @"Cilandak · 8\.9km · \[(\d+)\]").Groups[1].Value, "tap \"Menu home\"");
         // The bike's SOS column: the menu grid picks its column by where the finger lands.
         Do("tap \"Mc infor sos call\"");
         // The bike, then the dealers within 10 km (once the location may be read), roadside service first.
@@ -148,6 +156,13 @@ public class JobsDealer : JobSteps
         Assert.Contains("tel:0217777888", Do("tap " + Regex.Match(nearby, @"\[(\d+)\] 0217777888").Groups[1].Value));
         Do("tap \"Dealer Depok\"");
         Assert.Contains("(0217777888)", Wait("== Dealer Depok =="));
+
+        // Started again 21 km from it, the SOS list keeps the starred dealer.
+        Do("location -6.10 106.80");
+        Launch(allDay);
+        Wait("NMAX 155");
+        Do("tap \"Mc infor sos call\"");
+        Assert.Contains("21.3km · Dealer Cilandak", Wait("Dealer Cilandak"));
     }
 
     [Fact]
