@@ -74,7 +74,18 @@ public sealed class Operations
                 .Where(p => Date(Str(p, "effective_datetime")) <= DateTime.UtcNow && DateTime.UtcNow <= Date(Str(p, "expire_datetime")))
                 .OrderBy(p => (int?)p["disp_order"]).Select(p => p.DeepClone()).ToArray())),
             ["LauncherList"] = c => Reply.Ok(c.Market("launchers")),
-            ["BenefitListGet"] = c => Reply.Ok(c.Market("rewards")),
+            // A reward is the caller's, and available, when the caller's tier reaches its tier_from (tiers in the order of the app's RewardModel.RankLevel, others as Blue).
+            ["BenefitListGet"] = c =>
+            {
+                int Rank(string tier) => Math.Max(0, Array.IndexOf(["Blue", "Bronze", "Silver", "Gold", "Platinum"], tier));
+                var rewards = c.Market("rewards");
+                foreach (var r in rewards)
+                {
+                    r["is_my_benefit"] = Rank(Str(c.Owner["user_info"], "tier_code")) >= Rank(Str(r, "tier_from"));
+                    r["is_available"] = (bool)r["is_my_benefit"];
+                }
+                return Reply.Ok(rewards);
+            },
             ["BenefitListBenefitHistoryGet"] = c => Reply.Ok(new JsonObject
             {
                 ["benefit_id"] = c.Arg("benefit_id"),

@@ -27,6 +27,16 @@ public class JobsB : JobSteps
         Assert.Contains("Free oil change\nOnce a year", Do("tap Service"));
     }
 
+    // J20: a reward is an owner's from its tier on: Budi (Silver) has the Silver one, Minh (Bronze) sees it in the Silver rank ahead.
+    [Theory]
+    [InlineData("budi@example.com", "ID", "Rank name silver\n[1] Service")]
+    [InlineData("minh@example.com", "VN", "Silver rank\n[1] Service")]
+    public void J20_a_reward_is_an_owners_from_its_tier_on(string email, string market, string benefits)
+    {
+        Home(email, d => { d["rewards"]![0]!["tier_from"] = "Silver"; d["rewards"]![0]!["market"] = market; });
+        Assert.Contains(benefits, Do("tap benefitsButton"));
+    }
+
     [Fact]
     public void J21_a_running_campaign_is_listed_and_opens_its_detail()
     {
