@@ -209,10 +209,14 @@ public sealed class Screen
 		if (string.IsNullOrWhiteSpace (text))
 			return tappable ? Number (element, "(tap)") + " (tap)" : null;
 		if (tappable)
-			return $"{Number (element, text)} {text}";
+			return $"{Number (element, text)} {Spans (element, text)}";
 		_shown.Add ((element, text));
-		return text;
+		return Spans (element, text);
 	}
+
+	// A span that takes taps (an in-text link) carries its own number within the text, as a tappable view does.
+	string Spans (Element element, string text) => element is Label { FormattedText: { } formatted }
+		? string.Concat (formatted.Spans.Select (s => Tappable (s) && !string.IsNullOrEmpty (s.Text) ? $"{Number (s, s.Text)} {s.Text}" : s.Text)) : text;
 
 	string Control (Element element, string text)
 	{
@@ -228,7 +232,10 @@ public sealed class Screen
 
 	static string Disabled (VisualElement element) => element.IsEnabled ? "" : " (disabled)";
 
-	static bool Tappable (Element element) => element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ();
+	static bool Tappable (Element element) => Taps (element).Any ();
+
+	static IEnumerable<TapGestureRecognizer> Taps (Element? element) =>
+		((element as View)?.GestureRecognizers ?? (element as GestureElement)?.GestureRecognizers ?? []).OfType<TapGestureRecognizer> ();
 
 	/// <summary>The items of a list (MAUI's item views, ListView, and libraries' lists): any view with ItemsSource and ItemTemplate.</summary>
 	static IEnumerable? ItemsOf (Element element)
@@ -446,10 +453,10 @@ public sealed class Screen
 			case InputView input:
 				input.Focus ();
 				return "";
-			case View view when view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ():
-				// A tap reaches every tap recognizer the view carries, as on Android.
+			case View view when Taps (target as Span ?? (Element) view).Any ():
+				// A tap reaches every tap recognizer the view carries, as on Android; a tapped span's own (an in-text link) take it instead of its label's.
 				var at = Centre (target as Element, view);
-				foreach (var gesture in view.GestureRecognizers.OfType<TapGestureRecognizer> ().ToList ())
+				foreach (var gesture in Taps (target as Span ?? (Element) view).ToList ())
 					SendTapped.Invoke (gesture, new object?[] { view, (Func<IElement?, Point?>) (_ => at) });
 				return "";
 			case View view when _itemOf.TryGetValue (view, out var owner):

@@ -18,6 +18,7 @@ public class JobsSettings : JobSteps
             var answers = d["s3"]!["prd-yta-appdb-comn"]!["param/TELNELIX/faq.json"]!["QuestionAndAnswer"]![0]!["SubCategories"]![0]!["Questions"]![0]!["Answers"]!.AsArray();
             answers.Add(Link("Show Detail", "https://www.motor-id.example/register"));
             answers.Add(Link("Ask the call centre", "callcenter", "WarrantyFSC"));
+            answers.Add(new JsonObject { ["AnswerContentOne"] = "Ask the nearest Content dealer", ["AnswerContentTwo"] = "", ["AnswerContentThree"] = "", ["Route"] = "dealer" });
         });
         var screen = Do("tap Menu help");
         Assert.True(screen.Contains("Registration") && screen.Contains("Service"), screen);
@@ -33,6 +34,10 @@ public class JobsSettings : JobSteps
         screen = Do("tap \"Ask the call centre\"");
         Assert.Contains("«Budi Santoso»", screen);
         Assert.Contains("I have a question about the warranty and the free service coupons.", screen);
+
+        // The answer's in-text link opens the dealer list (not the answer's own tap, which closes it).
+        Do("back", "tap \"Content dealer\"");
+        WaitAllowing("Dealer Cilandak");
     }
 
     [Fact]
