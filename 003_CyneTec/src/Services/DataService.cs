@@ -320,16 +320,16 @@ public class DataService : BaseDataService, IDataService
 
     public Task<GigyaAccount> GetGigyaAsync() => ServiceHelper.GetService<IGigyaService>().GetAccountInfoAsync();
 
-    /// <summary>A page of the owner's points history; the first page is kept in the database.</summary>
+    /// <summary>A page of the owner's points history; the first page is an API table of one row.</summary>
     public async Task<UserInfoModel> GetUserInfoAsync(int? nextOffset = null, bool forceUpdate = false)
     {
-        if (nextOffset == null && !forceUpdate && _realmService.GetById<UserInfoModel>("UserInfo") is { } stored)
-            return stored;
-        var result = await AppSyncClient.GetUserInfoAsync(nextOffset);
-        result.Data.NextOffset = result.NextOffset;
-        if (nextOffset == null)
-            await _realmService.UpdateAsync(result.Data);
-        return result.Data;
+        async Task<ObservableCollection<UserInfoModel>> Fetch()
+        {
+            var result = await AppSyncClient.GetUserInfoAsync(nextOffset);
+            result.Data.NextOffset = result.NextOffset;
+            return new ObservableCollection<UserInfoModel> { result.Data };
+        }
+        return (nextOffset == null ? await GetTableAsync(forceUpdate, Fetch) : await Fetch()).FirstOrDefault();
     }
 
     public async Task<ObservableCollection<CampaignModel>> GetCampaignListAsync(bool forceUpdate = false) =>

@@ -9,7 +9,7 @@ namespace CyneTec.Tests.Jobs;
 public class JobsA : JobSteps
 {
     [Fact]
-    public void J1_sign_in_restores_on_the_next_start_and_settings_signs_out()
+    public void J1_sign_in_restores_on_the_next_start_and_settings_signs_out_for_another_owner()
     {
         Home();
         Assert.Equal(("uid-id-1", "budi@example.com"), (UserSetting.Uid, UserSetting.Get(StorageKey.GigyaEmail)));
@@ -24,6 +24,9 @@ public class JobsA : JobSteps
         Wait("Sign in");
         Assert.Null(SecureStorage.Default.GetAsync("accountjson").Result);
         Until(() => !Store.Rows("pushes").Any());
+        // Another owner signing in on this phone has his own rank.
+        Do("type email minh@example.com", "tap \"Sign in\"");
+        Wait("Rank name bronze");
     }
 
     [Fact]
