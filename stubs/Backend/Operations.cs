@@ -85,9 +85,10 @@ public sealed class Operations
             {
                 int Rank(string tier) => Math.Max(0, Array.IndexOf(["Blue", "Bronze", "Silver", "Gold", "Platinum"], tier));
                 var rewards = c.Market("rewards");
+                var tier = Rank(Str(c.Owner["user_info"], "tier_code"));
                 foreach (var r in rewards)
                 {
-                    r["is_my_benefit"] = Rank(Str(c.Owner["user_info"], "tier_code")) >= Rank(Str(r, "tier_from"));
+                    r["is_my_benefit"] = tier >= Rank(Str(r, "tier_from"));
                     r["is_available"] = (bool)r["is_my_benefit"];
                 }
                 return Reply.Ok(rewards);
