@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Gigya.Android.Sdk.Providers.External {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/interface[@name='IProviderWrapper']"
 	[Register ("com/gigya/android/sdk/providers/external/IProviderWrapper", "", "Com.Gigya.Android.Sdk.Providers.External.IProviderWrapperInvoker", ApiSince=1)]
-	public interface IProviderWrapper : IJavaObject, IJavaPeerable {
+	public partial interface IProviderWrapper : IJavaObject, IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.gigya.android.sdk.providers.external']/interface[@name='IProviderWrapper']/method[@name='login' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[3][@type='com.gigya.android.sdk.providers.external.IProviderWrapperCallback']]"
 [Register ("login", "(Landroid/content/Context;Ljava/util/Map;Lcom/gigya/android/sdk/providers/external/IProviderWrapperCallback;)V", "GetLogin_Landroid_content_Context_Ljava_util_Map_Lcom_gigya_android_sdk_providers_external_IProviderWrapperCallback_Handler:Com.Gigya.Android.Sdk.Providers.External.IProviderWrapperInvoker, IxdaZa.Android", ApiSince=1)]
