@@ -60,14 +60,14 @@ public partial class AppSyncClient
         string columnDate)
     {
 
-        // The string casts are needed for the same reason as in the launcher request; limit,
+        // The filter values are taken from the caller's arguments; limit,
         // nextToken and sortDirection are all sent as the fixed value 1000.
         dynamic Request = new
         {
             ownerId = CurrntOwnerId,
-            systemType = (string)null,
-            joinStatus = (string)null,
-            columnDate = (string)null,
+            systemType = systemType,
+            joinStatus = joinStatus,
+            columnDate = columnDate,
             limit = 1000,
             nextToken = 1000,
             sortDirection = 1000,
