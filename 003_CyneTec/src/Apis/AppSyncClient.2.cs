@@ -1,7 +1,6 @@
 namespace CyneTec.Apis;
 using System.Collections.ObjectModel;
 using System.Globalization;
-using System.Reflection;
 
 using CommunityToolkit.Mvvm.Input;
 
@@ -44,7 +43,7 @@ public partial class AppSyncClient
         var Param = new
         {
             ServiceId = "SyncWorkOrderOwnerAPI",
-            Method = ((MethodInfo)System.Reflection.MethodBase.GetCurrentMethod()).Name,
+            Method = nameof(SendVinAsync),
             WORequestId = requestId,
             ReqFileName = fileName,
             DataType = "1", // 車台番号
