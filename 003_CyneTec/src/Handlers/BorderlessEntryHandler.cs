@@ -200,13 +200,10 @@ namespace CyneTec.Handlers
                     if (clipData.ItemCount > 0)
                     {
                         var copiedText = clipData.GetItemAt(0).Text;
-                        // The check compares the name strings of the input-type flags, not their
-                        // bits.
-                        if (PlatformView.InputType.ToString().Contains(InputTypes.ClassPhone.ToString()) ||
-                            PlatformView.InputType.ToString().Contains(InputTypes.ClassNumber.ToString()) ||
-                            PlatformView.InputType.ToString().Contains(InputTypes.NumberFlagDecimal.ToString()) ||
-                            PlatformView.InputType.ToString().Contains(InputTypes.NumberVariationNormal.ToString()) ||
-                            PlatformView.InputType.ToString().Contains(InputTypes.NumberFlagSigned.ToString()))
+                        // The check compares the class bits of the input type.
+                        var inputClass = PlatformView.InputType & InputTypes.MaskClass;
+                        if (inputClass == InputTypes.ClassPhone ||
+                            inputClass == InputTypes.ClassNumber)
 
                         {
                             // Filter only numbers from the copied text
@@ -332,7 +329,7 @@ namespace CyneTec.Handlers
                 // Predicts where the cursor lands after the edit. Typing one character at 3 (count
                 // 0, after 1) gives 4. A backspace at 3 (count 1, after 0) gives 2. Max keeps the
                 // result at 0 or above.
-                _cursorPosition = System.Math.Max(0, Handler.PlatformView.SelectionStart + (after - count));
+                _cursorPosition = System.Math.Max(0, start + after);
             }
         }
 
