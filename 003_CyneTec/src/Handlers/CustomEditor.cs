@@ -186,7 +186,7 @@ namespace CyneTec.Handlers
                 {
 
                     var clipData = clipboard.PrimaryClip;
-                    if (clipData.ItemCount > 0)
+                    if (clipData.ItemCount > 0 && clipData.GetItemAt(0).Text != null)
                     {
 
 
@@ -278,7 +278,8 @@ namespace CyneTec.Handlers
         private void UpdateUIColor(Editor view)
         {
 
-            PlatformView?.SetTextColor(view.TextColor.ToAndroid());
+            if (view.TextColor != null)
+                PlatformView?.SetTextColor(view.TextColor.ToAndroid());
 
         }
 
