@@ -135,6 +135,8 @@ namespace CyneTec.Handlers
         /// </summary>
         private void PlatformView_Touch(object sender, Android.Views.View.TouchEventArgs e)
         {
+            e.Handled = false;
+
             if (e.Event.Action == MotionEventActions.Up)
             {
 
@@ -379,9 +381,9 @@ namespace CyneTec.Handlers
                 if (_view.GetIsAutoCapitalize() == true || _view.GetIsRemoveWriteSpace() == true)
                 {
 
-                    TextWatcherListener.Handler = null;
+                    platformView.RemoveTextChangedListener(TextWatcherListener);
 
-                    platformView.AddTextChangedListener(null);
+                    TextWatcherListener.Handler = null;
 
                 }
 
