@@ -162,9 +162,13 @@ public class CustomPickerHandler : PickerHandler
                     Value = pickerItem.Value
                 })
                 .ToList();
+            if (modelList.Count == 0)
+            {
+                return;
+            }
             vm.IsBusy = true;
 
-            // With an empty list MaxValue becomes -1.
+            // The list is not empty here, so MaxValue is at least 0.
             _customDialog = new NumberPicker(MauiContext.Context)
             {
                 MaxValue = modelList.Count - 1,
