@@ -82,13 +82,16 @@ public class ScrollCompletionDetector : Java.Lang.Object
 
     public void CheckScrollCompetion(object? state)
     {
-        var currentScrollY = _nativeView.ScrollY;
-        if (_scrollView != null && System.Math.Abs(currentScrollY - _previousScrollY) < 2)
+        _nativeView.Post(() =>
         {
-            Views.Controls.ScrollViewAttachedProperties.SetIsScrollComplete(_scrollView, true);
-        }
-        // Saved on every tick, so each check compares with the previous tick only; a drift of 1
-        // pixel per tick still counts as complete.
-        _previousScrollY = currentScrollY;
+            var currentScrollY = _nativeView.ScrollY;
+            if (_scrollView != null && System.Math.Abs(currentScrollY - _previousScrollY) < 2)
+            {
+                Views.Controls.ScrollViewAttachedProperties.SetIsScrollComplete(_scrollView, true);
+            }
+            // Saved on every tick, so each check compares with the previous tick only; a drift of 1
+            // pixel per tick still counts as complete.
+            _previousScrollY = currentScrollY;
+        });
     }
 }
