@@ -47,10 +47,13 @@ public class CustomSearchBarHandler : SearchBarHandler
             child.SetColorFilter(Colors.Gray.ToAndroid());
         }
 
-        // The clear button is found by a hard-coded resource id. Connect assumes it exists, while
-        // disconnect checks for null.
+        // The clear button is found by a hard-coded resource id. Connect and disconnect both check
+        // for null.
         var clearButton = platformView?.FindViewById(2131231149);
-        clearButton.Click += ClearButton_Click;
+        if (clearButton != null)
+        {
+            clearButton.Click += ClearButton_Click;
+        }
 
         (VirtualView as Microsoft.Maui.Controls.SearchBar).SearchButtonPressed += SearchBar_SearchButtonPressed;
         // Posted so it runs after the base connect and the first layout, leaving the bar unfocused
