@@ -81,8 +81,8 @@ public class CustomWebViewHandler : WebViewHandler, IDisposable
             else
             {
                 if (_refreshPageImmediately)
-                    VirtualView.Navigating(WebNavigationEvent.NewPage, "https://drive.google.com/viewerng/viewer?embedded=true&url=" + _view.Uri);
-                PlatformView.LoadUrl("https://drive.google.com/viewerng/viewer?embedded=true&url=" + _view.Uri);
+                    VirtualView.Navigating(WebNavigationEvent.NewPage, "https://drive.google.com/viewerng/viewer?embedded=true&url=" + System.Uri.EscapeDataString(_view.Uri));
+                PlatformView.LoadUrl("https://drive.google.com/viewerng/viewer?embedded=true&url=" + System.Uri.EscapeDataString(_view.Uri));
             }
         }
     }
