@@ -30,8 +30,8 @@ namespace CyneTec.Helpers
 				Items.Add(i);
 			}
 
-			// One Add event carries the whole batch instead of one event per item.
-			OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, collection));
+			// One Reset event covers the whole batch instead of one event per item.
+			OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
 		}
 
 		public void RemoveRange(IEnumerable<T> collection)
