@@ -62,10 +62,14 @@ namespace CyneTec.Helpers
 
 				try
 				{
-					// Task exceptions other than cancellation escape this async void method.
+					// Task exceptions are caught here so they do not escape this async void method.
 					await task(_cancellationTokenSource.Token);
 				}
 				catch (OperationCanceledException)
+				{
+					// ignore
+				}
+				catch (Exception)
 				{
 					// ignore
 				}
