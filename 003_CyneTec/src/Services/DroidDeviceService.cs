@@ -169,12 +169,23 @@ namespace CyneTec.Services
                         // 4000x3000 turned 90 degrees becomes 3000x4000.
                         using (var rotatedBitmap = Bitmap.CreateBitmap(rawBitmap, 0, 0, rawBitmap.Width, rawBitmap.Height, matrix, true))
                         {
-                            // FileMode.Create truncates the original, so the rotated image
-                            // replaces it at quality 100.
-                            using (var stream = File.Open(filePath, FileMode.Create, FileAccess.ReadWrite))
+                            // The rotated image is written to a temporary file at quality 100,
+                            // which then replaces the original.
+                            var tempPath = filePath + ".tmp";
+                            try
                             {
-                                rotatedBitmap.Compress(extension, 100, stream);
-                                stream.Close();
+                                using (var stream = File.Open(tempPath, FileMode.Create, FileAccess.ReadWrite))
+                                {
+                                    if (!rotatedBitmap.Compress(extension, 100, stream))
+                                        throw new IOException("Could not compress the rotated image.");
+                                    stream.Close();
+                                }
+                                File.Move(tempPath, filePath, true);
+                            }
+                            catch (Exception)
+                            {
+                                File.Delete(tempPath);
+                                throw;
                             }
                             rotatedBitmap.Recycle();
                         }
