@@ -118,7 +118,7 @@ public class DroidGigyaService : GigyaPluginCallback, IGigyaService
             UserSetting.Uid = this.GigyaAccount.UID;
             await SecureStorage.Default.SetAsync("credential.identityid", _credentials.IdentityId);
             await SecureStorage.Default.SetAsync("credential.token", _credentials.Token);
-            await SecureStorage.Default.SetAsync("credential.country", _credentials.Country);
+            await SecureStorage.Default.SetAsync("credential.country", _credentials.Country ?? string.Empty);
             var isSuccess = _credentials != null;
             if (isSuccess)
             {
@@ -481,7 +481,7 @@ public class DroidGigyaService : GigyaPluginCallback, IGigyaService
         {
             await SecureStorage.Default.SetAsync("credential.identityid", this._credentials.IdentityId);
             await SecureStorage.Default.SetAsync("credential.token", this._credentials.Token);
-            await SecureStorage.Default.SetAsync("credential.country", this._credentials.Country);
+            await SecureStorage.Default.SetAsync("credential.country", this._credentials.Country ?? string.Empty);
         }
         LogInTaskSource?.TrySetResult(_credentials);
     }
