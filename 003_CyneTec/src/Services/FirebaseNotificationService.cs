@@ -88,7 +88,7 @@ public class FirebaseNotificationService : FirebaseMessagingService
                 var intent = new Intent(this, typeof(MainActivity));
                 intent.AddFlags(ActivityFlags.ClearTop);
                 intent.PutExtra("MessageId", modelGeneral.MessageId);
-                var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent);
+                var pendingIntent = PendingIntent.GetActivity(this, _rand.Next(100, int.MaxValue), intent, PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent);
                 // English text is used when the language is "en" or the local field is empty. The
                 // local text is used in every other case.
                 var title = currentLanguage == "en" || (currentLanguage != "en" && string.IsNullOrEmpty(modelGeneral.TitleLocal1))
