@@ -61,7 +61,11 @@ public class GigyaCognitoAWSCredentials : CognitoAWSCredentials
         var signer = new AWS4RequestSigner(cred.AccessKey, cred.SecretKey);
         var resMsg =
             await signer.Sign(request, "appsync", region);
-        resMsg.Headers.Add("Content-Type", "application/graphql");
+        if (resMsg.Content != null)
+        {
+            resMsg.Content.Headers.Remove("Content-Type");
+            resMsg.Content.Headers.Add("Content-Type", "application/graphql");
+        }
         // Temporary credentials need their session token sent next to the signature.
         resMsg.Headers.Add("X-Amz-Security-Token", cred.Token);
         return resMsg;
