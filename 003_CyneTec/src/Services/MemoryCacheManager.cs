@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Runtime.Caching;
 
 namespace CyneTec.Services;
@@ -55,8 +56,11 @@ public class MemoryCacheManager
 
     public void ClearCache()
     {
-        // Disposes the shared default cache, so later calls on Instance work on a disposed cache.
-        _cache.Dispose();
+        // Removes every entry from the shared default cache; the cache itself stays usable.
+        foreach (var item in _cache.ToList())
+        {
+            _cache.Remove(item.Key);
+        }
     }
 
     public bool IsExistData(string key)
