@@ -31,7 +31,7 @@ public class OrientationService : IOrientationService
         int statusBarHeightId = Activity.Resources.GetIdentifier("status_bar_height", "dimen", "android");
         if (statusBarHeightId > 0)
         {
-            statusBarHeight = Activity.Resources.GetDimensionPixelSize(statusBarHeightId) / Activity.Resources.DisplayMetrics.HeightPixels;
+            statusBarHeight = (int)(Activity.Resources.GetDimensionPixelSize(statusBarHeightId) / Activity.Resources.DisplayMetrics.Density);
         }
         return statusBarHeight;
     }
