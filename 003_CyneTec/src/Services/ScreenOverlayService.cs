@@ -48,6 +48,7 @@ public class ScreenOverlayService : IScreenOverlayService
             ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 
         var rootView = currentActivity?.Window.DecorView.RootView as ViewGroup;
+        (_overlayImageView?.Parent as ViewGroup)?.RemoveView(_overlayImageView);
         rootView?.AddView(_overlayImageView, layoutParams);
     }
 
