@@ -239,10 +239,11 @@ public partial class AppFeatureViewModel : BaseViewModel, IRecipient<GoReferralC
             if (!Constant.HasCalledAppLink)
             {
                 Constant.HasCalledAppLink = true;
+                var invitationCode = Constant.InvitationCode;
                 MainThread.BeginInvokeOnMainThread(async () =>
                 {
                     await NavigationService.PopToRootAsync(true);
-                    await NavigationService.PushToPageAsync<ReferralCodePage>(Constant.InvitationCode, false, true);
+                    await NavigationService.PushToPageAsync<ReferralCodePage>(invitationCode, false, true);
                     // Releases a busy request expected to be raised by the sender of this message.
                     App.CurrentViewModel.BusyManager.DecreaseRequest();
                     return;
