@@ -275,7 +275,7 @@ public partial class BarCodeScanViewModel : BaseViewModel, IApplicationLifecycle
 
                     // Every error path sets a message, so the preview restarts after the alert. On
                     // Android at least one second passes before that. If an exception is thrown,
-                    // the preview stays stopped.
+                    // the catch below shows an alert and restarts the preview.
                     if (!string.IsNullOrEmpty(message))
                     {
                         await Task.WhenAll(
@@ -288,6 +288,9 @@ public partial class BarCodeScanViewModel : BaseViewModel, IApplicationLifecycle
                 }
                 catch (Exception)
                 {
+                    Constant.IsPushPage = false;
+                    await AlertHelper.ShowErrorAlertAsync(I18nHelper.Get("Common_ApiError_Title"));
+                    IsStartingPreview = true;
                 }
             }
             finally
