@@ -142,8 +142,8 @@ public partial class BenefitCategoryListViewModel : BaseViewModel
         var userInfo = await DataService.GetUserInfoAsync();
         UserInfo = userInfo;
         UserRank = UserInfo?.RankName;
-        StartGradientColor = UserInfo.RankBackgroundGradientStartColor;
-        EndGradientColor = UserInfo.RankBackgroundGradientEndColor;
+        StartGradientColor = UserInfo?.RankBackgroundGradientStartColor ?? Colors.Transparent;
+        EndGradientColor = UserInfo?.RankBackgroundGradientEndColor ?? Colors.Transparent;
         // Rewards are fetched after UserInfo is set, because ShowBenefitAvailable reads
         // UserInfo.TierCode.
         var rewards = await DataService.GetRewardListAsync();
@@ -152,7 +152,7 @@ public partial class BenefitCategoryListViewModel : BaseViewModel
 
     private void ShowBenefitAvailable(IList<RewardModel> rewards)
     {
-        var tierCode = UserInfo.TierCode;
+        var tierCode = UserInfo?.TierCode;
         // An unmatched tier code assigns nothing, so every collection keeps its previous contents.
         // On the first load these are the empty collections from the constructor. Tiers below the
         // member's tier are never reassigned.
