@@ -120,7 +120,7 @@ public partial class BookingCalendarPopupViewModel : BaseViewModel
         _localProcessing = true;
         if (param.Status == BookingStatus.Available)
         {
-            if (SelectedMeetingSlot != null)
+            if (SelectedMeetingSlot != null && SelectedMeetingSlot.Status == BookingStatus.Booked)
                 SelectedMeetingSlot.Status = BookingStatus.Available;
             param.Status = BookingStatus.Booked;
             SelectedMeetingSlot = param;
