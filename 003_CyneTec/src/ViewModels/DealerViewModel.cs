@@ -161,18 +161,23 @@ public partial class DealerViewModel : BaseViewModel, IScrollTopOnReselect, IRec
         // The busy counter is raised here and lowered after the dealers arrive; every path between
         // the two must reach the decrease call.
         BusyManager.IncreaseRequest();
-        if (await CheckPermision.CheckPermisionAsync(Permission.Location) ==
-            PermisionResultKey.GoToSetting)
+        try
         {
-            await CheckPermissionAsync();
+            if (await CheckPermision.CheckPermisionAsync(Permission.Location) ==
+                PermisionResultKey.GoToSetting)
+            {
+                await CheckPermissionAsync();
+            }
+            else
+            {
+                Dealers = await DataService.GetDealerAsync();
+            }
         }
-        else
+        finally
         {
-            Dealers = await DataService.GetDealerAsync();
+            BusyManager.DecreaseRequest();
+            ShouldLoadData = true;
         }
-
-        BusyManager.DecreaseRequest();
-        ShouldLoadData = true;
     }
 
 
