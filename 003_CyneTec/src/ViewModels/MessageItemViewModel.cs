@@ -409,7 +409,7 @@ namespace CyneTec.ViewModels
                 {
                     return text;
                 }
-                else if (!string.IsNullOrEmpty(Parameters.LinkUrl))
+                else if (!string.IsNullOrEmpty(Parameters?.LinkUrl))
                 {
                     return Helpers.Extensions.I18nHelper.Get("MessagePage_OtherMessage_OpenButton");
                 }
@@ -714,7 +714,7 @@ namespace CyneTec.ViewModels
 
             // Only replaces when Others is present. Without it, the cleanup below removes all
             // custom tokens.
-            if (Parameters.Others != null)
+            if (Parameters?.Others != null)
             {
                 content = ReplaceMessageGeneralContent(content);
             }
