@@ -168,6 +168,7 @@ namespace CyneTec.ViewModels
 
         partial void OnVinCodeChanged(string? value)
         {
+            IsShorttermVerifyError = false;
             IsShowErrorCard = false;
             IsShowVerifyIconPhone = false;
             IsShowVerifyIconVinCode = false;
@@ -196,6 +197,7 @@ namespace CyneTec.ViewModels
 
         partial void OnTelephoneChanged(string? value)
         {
+            IsShorttermVerifyError = false;
             IsShowVerifyIconPhone = false;
             IsShowVerifyIconVinCode = false;
             IsShowErrorUpdatePhone = false;
