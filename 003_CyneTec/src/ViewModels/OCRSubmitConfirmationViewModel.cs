@@ -218,8 +218,8 @@ public partial class OCRSubmitConfirmationViewModel : BaseViewModel
                 var subRect = new RectangleF(startX, dataString.Y, rectLength, dataString.Height);
 
                 // The key adds the index, so the same character appearing twice in one element
-                // does not collide; a repeated key across elements would throw.
-                characterResult.Add($"{itemCptString}{i}", subRect);
+                // does not collide; a repeated key across elements keeps the first rectangle.
+                characterResult.TryAdd($"{itemCptString}{i}", subRect);
             }
         }
 
