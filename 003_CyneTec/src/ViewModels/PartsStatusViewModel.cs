@@ -114,14 +114,19 @@ public partial class PartsStatusViewModel : BaseViewModel
             return;
         }
 
-        // Busy counting brackets the limit check and the navigation; an exception here would leave
-        // the count raised.
+        // Busy counting brackets the limit check and the navigation; the count is lowered again
+        // even when an exception occurs.
         BusyManager.IncreaseRequest();
 
-        // Navigation to registration only happens when the vehicle limit check returns true.
-        if (await DataService.GetVehicleLimitAsync())
-            await NavigationService.PushToPageAsync<Views.Pages.MotorcycleRegistrationPage>();
-
-        BusyManager.DecreaseRequest();
+        try
+        {
+            // Navigation to registration only happens when the vehicle limit check returns true.
+            if (await DataService.GetVehicleLimitAsync())
+                await NavigationService.PushToPageAsync<Views.Pages.MotorcycleRegistrationPage>();
+        }
+        finally
+        {
+            BusyManager.DecreaseRequest();
+        }
     }
 }
