@@ -314,8 +314,7 @@ namespace CyneTec.ViewModels
                 }
                 else
                 {
-                    // Any other code leaves alertMess empty, so no alert is shown and the preview
-                    // stays off.
+                    // Any other code shows a general error alert before the preview restarts.
                     switch (result.Result.Code)
                     {
                         case "E001":
@@ -323,6 +322,9 @@ namespace CyneTec.ViewModels
                             break;
                         case "E002":
                             alertMess = I18nHelper.Get("QRScanPage_Alert_DealerExpired");
+                            break;
+                        default:
+                            alertMess = I18nHelper.Get("Common_ApiError_Title");
                             break;
                     }
                 }
@@ -403,6 +405,7 @@ namespace CyneTec.ViewModels
             }
             catch (Exception)
             {
+                await AlertHelper.ShowErrorAlertAsync(I18nHelper.Get("Common_ApiError_Title"), I18nHelper.Get("QRCodeScanPageForEventCd_Error_Title"));
             }
         }
 
