@@ -180,7 +180,7 @@ public partial class SOSViewModel : BaseViewModel, IApplicationLifecycleAware, I
 		var platform = DeviceInfo.Current.Platform;
 		var phoneNumber = IsOwnerUpdate ? OwnersUpdate.SosCall.ContWhatappUrl : Motorcycle.SosCall.ContWhatappUrl;
 		var content = await ContentWhatsAppAsync();
-		bool launched = await Launcher.TryOpenAsync("whatsapp://send?phone=" + phoneNumber + "&text=" + content);
+		bool launched = await Launcher.TryOpenAsync("whatsapp://send?phone=" + phoneNumber + "&text=" + Uri.EscapeDataString(content ?? string.Empty));
 		// If the chat app cannot be opened, sends the user to its store page for the current
 		// platform.
 		if (!launched)

@@ -147,10 +147,10 @@ public class JobsDealer : JobSteps
         // The call button (the second tappable icon) dials the bike's roadside dealer.
         var screen = Do("tap 2");
         Assert.True(screen.Contains("tel:0217654321"), screen);
-        // The message icon hands the owner's details and where the phone is to the chat app, in the link as the app gives it.
+        // The message icon hands the owner's details and where the phone is to the chat app, the text escaped as one link parameter.
         screen = Do("tap 1");
-        Assert.Contains("VIEW whatsapp://send?phone=https://wa.me/62217654321&text=<html>", screen);
-        Assert.Contains("VIN: MH3SG3190NK000001", screen);
+        Assert.Contains("VIEW whatsapp://send?phone=https://wa.me/62217654321&text=%3Chtml%3E", screen);
+        Assert.Contains("VIN%3A%20MH3SG3190NK000001", screen);
 
         // Each dealer dials its number and opens its detail.
         Assert.Contains("tel:0217777888", Do("tap " + Regex.Match(nearby, @"\[(\d+)\] 0217777888").Groups[1].Value));
