@@ -22,12 +22,14 @@ public partial class SelectUserAreaViewModel : BaseViewModel, IApplicationLifecy
     [ObservableProperty]
     private ObservableCollection<ProvinceSelector> _provincesSelector;
 
+    [NotifyPropertyChangedFor(nameof(IsEnableOKButton))]
     [ObservableProperty]
     private ProvinceSelector _selectedProvince;
 
     [ObservableProperty]
     private ObservableCollection<DistrictSelector> _districtsSelector;
 
+    [NotifyPropertyChangedFor(nameof(IsEnableOKButton))]
     [ObservableProperty]
     private DistrictSelector _selectedDistrict;
 
@@ -263,6 +265,7 @@ public partial class SelectUserAreaViewModel : BaseViewModel, IApplicationLifecy
         {
             await AlertHelper.ShowErrorAlertAsync("Common_ApiError_Title".Get());
             IsLoading = false;
+            return;
         }
         // The same split as above applies: replace the root page, or pop back to the page that
         // opened this one.
