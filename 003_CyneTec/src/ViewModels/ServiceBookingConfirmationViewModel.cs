@@ -105,6 +105,8 @@ public partial class ServiceBookingConfirmationViewModel : BaseViewModel
     private async Task ConfirmOkAsync()
     {
         IsBusy = true;
+        try
+        {
 
         // With no account both names are null and this yields a single space, which the Trim in
         // the call below reduces to an empty string.
@@ -146,8 +148,16 @@ public partial class ServiceBookingConfirmationViewModel : BaseViewModel
                 break;
         }
 
-        // Not reached if the booking call throws, so IsBusy then stays set.
-        IsBusy = false;
+        }
+        catch (Exception ex)
+        {
+            System.Diagnostics.Debug.WriteLine(ex);
+        }
+        finally
+        {
+            // Runs whether or not the booking call throws, so IsBusy is always cleared.
+            IsBusy = false;
+        }
     }
 
     [RelayCommand]
