@@ -193,7 +193,7 @@ public class AutoFitLabel : SKCanvasView
     private static void OnChangedTextFontFamily(BindableObject bindable, object oldValue, object newValue)
     {
 
-        (bindable as AutoFitLabel)!._fontName = newValue.ToString();
+        (bindable as AutoFitLabel)!._fontName = newValue?.ToString();
         OnPropertyChanged(bindable, oldValue, newValue);
     }
 
@@ -343,8 +343,9 @@ public class AutoFitLabel : SKCanvasView
             font.MeasureText(TextContent!, out textBounds, paint);
 
             // See if text fits bounds
-            if (textBounds.Width > autofitWidth - left_padding - right_padding
-                || textBounds.Height + font.Metrics.Descent > autofitHeight - top_padding - bottom_padding)
+            if (fontSize > 1
+                && (textBounds.Width > autofitWidth - left_padding - right_padding
+                || textBounds.Height + font.Metrics.Descent > autofitHeight - top_padding - bottom_padding))
             {
                 fontSize -= 1;
             }
