@@ -30,6 +30,8 @@ public partial class ContentMessageGuid : ContentView
 	/// </summary>
 	protected override void OnBindingContextChanged()
 	{
+		base.OnBindingContextChanged();
+
 		int countRemindRegularMaintainceText = 0;
 		int countServiceHistoryText = 0;
 		int countMyRalleriaMotorMembersText = 0;
