@@ -35,11 +35,11 @@ namespace CyneTec.Views.Controls.Locales
 
             // Reapplies the Indonesia style when that property changes, but only while the market
             // is not "VN", so an update to the inactive style never overwrites the active one.
-            bindable.ObserveBindableProperty<Style>(IndonesiaProperty)
+            this.ObserveBindableProperty<Style>(IndonesiaProperty)
                 .Where(_ => !"VN".Equals(UserSetting.Get(StorageKey.Locale)))
                 .Subscribe(_ => { bindable.Style = Indonesia; }).DisposeWith(_disposables);
 
-            bindable.ObserveBindableProperty<Style>(VietnamProperty)
+            this.ObserveBindableProperty<Style>(VietnamProperty)
                 .Where(_ => "VN".Equals(UserSetting.Get(StorageKey.Locale)))
                 .Subscribe(_ => { bindable.Style = Vietnam; }).DisposeWith(_disposables);
         }
