@@ -426,8 +426,7 @@ namespace CyneTec.Views.Controls
             };
 
             // The local model is built from the submitted values before the API call.
-            // UpdateUIRating then locks the control with these choices whatever the call returns,
-            // including on E005 or another error.
+            // UpdateUIRating then locks the control with these choices when the call succeeds.
             salesRating = new SalesRatingModel
             {
                 Rating = sendAppInput.Rating,
@@ -464,9 +463,16 @@ namespace CyneTec.Views.Controls
             {
                 await AlertHelper.ShowErrorAlertAsync(I18nHelper.Get("MessageDetailPage_SalesRating_RatingMaintenance_Error"), null);
             }
-            // This runs after every outcome, so the control turns read-only even when the backend
-            // rejected the rating.
-            UpdateUIRating();
+            // Only a successful submit turns the control read-only; otherwise submit is enabled
+            // again so the rating can be sent once more.
+            if (result.Status == ApiStatus.Success)
+            {
+                UpdateUIRating();
+            }
+            else
+            {
+                buttonSubmit.IsEnabled = _selectedRating > 0 && _isSelectedOpinion;
+            }
         }
 
         private void UpdateUIRating()
