@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.Messaging;
 using CyneTec.Helpers.Extensions;
@@ -183,7 +184,10 @@ public partial class SelectableItem : ContentView, IRecipient<ChangeAppThemeMess
 
     void IDisposable.Dispose()
     {
-        SelectedByGroup?.Clear();
+        foreach (var key in SelectedByGroup.Where(p => p.Value == this).Select(p => p.Key).ToList())
+        {
+            SelectedByGroup.Remove(key);
+        }
         Selected = null;
         NameLabel.SizeChanged -= NameLabel_SizeChanged;
         WeakReferenceMessenger.Default.Unregister<ChangeAppThemeMessage>(this);
