@@ -35,7 +35,8 @@ public partial class HomePage : BasePage
         var sccuButton = new ImageButton
         {
             Margin = new Thickness(0, 25, 8, 0),
-            Style = (Style)FindTemplateResource("sccuImageButton")
+            Style = (Style)FindTemplateResource("sccuImageButton"),
+            ZIndex = 1
         };
         // Command binds up the tree to the HomeViewModel's context, while the parameter "." is
         // this item's own binding context, so the command learns which motorcycle was tapped.
@@ -59,8 +60,8 @@ public partial class HomePage : BasePage
             LoadingPriority = LoadingPriority.Low
         };
         // Span rows 0 and 1 (2* + 5* of the leftover height), so the picture fills the area above
-        // the name row while the SCCU button in row 0 draws on top, since it is added first and
-        // the image later.
+        // the name row while the SCCU button in row 0 draws on top, since its ZIndex is above
+        // the image's.
         backgroundImg.SetValue(Grid.RowSpanProperty, 2);
         backgroundImg.SetBinding(CachedImage.SourceProperty, new Binding("LocalImage"));
 
