@@ -27,6 +27,8 @@ public partial class LoadingPage : BasePage
 
     private bool _isShowingCollectLogsPermission = false;
 
+    private bool _isLoginStarted = false;
+
     public LoadingPage()
     {
         InitializeComponent();
@@ -87,6 +89,7 @@ public partial class LoadingPage : BasePage
     private void DoLogin()
     {   
         Constant.IsLoggedIn = true;
+        _isLoginStarted = true;
 
         bool stopRestoreLastSession = false;
         bool stopInitLoggedIn = false;
@@ -452,9 +455,9 @@ public partial class LoadingPage : BasePage
                 await HandleSelectCountryAsync();
             });
         }
-        else if (DeviceInfo.Current.Platform == DevicePlatform.Android)
+        else if (DeviceInfo.Current.Platform == DevicePlatform.Android || Connectivity.NetworkAccess == NetworkAccess.Internet)
         {
-            if (!_isShowingCollectLogsPermission)
+            if (!_isShowingCollectLogsPermission && !_isLoginStarted)
             {
                 DoLogin();
             }
