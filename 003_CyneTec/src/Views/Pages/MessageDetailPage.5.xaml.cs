@@ -49,7 +49,7 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
     {
         if (BindingContext is MessageDetailPageModel viewModel)
         {
-            viewModel.MessageItemViews.SetLabelCopyMessage(_entry.Text);
+            viewModel.MessageItemViews.SetLabelCopyMessage(((Entry)sender).Text);
         }
     }
 
@@ -261,6 +261,7 @@ public partial class MessageDetailPage : KeyboardStateHandleBasePage
             IsTextPredictionEnabled = false
         };
         Grid.SetColumnSpan(messageCopyEntry, 3);
+        messageCopyEntry.SetBinding(Entry.TextProperty, new Binding("GeneralMessageCopy", BindingMode.OneWay));
         messageCopyEntry.SetValue(BorderlessEntry.ForceCursorToLastEntryProperty, false);
         messageCopyEntry.SetValue(BorderlessEntry.ForceCursorToLastTextProperty, true);
         messageCopyEntry.Focused += BorderlessEntry_Focused;
