@@ -89,6 +89,7 @@ public partial class PhotoCroppingPage : PopupPage
     {
         // Load original photo
         var originalBitmap = LoadBitmap(file);
+        _croppedBitmap = originalBitmap;
 
         canvasViewHost.Children.Clear();
 
