@@ -158,10 +158,16 @@ public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
         {
             if (dialog.IsVisible)
             {
-                // The inputs are only ever disabled here, never enabled again.
+                // The inputs are disabled while the dialog is visible.
                 vinEntry.IsEnabled = false;
                 telEntry.IsEnabled = false;
                 emailEntry.IsEnabled = false;
+            }
+            else
+            {
+                vinEntry.IsEnabled = true;
+                telEntry.IsEnabled = true;
+                emailEntry.IsEnabled = true;
             }
         }
     }
