@@ -64,7 +64,7 @@ namespace CyneTec.Views.Pages
             // invalidated) and both the request id and the status seen on entry are known; without
             // the id the booking cannot be found again, and without the status a change cannot be
             // detected.
-            if (ServiceBookingViewModel.DealerData.SelectedServiceBookingItem != null && !ServiceBookingViewModel.DealerData.SelectedServiceBookingItem.IsValid && !string.IsNullOrEmpty(ServiceBookingViewModel.DataRequestId) && !string.IsNullOrEmpty(ServiceBookingViewModel.ReservationStatus))
+            if (ServiceBookingViewModel.DealerData?.SelectedServiceBookingItem != null && !ServiceBookingViewModel.DealerData.SelectedServiceBookingItem.IsValid && !string.IsNullOrEmpty(ServiceBookingViewModel.DataRequestId) && !string.IsNullOrEmpty(ServiceBookingViewModel.ReservationStatus))
             {
                 // Passing true requests a fresh list rather than reusing stored data, so the
                 // status compared below is current.
