@@ -8,6 +8,7 @@ public partial class ServicePage : BasePage
 {
     public ServicePage(ServiceParameter? serviceParameter = null, bool withTraceVisitPage = true)
     {
+        InitializeComponent();
         IMasterViewModel? viewModel;
         // Service accounts and signed-out users get the general list, which alone uses
         // withTraceVisitPage; serviceParameter only reaches the signed-in user's own details.
