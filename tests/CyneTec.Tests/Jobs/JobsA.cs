@@ -24,7 +24,12 @@ public class JobsA : JobSteps
         Wait("Sign in");
         Assert.Null(SecureStorage.Default.GetAsync("accountjson").Result);
         Until(() => !Store.Rows("pushes").Any());
+        // Closing the sign-in ends it without an account, and the app closes as on a phone.
+        Do("answer Close");
+        Wait("the app is not open");
         // Another owner signing in on this phone has his own rank.
+        Launch();
+        Wait("Sign in (");
         Do("type email minh@example.com", "tap \"Sign in\"");
         Wait("Rank name bronze");
     }
