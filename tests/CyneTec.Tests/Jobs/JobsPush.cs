@@ -14,6 +14,10 @@ public class JobsPush : JobSteps
         Home();
         Do("""push default={"title":"News","text":"December","message_id":"M0002"}""", "tap \"News: December\"");
         Wait("Get double points in December.");
+        // Of two general pushes shown side by side, the older one still opens its own message.
+        Do("""push default={"type":"general","title":"Thanks","text":"Rate","message_id":"M0001"}""",
+            """push default={"type":"general","title":"Year-end","text":"Points","message_id":"M0002"}""", "tap \"Thanks: Rate\"");
+        Wait("Please rate the service.");
         // The dealer list (the location question it asks first is left unanswered).
         Do("link " + Constant.DealerOpening.UrlScheme);
         Until(() => Phone.Screen.CurrentPage is DealerPage);
