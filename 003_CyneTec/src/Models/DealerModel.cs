@@ -2457,7 +2457,7 @@ public class DealerModel : RealmObject
 
         // TryOpenAsync returns false when no app on the device handles the whatsapp scheme. In
         // that case the WhatsApp store page for the current platform opens instead.
-        var isSuccess = await Microsoft.Maui.ApplicationModel.Launcher.TryOpenAsync("whatsapp://send?phone=" + ContWhatappUrl + "&text=" + content);
+        var isSuccess = await Microsoft.Maui.ApplicationModel.Launcher.TryOpenAsync("whatsapp://send?phone=" + ContWhatappUrl + "&text=" + Uri.EscapeDataString(content));
 
         if (!isSuccess)
         {
