@@ -126,5 +126,18 @@ public class JobsService : JobSteps
             Assert.StartsWith(after, Do("answer OK"));
         }
         Assert.Single(Store.Rows("service_ratings"));
+
+        // A bike that never changed owner, whose first service (SV0000) has no day: the app refuses its rating too.
+        Launch(d => (d["motorcycles"]![0]!["owner_changed_date"], d["motorcycles"]![0]!["services"]![1]!["service_date"]) = (null, null));
+        Wait("HomePage");
+        Do("tap \"Mc infor warranty and coupon\"");
+        Wait("Coupon status used");
+        Do("tap 4");
+        Wait("First check");
+        Do("tap \"Add review\"");
+        Wait("Waiting time");
+        Do("tap 4", "tap \"Sales rating submit\"");
+        Wait("Rating has expired");
+        Assert.Single(Store.Rows("service_ratings"));
     }
 }
