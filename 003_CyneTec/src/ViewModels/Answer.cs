@@ -264,16 +264,21 @@ public partial class Answer : BaseModel
                     }
 
                     App.CurrentViewModel.IsBusy = true;
-                    // The registration page opens only when the vehicle limit read reports
-                    // completion. The busy flag is cleared either way.
-                    bool isFinishRead = await App.CurrentViewModel.DataService.GetVehicleLimitAsync();
-
-                    if (isFinishRead)
+                    try
                     {
-                        await naviService.PushToPageAsync<PhotoRegistrationPage>(new PhotoRegistrationViewModelParams { VinCode = null, ApplyType = "UPDATE" }, navigationPage: true);
-                    }
+                        // The registration page opens only when the vehicle limit read reports
+                        // completion. The busy flag is cleared either way, also when the read throws.
+                        bool isFinishRead = await App.CurrentViewModel.DataService.GetVehicleLimitAsync();
 
-                    App.CurrentViewModel.IsBusy = false;
+                        if (isFinishRead)
+                        {
+                            await naviService.PushToPageAsync<PhotoRegistrationPage>(new PhotoRegistrationViewModelParams { VinCode = null, ApplyType = "UPDATE" }, navigationPage: true);
+                        }
+                    }
+                    finally
+                    {
+                        App.CurrentViewModel.IsBusy = false;
+                    }
                     break;
                 case "dealer":
                     App.CurrentViewModel.IsBusy = true;
