@@ -81,8 +81,7 @@ namespace CyneTec.ViewModels
                 }
                 else
                 {
-                    // Codes other than E001 and E002 leave ErrorMessage empty, so the screen shows
-                    // no error.
+                    // Codes other than E001 and E002 show the general error.
                     switch (apiDealer.Result.Code)
                     {
                         case "E001":
@@ -92,6 +91,7 @@ namespace CyneTec.ViewModels
                             ErrorMessage = "ManualInputDealerCodePage_Error_DealerExpired".Get();
                             break;
                         default:
+                            ErrorMessage = "Common_ApiError_Title".Get();
                             break;
                     }
                 }
