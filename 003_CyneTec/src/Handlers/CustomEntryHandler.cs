@@ -305,8 +305,9 @@ namespace CyneTec.Handlers
                         var pasteText = clipData.GetItemAt(0).Text;
 
                         // Numeric and phone fields keep only digits from the paste. The check
-                        // matches on enum names in InputType's text form.
-                        if (PlatformView.InputType.ToString().Contains(InputTypes.NumberFlagDecimal.ToString()) || PlatformView.InputType.ToString().Contains(InputTypes.NumberVariationNormal.ToString()) || PlatformView.InputType.ToString().Contains(InputTypes.ClassNumber.ToString()) || PlatformView.InputType.ToString().Contains(InputTypes.NumberFlagSigned.ToString()) || PlatformView.InputType.ToString().Contains(InputTypes.ClassPhone.ToString()))
+                        // compares the class bits of the input type.
+                        var inputClass = PlatformView.InputType & InputTypes.MaskClass;
+                        if (inputClass == InputTypes.ClassPhone || inputClass == InputTypes.ClassNumber)
                         {
                             pasteText = ServiceHelper.GetService<IDeviceService>().FilterNumbers(pasteText);
                         }
