@@ -197,7 +197,7 @@ namespace CyneTec.Handlers
                 if (clipboardManager.HasPrimaryClip)
                 {
                     var clipData = clipboardManager.PrimaryClip;
-                    if (clipData.ItemCount > 0)
+                    if (clipData.ItemCount > 0 && clipData.GetItemAt(0).Text != null)
                     {
                         var copiedText = clipData.GetItemAt(0).Text;
                         // The check compares the class bits of the input type.

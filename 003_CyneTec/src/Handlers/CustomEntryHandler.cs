@@ -299,7 +299,7 @@ namespace CyneTec.Handlers
                 {
 
                     var clipData = clipboard.PrimaryClip;
-                    if (clipData.ItemCount > 0)
+                    if (clipData.ItemCount > 0 && clipData.GetItemAt(0).Text != null)
                     {
 
                         var pasteText = clipData.GetItemAt(0).Text;
