@@ -97,6 +97,8 @@ namespace CyneTec.Handlers
 
         private void _view_Touch(object sender, Android.Views.View.TouchEventArgs e)
         {
+            e.Handled = false;
+
             // Workaround for a ghost character at the end of an entry once you have tapped it.
             // This issue seemed to affect only Samsung devices on Android 9 and below (but not 10).
             if (!_view.ForceCursorToLastEntry && e.Event.Action == MotionEventActions.Up)
