@@ -437,9 +437,9 @@ namespace CyneTec.Handlers
 
                 if (!_isHandlingText)
                 {
-                    // Expected cursor after the edit: the old start plus the net change in length,
-                    // never below 0. For example, cursor 3 with 1 char replaced by 4 gives 6.
-                    _cursorPosition = System.Math.Max(0, (Handler.PlatformView.SelectionStart + (after - count)));
+                    // Expected cursor after the edit: the edit's start plus the inserted length,
+                    // never below 0. For example, 1 char at 3 replaced by 4 gives 7.
+                    _cursorPosition = System.Math.Max(0, start + after);
 
                 }
 

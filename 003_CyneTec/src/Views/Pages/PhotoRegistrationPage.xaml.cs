@@ -109,10 +109,9 @@ public partial class PhotoRegistrationPage : KeyboardStateHandleBasePage
 
     private void PlatformView_BeforeTextChanged(object? sender, Android.Text.TextChangedEventArgs e)
     {
-        // Cursor target is the current caret shifted by the net length change of the edit. For
-        // example, a caret at 5 with 1 character replaced by 3 gives 7. The value is clamped at 0
-        // so a deletion before the caret never yields a negative index.
-        _cursorPosition = Math.Max(0, PlatformView.SelectionStart + (e.AfterCount - e.BeforeCount));
+        // Cursor target is the end of the inserted text. For example, 1 character at 5 replaced
+        // by 3 gives 8.
+        _cursorPosition = Math.Max(0, e.Start + e.AfterCount);
     }
 
     private void BorderlessEntry_Unfocused(object sender, FocusEventArgs e)
