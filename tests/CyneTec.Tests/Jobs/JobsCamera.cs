@@ -99,9 +99,13 @@ public class JobsCamera : JobSteps
         WaitAllowing("Input infor go next");
         Do("tap \"Input infor go next\"");
         Wait("(OK)");
+        // Cancelling the code's dialog gives the fields back: the phone is corrected and the application sent again.
+        Do("tap Cancel", "type telEntry 081299998888", "tap \"Input infor go next\"");
+        Wait("(OK)");
         Do("type 7 " + SmsCode(), "tap OK");
         Wait("ThankYouPage");
         var applied = Store.Rows("warranty_applications").Single();
+        Assert.Equal("081299998888", Store.Str(applied, "tel"));
         Assert.Equal(("MH3SG3190NK000002", "UPDATE", "budi@example.com"), (Store.Str(applied, "vin"), Store.Str(applied, "apply_type"), Store.Str(applied, "mail_address")));
         var photo = Store.Str(applied, "image_url").Split('/', 3)[2];
         Assert.NotNull(Store.Root["s3"]!["prd-yta-appdb-comn"]![photo]);
