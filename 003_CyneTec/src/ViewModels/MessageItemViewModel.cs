@@ -592,7 +592,7 @@ namespace CyneTec.ViewModels
         public ImageSource MotorcycleImage => _motorcycleImage ??= Motorcycle?.MotorcycleImage ?? Helpers.ImageSourceUtil.GetMotorcycleImage(null);
 
         private ImageSource _generalMessageImage;
-        public ImageSource GeneralMessageImage => _generalMessageImage ??= Model?.Parameters.GeneralMessageImage;
+        public ImageSource GeneralMessageImage => _generalMessageImage ??= Model?.Parameters?.GeneralMessageImage;
 
         [ObservableProperty]
         private bool _isShowLabelMessageCopy;

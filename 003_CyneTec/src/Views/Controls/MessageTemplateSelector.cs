@@ -30,13 +30,13 @@ public class MessageTemplateSelector : DataTemplateSelector
         var message = (ViewModels.MessageItemViewModel)item;
         // Plain reminder layout only when there is no coupon history and either exactly one Fsc
         // entry or Fsc is hidden.
-        bool isFscOrEmpty = message.Parameters.CouponHistory.Count == 0 &&
+        bool isFscOrEmpty = (message.Parameters?.CouponHistory.Count ?? 0) == 0 &&
                             (message.Fsc.Count == 1 || !message.IsVisibleFsc);
 
         return message.Model.Type switch
         {
             "ThankYou" => ThanksYouTemplate,
-            "Welcome" => message.Parameters.FscFlg.HasValue ? GuideTemplate : WelcomeTemplate,
+            "Welcome" => message.Parameters?.FscFlg.HasValue == true ? GuideTemplate : WelcomeTemplate,
             "ReminderFreeService" =>
                 isFscOrEmpty ? ReminderFreeTemplate : ReminderFreeCouponHistoryTemplate,
             "ReminderMaintenance" => ReminderMaintainTemplate,
