@@ -41,7 +41,10 @@ public class JobsCamera : JobSteps
         // The label carries the stamping style at 2–6 and the serial number at 7–13; the backend knows the VIN they stand for (not this one).
         Do("camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK9999"));
         Wait("Alert not found");
-        Do("answer OK", "camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
+        // A lookup that fails (no network) is told, and the scanner reads again.
+        Do("answer OK", "network off", "camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
+        Wait("Api error title");
+        Do("answer OK", "network on", "camera " + Picture(BarcodeFormat.CODE_39, "B6SG3190NK0002"));
         Assert.Contains("«MH3SG3190NK000002»", Wait("Content vin code id"));
     }
 
