@@ -80,4 +80,14 @@ public class JobsMessages : JobSteps
         Assert.Equal(1, (int)rating["ev_attitude"]!);
         Assert.Equal("Friendly staff", (string)rating["comment"]);
     }
+
+    [Fact]
+    public void J18_a_general_message_without_parameters_is_listed_and_opens()
+    {
+        Home(data: d => d["messages"]!.AsArray().Single(m => (string)m!["message_id"] == "M0002")!["parameters"] = null);
+        Do("tap Menu message");
+        Wait("Messages are kept for a limited period.");
+        Do("tap \"Motor Club\"");
+        Wait("Get double points in December.");
+    }
 }
