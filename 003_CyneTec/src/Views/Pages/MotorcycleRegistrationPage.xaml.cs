@@ -82,16 +82,14 @@ public partial class MotorcycleRegistrationPage : ScrollLastPositionBasePage
 
     private void dialog_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-        // Only reacts when the dialog turns visible; the entries are never re-enabled here, so
-        // something else must unlock them when it hides.
+        // The entries are disabled while the dialog is visible and enabled again when it hides.
         if (e.PropertyName.Equals("IsVisible")
             && dialog != null
             && vinEntry != null
-            && telEntry != null
-            && dialog.IsVisible)
+            && telEntry != null)
         {
-            vinEntry.IsEnabled = false;
-            telEntry.IsEnabled = false;
+            vinEntry.IsEnabled = !dialog.IsVisible;
+            telEntry.IsEnabled = !dialog.IsVisible;
         }
     }
 }
