@@ -82,6 +82,19 @@ public class JobsA : JobSteps
     }
 
     [Fact]
+    public void J6_a_bike_typed_after_the_SMS_code_was_cancelled_is_applied_for_anew()
+    {
+        Home();
+        Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081299998888", "tap \"Input infor go next\"");
+        Wait("Verification sms");
+        // Cancelled, the code's bike and phone give way to others, for which Next applies (S002: the account's phone).
+        Do("tap Cancel", "type vinEntry MH3SG3190NK000003", "type telEntry 081234567890", "tap \"Input infor go next\"");
+        Assert.Contains("XMAX 250", Wait("VerificationSucceededPage"));
+        Assert.Equal("uid-id-1", Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000003"), "owner"));
+        Assert.Null(Store.Str(Store.Rows("motorcycles").Single(m => Store.Str(m, "vin") == "MH3SG3190NK000002"), "owner"));
+    }
+
+    [Fact]
     public void J10_J11_a_bike_is_renamed_on_the_phone_then_removed_from_the_account()
     {
         Home();
