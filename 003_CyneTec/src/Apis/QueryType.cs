@@ -1,6 +1,6 @@
 namespace CyneTec.Apis;
 
-/// <summary>Names of the documents that AppSyncClient.6 sends by kind of call.</summary>
+/// <summary>Names of the documents that AppSyncClient.Core sends by kind of call.</summary>
 public static class QueryType
 {
     public const string StartVerifyMail = nameof(StartVerifyMail);
