@@ -73,7 +73,7 @@ namespace Android.Content
 		ClearTop = 0x04000000,
 	}
 
-	// Named by an alias of the app's message page (MessageDetailPage.9); nothing calls it.
+	// Named by an alias of the app's message page (MessageDetailPage.FscCoupon); nothing calls it.
 	public class IntentFilter : Java.Lang.Object {}
 
 	public partial class Intent
