@@ -24,13 +24,13 @@ public class OpenLinkAppActivity : AppCompatActivity
     protected override void OnNewIntent(Intent intent)
     {
         base.OnNewIntent(intent);
-        Intent intent1 = new Intent(this, typeof(MainActivity));
-        intent1.SetAction(Intent.ActionView);
+        Intent mainIntent = new Intent(this, typeof(MainActivity));
+        mainIntent.SetAction(Intent.ActionView);
         // ClearTop with SingleTop makes an existing MainActivity receive the link in OnNewIntent
         // rather than starting a second copy.
-        intent1.SetFlags(ActivityFlags.ClearTop | ActivityFlags.SingleTop);
-        intent1.SetData(intent!.Data);
-        StartActivity(intent1);
+        mainIntent.SetFlags(ActivityFlags.ClearTop | ActivityFlags.SingleTop);
+        mainIntent.SetData(intent!.Data);
+        StartActivity(mainIntent);
         Finish();
     }
 }

@@ -20,15 +20,15 @@ namespace CyneTec.Behaviors
         {
             // Children handle the event first; listeners fire afterwards and the base result is
             // returned unchanged.
-            var c = base.DispatchTouchEvent(e);
+            var handled = base.DispatchTouchEvent(e);
 
             // Can fire often move events - Only fire on catchup events or we bog down
             if (e.Action == MotionEventActions.Move)
-                return c;
+                return handled;
 
             this.DispatchTouch?.Invoke(this, e);
 
-            return c;
+            return handled;
         }
     }
 }

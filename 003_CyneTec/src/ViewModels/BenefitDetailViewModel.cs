@@ -103,9 +103,9 @@ public partial class BenefitDetailViewModel : BaseViewModel
             {
                 // A limit of zero would divide by zero below, and a count above the limit would
                 // give a negative ratio; both skip the usage display.
-                var flag = reward.AvailableLimitCount > 0 && reward.AvailableCount <= reward.AvailableLimitCount;
+                var hasValidCounts = reward.AvailableLimitCount > 0 && reward.AvailableCount <= reward.AvailableLimitCount;
 
-                if (flag)
+                if (hasValidCounts)
                 {
                     reward.IsVisibleNumberOfUse = true;
                     // A single-use voucher shows only the count text, not a pie.
