@@ -4,7 +4,6 @@ using CyneTec.Helpers;
 using CyneTec.Helpers.Extensions;
 using static CyneTec.Models.BaseModel;
 using CyneTec.Views.Themes;
-using CacheKey = CyneTec.Helpers.StorageKey;
 
 namespace CyneTec.Models;
 
@@ -82,7 +81,7 @@ public class RewardModel : RealmObject, IBaseRewardModel
     {
         // Only the exact language "en" shows BenefitCategory; any other or unset language shows
         // the local name, and null becomes empty.
-        get => UserSetting.Get(CacheKey.Language) == "en" ? string.IsNullOrEmpty(BenefitCategory) ? string.Empty : BenefitCategory :
+        get => UserSetting.Get(StorageKey.Language) == "en" ? string.IsNullOrEmpty(BenefitCategory) ? string.Empty : BenefitCategory :
                string.IsNullOrEmpty(BenefitCategoryLocal) ? string.Empty : BenefitCategoryLocal;
         set
         {
