@@ -103,8 +103,7 @@ public static class AppHelpers
             {
                 // The old shell is torn down only after the new one has loaded, so the window
                 // always has a page; the handler unsubscribes itself so it runs once.
-                var oldShell1 = oldShell;
-                oldShell1?.TearDown();
+                oldShell?.TearDown();
                 oldShell = null;
 
                 ServiceHelper.GetService<ISystemStyleManager>().SetStatusBarColor(ThemeUtil.GetBackgroundCoverColor(), false);

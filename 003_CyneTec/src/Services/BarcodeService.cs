@@ -66,8 +66,7 @@ namespace CyneTec.Services
                 return stream;
             });
 
-            var result = await task;
-            return result;
+            return await task;
         }
 
         /// <summary>

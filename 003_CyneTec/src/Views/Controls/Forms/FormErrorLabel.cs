@@ -92,9 +92,7 @@ namespace CyneTec.Views.Controls.Forms
 
                     // Only the first failure for the field is shown; PropertyName must match
                     // ErrorFor exactly.
-                    var failure = validatorResult.Errors.FirstOrDefault(err => err.PropertyName == entryTextBindingPath);
-
-                    return failure;
+                    return validatorResult.Errors.FirstOrDefault(err => err.PropertyName == entryTextBindingPath);
                 })
                 .Subscribe(failure =>
                 {
