@@ -13,7 +13,7 @@ public partial class SOSPage : BasePages.BasePage
         InitializeComponent();
         // The dealer list's rows: one dealer across, two side by side, and the spacer rows above and below them.
         ((DataTemplate)Resources["singleSOSDealerTemplate"]).LoadTemplate = new DealerItemTemplate().LoadDataTemplate;
-        ((DataTemplate)Resources["doubleSOSDealerTemplate"]).LoadTemplate = new DealerItemTemplate2().LoadDataTemplate;
+        ((DataTemplate)Resources["doubleSOSDealerTemplate"]).LoadTemplate = new DoubleDealerItemTemplate().LoadDataTemplate;
         ((DataTemplate)Resources["HeaderTemplate"]).LoadTemplate = new DraggableCellTemplate().LoadDataTemplate;
         ((DataTemplate)Resources["FooterTemplate"]).LoadTemplate = new DraggableCellTemplate().LoadDataTemplate;
 	}

@@ -8,7 +8,7 @@ namespace CyneTec.Views.Pages
 {
     public partial class SOSPage : CyneTec.Views.Pages.BasePages.BasePage
     {
-        private sealed partial class DealerItemTemplate2
+        private sealed partial class DoubleDealerItemTemplate
         {
             internal object LoadDataTemplate()
             {
