@@ -3,7 +3,7 @@ using CyneTec.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
-namespace CyneTec.Tests.Core.Cluster;
+namespace CyneTec.Tests.Core;
 
 // App.SetupLocaleAndLanguage on start: a first run (no login yet) asks for notifications, counts as a fresh
 // install and takes the device's language; a returning user keeps the flags and the language chosen before.

@@ -3,7 +3,7 @@ using CyneTec.ViewModels;
 using Stubs.Device;
 using Xunit;
 
-namespace CyneTec.Tests.Core.Cluster;
+namespace CyneTec.Tests.Core;
 
 // The rules every screen's view model rests on: one busy action at a time, busy while any request runs,
 // and data loaded on appearing only when online, again once the connection comes back.

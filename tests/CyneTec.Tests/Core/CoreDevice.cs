@@ -4,7 +4,7 @@ using Microsoft.Maui.Hosting;
 using Mopups.Services;
 using Stubs.Device;
 
-namespace CyneTec.Tests.Core.Cluster;
+namespace CyneTec.Tests.Core;
 
 // The device with a fresh data folder, and the app's services as the MAUI application hands them to ServiceHelper.
 static class CoreDevice

@@ -5,7 +5,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Stubs.Device;
 using Xunit;
 
-namespace CyneTec.Tests.Core.Cluster;
+namespace CyneTec.Tests.Core;
 
 // Navigation opens the page the services make for it, with its registered view model, which gets its page;
 // going back takes it away again.

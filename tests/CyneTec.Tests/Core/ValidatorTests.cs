@@ -2,7 +2,7 @@ using CyneTec.Helpers.Extensions;
 using CyneTec.ViewModels;
 using Xunit;
 
-namespace CyneTec.Tests.Core.Cluster;
+namespace CyneTec.Tests.Core;
 
 // The referral code form: an empty field, a code with other than capitals and digits, and a too short code
 // are refused with their own message; a proper code passes.

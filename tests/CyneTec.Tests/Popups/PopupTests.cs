@@ -3,7 +3,7 @@ using CyneTec.Messages;
 using CyneTec.Models;
 using CyneTec.Navigation;
 using CyneTec.Services;
-using CyneTec.Tests.Core.Cluster;
+using CyneTec.Tests.Core;
 using CyneTec.ViewModels;
 using CyneTec.ViewModels.Popups;
 using CyneTec.Helpers.LocalData;

@@ -13,7 +13,7 @@ namespace CyneTec.Tests.Screens;
 public class ScreenRulesTests
 {
     // The phone's settings and connectivity, and the app's services as the MAUI application hands them over.
-    public ScreenRulesTests() => Core.Cluster.CoreDevice.Run(() => Core.Cluster.CoreDevice.Start());
+    public ScreenRulesTests() => Core.CoreDevice.Run(() => Core.CoreDevice.Start());
 
     [Fact]
     public async Task An_inquiry_without_a_name_is_not_sent_and_names_the_field()
