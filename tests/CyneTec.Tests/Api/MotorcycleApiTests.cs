@@ -6,7 +6,7 @@ namespace CyneTec.Tests.Api;
 [Collection(ApiCollection.Name)]
 public class MotorcycleApiTests(ApiFixture api)
 {
-    // J6: the VIN's registered phone must be given (else E004 with its last digits), then the code sent by SMS.
+    // The VIN's registered phone must be given (else E004 with its last digits), then the code sent by SMS.
     [Fact]
     public async Task RegisteringNeedsTheRegisteredPhoneThenTheSmsCode()
     {
@@ -21,7 +21,7 @@ public class MotorcycleApiTests(ApiFixture api)
         Assert.Contains(await api.Data.GetMotorcycleAsync(forceUpdate: true, skipReminderSync: true), m => m.Vin == "MH3SG3190NK000002");
     }
 
-    // J13: a free-service coupon is used once; its log names the dealer.
+    // A free-service coupon is used once; its log names the dealer.
     [Fact]
     public async Task ACouponIsUsedOnce()
     {

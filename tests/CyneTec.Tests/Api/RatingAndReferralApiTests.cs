@@ -6,7 +6,7 @@ namespace CyneTec.Tests.Api;
 [Collection(ApiCollection.Name)]
 public class RatingAndReferralApiTests(ApiFixture api)
 {
-    // J14/J15: a service is rated once and within the rating period; the dealer's ratings show it.
+    // A service is rated once and within the rating period; the dealer's ratings show it.
     [Fact]
     public async Task AServiceIsRatedOnceWithinItsPeriod()
     {
@@ -17,7 +17,7 @@ public class RatingAndReferralApiTests(ApiFixture api)
         Assert.Contains(await api.Data.GetDealerRatingDetailAsync("ID001"), r => r.ServiceHistoryId == "SV0001" && r.Rating == 5);
     }
 
-    // J22: another owner's code is accepted once; one's own or an unknown code is refused.
+    // Another owner's code is accepted once; one's own or an unknown code is refused.
     [Fact]
     public async Task AReferralCodeIsAppliedOnce()
     {

@@ -11,7 +11,7 @@ namespace CyneTec.Tests.Api;
 [Collection(ApiCollection.Name)]
 public class ServiceApiTests(ApiFixture api)
 {
-    // J17: a booked hour is no longer offered, and booking it again is refused.
+    // A booked hour is no longer offered, and booking it again is refused.
     [Fact]
     public async Task ABookedHourIsNoLongerOffered()
     {
@@ -28,7 +28,7 @@ public class ServiceApiTests(ApiFixture api)
         Assert.Equal("Dealer Cilandak", (await api.Data.GetServiceBookingByIdAsync(booked.RequestId)).DealerName);
     }
 
-    // J11/J18: a confirmation that fails on the network is queued under its key and sent again later.
+    // A confirmation that fails on the network is queued under its key and sent again later.
     [Fact]
     public async Task AFailedCheckIsQueuedAndResent()
     {
@@ -40,7 +40,7 @@ public class ServiceApiTests(ApiFixture api)
         Assert.Equal("Record", (string)api.Store.Rows("messages").Single(m => (string)m["message_id"] == "M0001")["checked"]["uid-id-1"]);
     }
 
-    // J29: a service stop in appVersion.json stops calls before they are sent.
+    // A service stop in appVersion.json stops calls before they are sent.
     [Fact]
     public async Task MaintenanceStopsCalls()
     {
@@ -59,7 +59,7 @@ public class ServiceApiTests(ApiFixture api)
         }
     }
 
-    // J15/J23: the dealer table is replaced, and announced, when its update time on S3 changes, not before.
+    // The dealer table is replaced, and announced, when its update time on S3 changes, not before.
     [Fact]
     public async Task TheDealerTableFollowsTheMasterUpdateTime()
     {
@@ -79,7 +79,7 @@ public class ServiceApiTests(ApiFixture api)
         Assert.Equal("Dealer Depok Baru", api.Data.GetDealerById("ID002").Name);
     }
 
-    // J13/J24: mail goes to the mail API; a mail that cannot be sent reports false.
+    // Mail goes to the mail API; a mail that cannot be sent reports false.
     [Fact]
     public async Task MailIsSentOrReportedAsNotSent()
     {

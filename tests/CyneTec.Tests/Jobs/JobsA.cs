@@ -5,11 +5,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J1–J12 (J5 in JobsHome) as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
+// Sign-in, area, tour, registration and bikes as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
 public class JobsA : JobSteps
 {
     [Fact]
-    public void J1_sign_in_restores_on_the_next_start_and_settings_signs_out_for_another_owner()
+    public void Sign_in_restores_on_the_next_start_and_settings_signs_out_for_another_owner()
     {
         Home();
         Assert.Equal(("uid-id-1", "budi@example.com"), (UserSetting.Uid, UserSetting.Get(StorageKey.GigyaEmail)));
@@ -35,7 +35,7 @@ public class JobsA : JobSteps
     }
 
     [Fact]
-    public void J2_J3_J4_a_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_and_opts_in_to_pushes()
+    public void A_profile_without_a_country_chooses_one_then_the_area_then_takes_the_tour_and_opts_in_to_pushes()
     {
         // The phone's notifications are off for the app: the tour asks to allow them.
         SignIn("sari@example.com");
@@ -44,13 +44,13 @@ public class JobsA : JobSteps
         Do("tap Indonesia", "tap \"Start button\"");
         Assert.Equal("ID", UserSetting.Get(StorageKey.Locale));
 
-        // J3: the notification area, first run.
+        // The notification area, first run.
         Wait("SelectUserAreaPage");
         Do("pick 1 3", "pick 3 2", "tap OK");
         var area = Store.OwnerByUid("uid-id-2")["notification_area"];
         Assert.Equal(("32", "3276"), (Store.Str(area, "province_id"), Store.Str(area, "district_id")));
 
-        // J4: the tour, page by page, then home; it is not shown again.
+        // The tour, page by page, then home; it is not shown again.
         Wait("Feature1 message title");
         Assert.Empty(Store.Rows("pushes"));
         Do("tap OK");
@@ -63,7 +63,7 @@ public class JobsA : JobSteps
     }
 
     [Fact]
-    public void J6_J6b_a_bike_registered_with_the_SMS_code_is_the_owners_and_its_welcome_message_opens()
+    public void A_bike_registered_with_the_SMS_code_is_the_owners_and_its_welcome_message_opens()
     {
         Home();
         Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081299998888", "tap \"Input infor go next\"");
@@ -82,7 +82,7 @@ public class JobsA : JobSteps
     }
 
     [Fact]
-    public void J6_a_bike_typed_after_the_SMS_code_was_cancelled_is_applied_for_anew()
+    public void A_bike_typed_after_the_SMS_code_was_cancelled_is_applied_for_anew()
     {
         Home();
         Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081299998888", "tap \"Input infor go next\"");
@@ -95,14 +95,14 @@ public class JobsA : JobSteps
     }
 
     [Fact]
-    public void J10_J11_a_bike_is_renamed_on_the_phone_then_removed_from_the_account()
+    public void A_bike_is_renamed_on_the_phone_then_removed_from_the_account()
     {
         Home();
         Do("tap 5", "tap \"Edit name\"", "type 1 Blue Arrow", "submit 1");
         Assert.Contains("NMAX 155, Blue Arrow", Wait("Blue Arrow"));
         Assert.Equal("Blue Arrow", CyneTec.Helpers.LocalData.MotocycleLocalData.Of("MH3SG3190NK000001").NickName);
 
-        // J11: the remove page shows the newest service's mileage; the account no longer owns it, and the home page no longer shows it.
+        // The remove page shows the newest service's mileage; the account no longer owns it, and the home page no longer shows it.
         Do("tap 5", "tap \"Remove motorcycle page\"");
         Assert.Contains("5,000 km", Wait("MH3SG3190NK000001"));
         Do("tap \"Remove button\"");
@@ -115,7 +115,7 @@ public class JobsA : JobSteps
     }
 
     [Fact]
-    public void J12_bike_detail_shows_the_warranty_and_the_coupons_from_the_backend()
+    public void Bike_detail_shows_the_warranty_and_the_coupons_from_the_backend()
     {
         Home();
         Do("tap \"Mc infor warranty and coupon\"");

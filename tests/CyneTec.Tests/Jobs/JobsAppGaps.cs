@@ -9,7 +9,7 @@ public class JobsAppGaps : JobSteps
     const string ReferralLink = "https://www.passport.example/referral/index.html?page=ReferralCodePage&invitation_code=id1002";
 
     [Fact]
-    public void J6_J11_a_registered_bike_shows_at_once_and_a_removed_one_leaves_home()
+    public void A_registered_bike_shows_at_once_and_a_removed_one_leaves_home()
     {
         // The list is read (and kept) before each change.
         Assert.Contains("NMAX 155", Home());
@@ -39,14 +39,14 @@ public class JobsAppGaps : JobSteps
     }
 
     [Fact]
-    public void J17_the_booking_history_names_its_dealers_before_the_dealer_tab_was_opened()
+    public void The_booking_history_names_its_dealers_before_the_dealer_tab_was_opened()
     {
         Home();
         Assert.Contains("Dealer Cilandak · ", Do("tap Menu settings", "tap Service booking history"));
     }
 
     [Fact]
-    public void J22_a_typed_code_is_upper_cased_and_the_referral_link_opens_the_code_page_warm_and_cold()
+    public void A_typed_code_is_upper_cased_and_the_referral_link_opens_the_code_page_warm_and_cold()
     {
         Home();
         Do("tap Menu settings", "tap Referral code", "type 3 id 1009", "tap Send");
@@ -63,7 +63,7 @@ public class JobsAppGaps : JobSteps
     }
 
     [Fact]
-    public void J15_a_district_chosen_in_the_area_filter_returns_to_the_dealer_list()
+    public void A_district_chosen_in_the_area_filter_returns_to_the_dealer_list()
     {
         Home();
         Do("tap \"Menu dealer\"");

@@ -9,11 +9,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J16–J30 as a user carries them out on the start: typed at the screen, checked on the screen and in the backend's store.
+// Ratings, bookings, membership, rewards, campaigns, referrals, SOS, inquiries, parts and updates as a user carries them out on the start: typed at the screen, checked on the screen and in the backend's store.
 public class JobsB : JobSteps
 {
     [Fact]
-    public void J19_J20_the_membership_card_shows_the_points_and_a_benefit_its_vouchers()
+    public void The_membership_card_shows_the_points_and_a_benefit_its_vouchers()
     {
         Home();
         // The rank on the home page opens the card; the buttons beside it the points and the benefits.
@@ -27,18 +27,18 @@ public class JobsB : JobSteps
         Assert.Contains("Free oil change\nOnce a year", Do("tap Service"));
     }
 
-    // J20: a reward is an owner's from its tier on: Budi (Silver) has the Silver one, Minh (Bronze) sees it in the Silver rank ahead.
+    // A reward is an owner's from its tier on: Budi (Silver) has the Silver one, Minh (Bronze) sees it in the Silver rank ahead.
     [Theory]
     [InlineData("budi@example.com", "ID", "Rank name silver\n[1] Service")]
     [InlineData("minh@example.com", "VN", "Silver rank\n[1] Service")]
-    public void J20_a_reward_is_an_owners_from_its_tier_on(string email, string market, string benefits)
+    public void A_reward_is_an_owners_from_its_tier_on(string email, string market, string benefits)
     {
         Home(email, d => { d["rewards"]![0]!["tier_from"] = "Silver"; d["rewards"]![0]!["market"] = market; });
         Assert.Contains(benefits, Do("tap benefitsButton"));
     }
 
     [Fact]
-    public void J21_a_running_campaign_is_listed_and_opens_its_detail()
+    public void A_running_campaign_is_listed_and_opens_its_detail()
     {
         Home();
         var screen = Do("tap campaignListButton");
@@ -49,7 +49,7 @@ public class JobsB : JobSteps
 
 
     [Fact]
-    public void J16_a_dealers_ratings_open_from_its_detail_and_a_helpful_vote_is_stored()
+    public void A_dealers_ratings_open_from_its_detail_and_a_helpful_vote_is_stored()
     {
         Home(data: d => d["sales_ratings"]!.AsArray().Add(JsonNode.Parse("""
             { "sales_history_id": "SH0001", "owner": "uid-id-2", "dealer_id": "ID001", "category": "Sales", "sales_date": "2026-11-01T00:00:00Z", "rating": 5, "comment": "Great sales", "helpful": {} }
@@ -69,7 +69,7 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J28_live_chat_shows_the_chat_page_from_the_bucket()
+    public void Live_chat_shows_the_chat_page_from_the_bucket()
     {
         Home("minh@example.com");
         var html = Store.Root["s3"]!["prd-yta-appdb-comn"]!["param/ZALLEVEL/subiz_v2.html"]!.GetValue<string>();
@@ -83,7 +83,7 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J27_parts_status_lists_the_bikes_parts_with_their_next_replacement()
+    public void Parts_status_lists_the_bikes_parts_with_their_next_replacement()
     {
         Home("minh@example.com", d => d["motorcycles"]![3]!["usr_parts"] = JsonNode.Parse("""
             [{ "category_cd": "EO", "term": 6, "distance": 3000, "last_replaced_date": "2026-09-01T00:00:00Z", "next_replace_date": "2027-03-01T00:00:00Z" }]
@@ -94,7 +94,7 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J22_a_friends_referral_code_is_applied_once()
+    public void A_friends_referral_code_is_applied_once()
     {
         Home();
         var screen = Do("tap Menu settings", "tap Referral code");
@@ -107,7 +107,7 @@ public class JobsB : JobSteps
     }
 
     [Fact]
-    public void J24_an_inquiry_is_sent_to_the_contact_centre_with_its_number()
+    public void An_inquiry_is_sent_to_the_contact_centre_with_its_number()
     {
         Home();
         var screen = Do("tap Menu settings", "tap Contact us title");

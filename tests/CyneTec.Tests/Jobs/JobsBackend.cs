@@ -7,11 +7,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// The backend's answers as the app's callers read them (J2–J5, J12, J15, J22, J23): codes, ids and data on the screen.
+// The backend's answers as the app's callers read them: codes, ids and data on the screen.
 public class JobsBackend : JobSteps
 {
     [Fact]
-    public void J2_J3_the_area_list_is_of_the_country_the_app_is_set_to()
+    public void The_area_list_is_of_the_country_the_app_is_set_to()
     {
         // Sari's record says VN; her app is set to Indonesia, so it is offered Indonesia's provinces.
         SignIn("sari@example.com", d => d["owners"]![1]!["market"] = "VN");
@@ -25,7 +25,7 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
-    public void J5_the_home_banner_is_the_first_in_display_order_of_those_in_their_period()
+    public void The_home_banner_is_the_first_in_display_order_of_those_in_their_period()
     {
         JsonNode Banner(int id, int order, string from, string to) => JsonNode.Parse($$"""
             { "id": {{id}}, "market": "ID", "image_url": "s3://prd-yta-appdb-comn/img/p{{id}}.png", "link_url": "https://www.motorclub.example/promo/{{id}}",
@@ -42,7 +42,7 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
-    public void J6_a_bike_past_the_vehicle_limit_is_refused_with_its_message()
+    public void A_bike_past_the_vehicle_limit_is_refused_with_its_message()
     {
         // Minh may have one bike, and has it; the backend knows another with his phone.
         Home("minh@example.com", d =>
@@ -57,7 +57,7 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
-    public void J12_the_bikes_policy_documents_are_downloaded_from_the_backend_and_opened()
+    public void The_bikes_policy_documents_are_downloaded_from_the_backend_and_opened()
     {
         Home();
         Do("tap \"Mc infor warranty and coupon\"");
@@ -75,7 +75,7 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
-    public void J15_J23_a_dealers_hours_show_and_an_open_dealer_nearby_is_offered_for_SOS()
+    public void A_dealers_hours_show_and_an_open_dealer_nearby_is_offered_for_SOS()
     {
         // Depok is open around the clock.
         Home(data: d =>
@@ -95,7 +95,7 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
-    public void J20_a_vouchers_expiry_date_shows_on_its_benefit()
+    public void A_vouchers_expiry_date_shows_on_its_benefit()
     {
         Home(data: d => d["rewards"]![0]!["category"] = "Voucher");
         Do("tap benefitsButton", "tap Service");
@@ -103,7 +103,7 @@ public class JobsBackend : JobSteps
     }
 
     [Fact]
-    public void J22_a_code_is_refused_as_ones_own_full_or_once_invited_and_a_new_code_is_unique()
+    public void A_code_is_refused_as_ones_own_full_or_once_invited_and_a_new_code_is_unique()
     {
         // Budi has no code yet, and Sari already has the first one the backend would give; Sari's code is used up; Minh has one left.
         Home(data: d =>

@@ -6,7 +6,7 @@ using ZXing;
 
 namespace CyneTec.Tests.Jobs;
 
-// The camera jobs (J7, J8, J9, J21) on the start: the device's camera is shown a picture with the `camera` command.
+// The camera jobs (barcode, OCR, owner update by photo, event check-in) on the start: the device's camera is shown a picture with the `camera` command.
 public class JobsCamera : JobSteps
 {
     readonly List<string> pictures = [];
@@ -33,7 +33,7 @@ public class JobsCamera : JobSteps
     }
 
     [Fact]
-    public void J7_the_VIN_is_read_from_the_frames_barcode_label()
+    public void The_VIN_is_read_from_the_frames_barcode_label()
     {
         Home();
         Do("tap \"Mc infor register motocycle\"", "tap \"Scan ocr motorcycle\"", "tap Scan");
@@ -61,7 +61,7 @@ public class JobsCamera : JobSteps
     }
 
     [Fact]
-    public void J8_the_VIN_is_read_by_OCR_and_its_picture_stored()
+    public void The_VIN_is_read_by_OCR_and_its_picture_stored()
     {
         // Two bikes for Minh: one with his account's phone (no SMS), one with another phone (an SMS code).
         Home("minh@example.com", d =>
@@ -92,10 +92,10 @@ public class JobsCamera : JobSteps
     }
 
     [Fact]
-    public void J9_the_owner_info_update_is_applied_with_a_photo_of_the_papers()
+    public void The_owner_info_update_is_applied_with_a_photo_of_the_papers()
     {
         Home();
-        // J6 with another phone than the bike's (E004) offers the owner info update.
+        // Registration with another phone than the bike's (E004) offers the owner info update.
         Do("tap \"Mc infor register motocycle\"", "type vinEntry MH3SG3190NK000002", "type telEntry 081200000000", "tap \"Input infor go next\"");
         Wait("Hint phone error vin code incorrect 8888");
         Do("tap \"Verification error apply owner info update\"", "camera " + Picture(BarcodeFormat.QR_CODE, "papers"), "tap \"Taking mc photo dialog take photo\"");
@@ -122,7 +122,7 @@ public class JobsCamera : JobSteps
     }
 
     [Fact]
-    public void J21_the_event_is_checked_in_with_its_QR_code()
+    public void The_event_is_checked_in_with_its_QR_code()
     {
         // The festival's check-in opens on its first day, a minute from now.
         Home(data: d =>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// The dealer jobs (J15, J17, J23) as a user carries them out on the start: typed at its screen, checked on the screen and in the stores.
+// The dealer jobs (the list, bookings, SOS) as a user carries them out on the start: typed at its screen, checked on the screen and in the stores.
 public class JobsDealer : JobSteps
 {
     /// <summary>The device has no location fix.</summary>
@@ -44,7 +44,7 @@ public class JobsDealer : JobSteps
         DateTimeOffset.Parse(Store.Str(booking, "reservation_datetime")) is var at ? (at.DayOfWeek, at.Hour) : default;
 
     [Fact]
-    public void J15_dealers_are_listed_nearest_first_one_is_kept_as_a_favourite_and_its_detail_calls_and_mails()
+    public void Dealers_are_listed_nearest_first_one_is_kept_as_a_favourite_and_its_detail_calls_and_mails()
     {
         // Depok has a rating.
         Home(data: d => d["service_ratings"]![0]!["dealer_id"] = "ID002");
@@ -80,7 +80,7 @@ public class JobsDealer : JobSteps
     }
 
     [Fact]
-    public void J17_a_service_is_booked_at_a_dealer_and_an_approved_booking_is_changed_then_cancelled()
+    public void A_service_is_booked_at_a_dealer_and_an_approved_booking_is_changed_then_cancelled()
     {
         // The approved booking is a month ahead, for Budi's other bike (a bike's waiting request holds back another for it).
         Home(data: d =>
@@ -119,7 +119,7 @@ public class JobsDealer : JobSteps
     }
 
     [Fact]
-    public void J23_sos_shows_the_bike_calls_its_roadside_number_and_the_dealers_nearby()
+    public void Sos_shows_the_bike_calls_its_roadside_number_and_the_dealers_nearby()
     {
         // Every dealer is open all day, every day.
         Action<System.Text.Json.Nodes.JsonObject> allDay = d =>
@@ -166,7 +166,7 @@ public class JobsDealer : JobSteps
     }
 
     [Fact]
-    public void J17_a_bike_with_a_waiting_request_is_not_booked_again_and_the_calendar_keeps_the_dealers_hours()
+    public void A_bike_with_a_waiting_request_is_not_booked_again_and_the_calendar_keeps_the_dealers_hours()
     {
         static string Days(int days) => DateTime.UtcNow.Date.AddDays(days).AddHours(9).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
         void BookingAtDepok()

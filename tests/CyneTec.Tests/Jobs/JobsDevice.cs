@@ -2,11 +2,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs that rest on what the sign-in SDK and the phone show: the profile screen-set (J17's booking guard), a hand-off (J24).
+// Jobs that rest on what the sign-in SDK and the phone show: the profile screen-set (the booking's guard), a hand-off (an inquiry's).
 public class JobsDevice : JobSteps
 {
     [Fact]
-    public void J17_a_booking_without_the_owners_phone_asks_for_it_in_the_profile_then_books()
+    public void A_booking_without_the_owners_phone_asks_for_it_in_the_profile_then_books()
     {
         Home();
         // The owner's phone is cleared in the profile.
@@ -35,7 +35,7 @@ public class JobsDevice : JobSteps
     }
 
     [Fact]
-    public void J24_the_contact_centre_is_reached_from_the_inquiry_by_its_channels()
+    public void The_contact_centre_is_reached_from_the_inquiry_by_its_channels()
     {
         Home("minh@example.com");
         Do("tap \"Menu settings\"", "tap \"Contact us title\"");

@@ -2,11 +2,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// The home page (J5) and the tour's way to the registration (J4), typed at the start's screen.
+// The home page and the tour's way to the registration, typed at the start's screen.
 public class JobsHome : JobSteps
 {
     [Fact]
-    public void J5_home_at_start_counts_the_unread_messages_shows_the_latest_and_opens_the_bike_menu_and_the_other_apps()
+    public void Home_at_start_counts_the_unread_messages_shows_the_latest_and_opens_the_bike_menu_and_the_other_apps()
     {
         // The owner's bike has the connected app (SCCU).
         var home = Home(data: d => d["motorcycles"]![0]!["model"]!["model_sccu_flg"] = true);
@@ -29,7 +29,7 @@ public class JobsHome : JobSteps
     }
 
     [Fact]
-    public void J4_the_tours_register_button_opens_the_registration_over_home()
+    public void The_tours_register_button_opens_the_registration_over_home()
     {
         SignIn();
         Wait("Start button");

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// J18 as a user carries it out on the start: the inbox, a message's copy box, link and booking buttons, and the ratings asked for in messages.
+// Messages as a user reads them on the start: the inbox, a message's copy box, link and booking buttons, and the ratings asked for in messages.
 public class JobsMessages : JobSteps
 {
     static string Iso(TimeSpan fromNow) => (DateTime.UtcNow + fromNow).ToString("yyyy-MM-ddTHH:mm:ssZ");
@@ -38,7 +38,7 @@ public class JobsMessages : JobSteps
         System.Text.RegularExpressions.Regex.Matches(screen[..screen.IndexOf(label)], @"\[(\d+)\]").Last().Groups[1].Value;
 
     [Fact]
-    public void J18_messages_open_from_the_inbox_with_their_copy_box_link_booking_buttons_and_ratings()
+    public void Messages_open_from_the_inbox_with_their_copy_box_link_booking_buttons_and_ratings()
     {
         Home(data: Messages);
         Do("tap Menu message");
@@ -82,7 +82,7 @@ public class JobsMessages : JobSteps
     }
 
     [Fact]
-    public void J18_a_general_message_without_parameters_is_listed_and_opens()
+    public void A_general_message_without_parameters_is_listed_and_opens()
     {
         Home(data: d => d["messages"]!.AsArray().Single(m => (string)m!["message_id"] == "M0002")!["parameters"] = null);
         Do("tap Menu message");

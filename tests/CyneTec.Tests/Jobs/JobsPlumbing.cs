@@ -5,11 +5,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Job J29 (forced update) as the start runs it; J30 (pending requests) is in JobsService, the push in JobsPush.
+// The forced update as the start runs it; pending requests are in JobsService, the push in JobsPush.
 public class JobsPlumbing : JobSteps
 {
     [Fact]
-    public void J29_a_required_newer_version_keeps_asking_to_update_and_under_maintenance_the_app_stops()
+    public void A_required_newer_version_keeps_asking_to_update_and_under_maintenance_the_app_stops()
     {
         Launch(d => d["app_version"]!["androidLatestVersion"] = "99.0.0");
         Wait("Allow");

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J18 (a tapped push opens its message) and J15 (the dealer link opens the dealer list) as the start runs them.
+// A tapped push opens its message and the dealer link opens the dealer list, as the start runs them.
 public class JobsPush : JobSteps
 {
     [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J13–J14 as a user carries them out on the start: a free-service coupon used at a dealer (J30: with the network off), a service rated.
+// Services as a user carries them out on the start: a free-service coupon used at a dealer (also with the network off), a service rated.
 public class JobsService : JobSteps
 {
     /// <summary>A date as the backend sends it (the app reads dates in this one form).</summary>
@@ -33,7 +33,7 @@ public class JobsService : JobSteps
     }
 
     [Fact]
-    public void J13_a_free_service_coupon_is_used_at_a_dealer_by_its_code()
+    public void A_free_service_coupon_is_used_at_a_dealer_by_its_code()
     {
         UsingCouponAtVN001();
         Do("tap \"Use coupon\"", "answer OK");
@@ -47,7 +47,7 @@ public class JobsService : JobSteps
     }
 
     [Fact]
-    public void J30_a_coupon_used_while_the_network_is_off_is_sent_when_it_comes_back()
+    public void A_coupon_used_while_the_network_is_off_is_sent_when_it_comes_back()
     {
         // The dealer's expiry in the form the app reads (yyyyMMdd). Level 2: the process keeps the coupons it used offline
         // (UserSetting.UsingCoupons), and the tests' apps share one process.
@@ -80,7 +80,7 @@ public class JobsService : JobSteps
     }
 
     [Fact]
-    public void J14_a_service_from_the_history_opens_in_detail_and_its_rating_is_stored()
+    public void A_service_from_the_history_opens_in_detail_and_its_rating_is_stored()
     {
         // A reminder of the bike's next free service.
         Home(data: d =>
@@ -111,7 +111,7 @@ public class JobsService : JobSteps
     }
 
     [Fact]
-    public void J14_a_rating_past_its_days_is_refused_by_the_app_or_by_the_backend()
+    public void A_rating_past_its_days_is_refused_by_the_app_or_by_the_backend()
     {
         // The app allows 90 days; this backend allows 3, so a 5-day-old service passes the app and is refused (E008) there.
         Home(data: ServiceDoneAgo(5, ratingDays: 3));

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// Jobs J25 (help) and J26 (settings) as a user carries them out on the start.
+// Help and settings as a user carries them out on the start.
 public class JobsSettings : JobSteps
 {
     [Fact]
-    public void J25_a_help_answer_opens_and_its_links_lead_to_the_browser_and_the_call_centre()
+    public void A_help_answer_opens_and_its_links_lead_to_the_browser_and_the_call_centre()
     {
         Home(data: d =>
         {
@@ -41,7 +41,7 @@ public class JobsSettings : JobSteps
     }
 
     [Fact]
-    public void J26_settings_switch_the_theme_refresh_the_profile_open_the_licences_rate_the_app_and_change_the_language()
+    public void Settings_switch_the_theme_refresh_the_profile_open_the_licences_rate_the_app_and_change_the_language()
     {
         Home();
         var screen = Do("tap Menu settings", "tap (off)");

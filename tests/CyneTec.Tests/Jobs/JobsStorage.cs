@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// The jobs that keep or hand over files (J10's bike picture, J24's photo) and the local database across a restart, on the start.
+// The jobs that keep or hand over files (a bike's picture, an inquiry's photo) and the local database across a restart, on the start.
 public class JobsStorage : JobSteps
 {
     readonly string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
@@ -27,7 +27,7 @@ public class JobsStorage : JobSteps
     }
 
     [Fact]
-    public void J10_J11_the_bikes_picture_is_taken_then_chosen_from_the_gallery_kept_in_the_phones_pictures_and_removed_with_the_bike()
+    public void The_bikes_picture_is_taken_then_chosen_from_the_gallery_kept_in_the_phones_pictures_and_removed_with_the_bike()
     {
         Home();
         Do("camera " + picture, "tap 5", "tap \"Edit picture\"");
@@ -57,7 +57,7 @@ public class JobsStorage : JobSteps
     }
 
     [Fact]
-    public void J24_an_inquiry_carries_a_photo_picked_from_the_gallery()
+    public void An_inquiry_carries_a_photo_picked_from_the_gallery()
     {
         Home();
         Do("gallery " + picture, "tap Menu settings", "tap Contact us title", "tap \"Contact us add photo\"");
@@ -69,7 +69,7 @@ public class JobsStorage : JobSteps
     }
 
     [Fact]
-    public void J18_a_read_message_stays_read_after_a_restart_on_the_same_data()
+    public void A_read_message_stays_read_after_a_restart_on_the_same_data()
     {
         Home();
         Assert.Contains("Menu message (2)", Do("tap \"Menu message\""));

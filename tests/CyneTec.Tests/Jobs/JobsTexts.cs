@@ -2,11 +2,11 @@ using Xunit;
 
 namespace CyneTec.Tests.Jobs;
 
-// J23 in Vietnamese: the screens in the language picked in settings, and the SOS mail from its template as the backend's mail API records it.
+// SOS in Vietnamese: the screens in the language picked in settings, and the SOS mail from its template as the backend's mail API records it.
 public class JobsTexts : JobSteps
 {
     [Fact]
-    public void J23_a_vietnamese_owners_sos_call_mails_the_bike_and_the_place_to_the_roadside_centre_in_vietnamese()
+    public void A_vietnamese_owners_sos_call_mails_the_bike_and_the_place_to_the_roadside_centre_in_vietnamese()
     {
         Home("minh@example.com");
         Do("tap Menu settings", "pick Language \"Tiếng Việt\"");
