@@ -10,7 +10,7 @@ using Xunit;
 namespace CyneTec.Tests.Jobs;
 
 // Ratings, bookings, membership, rewards, campaigns, referrals, SOS, inquiries, parts and updates as a user carries them out on the start: typed at the screen, checked on the screen and in the backend's store.
-public class JobsB : JobSteps
+public class JobsOwnerServices : JobSteps
 {
     [Fact]
     public void The_membership_card_shows_the_points_and_a_benefit_its_vouchers()

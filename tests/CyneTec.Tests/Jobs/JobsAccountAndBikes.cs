@@ -6,7 +6,7 @@ using Xunit;
 namespace CyneTec.Tests.Jobs;
 
 // Sign-in, area, tour, registration and bikes as a user carries them out on the start: typed at its screen, checked on the screen and in the backend's store.
-public class JobsA : JobSteps
+public class JobsAccountAndBikes : JobSteps
 {
     [Fact]
     public void Sign_in_restores_on_the_next_start_and_settings_signs_out_for_another_owner()
