@@ -237,10 +237,10 @@ public partial class BookingCalendarPopupViewModel : BaseViewModel
 
     async Task<bool> CanExecuteChangeWeekAsync()
     {
-        var flag = !NextWeekButtonTappedCommand.IsRunning && !PreviousWeekButtonTappedCommand.IsRunning && !IsNavigationInProgress;
-        if (flag)
-            flag = await this.IsMaintenanceAndInternetReadyAsync();
-        return flag;
+        var canChangeWeek = !NextWeekButtonTappedCommand.IsRunning && !PreviousWeekButtonTappedCommand.IsRunning && !IsNavigationInProgress;
+        if (canChangeWeek)
+            canChangeWeek = await this.IsMaintenanceAndInternetReadyAsync();
+        return canChangeWeek;
     }
 
     internal static BookingStatus IsSlotAvailable(IEnumerable<BizScheduleModel> schedule, DayOfWeek day, int hour)

@@ -37,9 +37,9 @@ public partial class RatingBarViewModel : BaseViewModel
 			// Reports not expired until the detail loads, including when offline.
 			if (ServiceDetail is not null)
 				return string.IsNullOrEmpty(ServiceData.Motorcycle.OwnerChangedDate.ToString())
-					? (!ServiceDetail.ServiceDate.HasValue || ServiceDetail.ServiceDate.Value.LocalDateTime.AddDays(90).Date < DateTimeOffset.Now.LocalDateTime.Date)
+					? (!ServiceDetail.ServiceDate.HasValue || ServiceDetail.ServiceDate.Value.LocalDateTime.AddDays(Constant.NumberOfDaysAllowRating).Date < DateTimeOffset.Now.LocalDateTime.Date)
 					: ServiceDetail.ServiceDate.HasValue
-					? (ServiceDetail.ServiceDate.Value.LocalDateTime.AddDays(90).Date < DateTimeOffset.Now.LocalDateTime.Date
+					? (ServiceDetail.ServiceDate.Value.LocalDateTime.AddDays(Constant.NumberOfDaysAllowRating).Date < DateTimeOffset.Now.LocalDateTime.Date
 							|| ServiceData.Motorcycle.OwnerChangedDate.Value.LocalDateTime.Date > ServiceDetail.ServiceDate.Value.LocalDateTime.Date)
 					: true;
 			return false;

@@ -204,8 +204,8 @@ public partial class LoadingPage : BasePage
 
                         if (!result)
                         {
-                            var result2 = await AlertHelper.ShowConfirmationAlertAsync(I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingText"), I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingTitle"));
-                            if (result2)
+                            var openSettings = await AlertHelper.ShowConfirmationAlertAsync(I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingText"), I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingTitle"));
+                            if (openSettings)
                             {
                                 notificationService.OpenNotificationSetting();
                             }
@@ -223,8 +223,8 @@ public partial class LoadingPage : BasePage
                             || (DeviceInfo.Platform == DevicePlatform.Android && DeviceInfo.Version.Major >= 13))
                             && isNotificationChecked))
                         {
-                            var result2 = await AlertHelper.ShowConfirmationAlertAsync(I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingText"), I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingTitle"));
-                            if (result2)
+                            var openSettings = await AlertHelper.ShowConfirmationAlertAsync(I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingText"), I18nHelper.Get("LoadingPage_NotificationDialog_OpenSettingTitle"));
+                            if (openSettings)
                             {
                                 notificationService.OpenNotificationSetting();
                             }
