@@ -218,8 +218,7 @@ public class FirebaseNotificationService : FirebaseMessagingService
         }
 
         // Markers with no matching item or an empty value are removed.
-        var result = Regex.Replace(updatedMessageContent.ToString(), @"@@@(.*?)@@@", string.Empty);
-        return result;
+        return Regex.Replace(updatedMessageContent.ToString(), @"@@@(.*?)@@@", string.Empty);
     }
 
     // Returns the text between the first start delimiter and the next end delimiter after it, e.g.

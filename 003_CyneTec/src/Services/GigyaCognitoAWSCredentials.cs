@@ -46,8 +46,7 @@ public class GigyaCognitoAWSCredentials : CognitoAWSCredentials
     {
         return await Task.Run(() =>
         {
-            var state = new IdentityState(IdentityId, PROVIDER_NAME, Token, false);
-            return state;
+            return new IdentityState(IdentityId, PROVIDER_NAME, Token, false);
         });
     }
 

@@ -249,8 +249,7 @@ public partial class OCRSubmitConfirmationViewModel : BaseViewModel
         width /= widthPredictionImg;
         height /= heightPredictionImg;
 
-        var cpt = GetCharacterAnnotation(character, centerX, centerY, width, height);
-        return cpt;
+        return GetCharacterAnnotation(character, centerX, centerY, width, height);
     }
 
     private string CreateIndoDummyAnnotationData(IEnumerable<YoloBoundingBox> boxes)
@@ -270,9 +269,7 @@ public partial class OCRSubmitConfirmationViewModel : BaseViewModel
             // give 6, and subtracting 1 restores 5, leaving 12 filler lines to reach 17.
             endCharacterId = dummnyAnnotationData.Split('\n').Length;
 
-            var result = dummnyAnnotationData + GenerateDummnyAnnotationData(endCharacterId - 1);
-
-            return result;
+            return dummnyAnnotationData + GenerateDummnyAnnotationData(endCharacterId - 1);
         }
 
         return GenerateDummnyAnnotationData(endCharacterId);
