@@ -107,47 +107,45 @@ public partial class ServiceBookingConfirmationViewModel : BaseViewModel
         IsBusy = true;
         try
         {
+            // With no account both names are null and this yields a single space, which the Trim in
+            // the call below reduces to an empty string.
+            _userName = string.Format("{0} {1}", _account?.FirstName?.Trim(), _account?.LastName?.Trim());
+            _userTel = _account?.Phone;
 
-        // With no account both names are null and this yields a single space, which the Trim in
-        // the call below reduces to an empty string.
-        _userName = string.Format("{0} {1}", _account?.FirstName?.Trim(), _account?.LastName?.Trim());
-        _userTel = _account?.Phone;
-
-        switch (BookingInfo.DealerData.BookingType)
-        {
-            // New and retried bookings both create a fresh request, so the first argument (request
-            // id) is null.
-            case Constant.SelectBookingType.ServiceBookingPage:
-            case Constant.SelectBookingType.RetryBooking:
-                await BookingHelper.BookServiceAsync(
-                    null,
-                    BookingInfo.DealerData.SelectedDealer.Id,
-                    BookingInfo.VinHin,
-                    BookingInfo.ModelNameOther,
-                    _userName.Trim(),
-                    _userTel?.RemoveSpaces(),
-                    null,
-                    BookingInfo.ServiceItem,
-                    BookingInfo.Comment ?? string.Empty,
-                    BookingRequestDate);
-                break;
-            // A changed booking sends only the existing request id, the "Waiting" status and the
-            // new date; the other fields go as null.
-            case Constant.SelectBookingType.ChangeBookingPage:
-                await BookingHelper.BookServiceAsync(
-                    BookingInfo.DealerData.SelectedServiceBookingItem.RequestId,
-                    null,
-                    null,
-                    null,
-                    null,
-                    null,
-                    "Waiting",
-                    null,
-                    null,
-                    BookingRequestDate);
-                break;
-        }
-
+            switch (BookingInfo.DealerData.BookingType)
+            {
+                // New and retried bookings both create a fresh request, so the first argument (request
+                // id) is null.
+                case Constant.SelectBookingType.ServiceBookingPage:
+                case Constant.SelectBookingType.RetryBooking:
+                    await BookingHelper.BookServiceAsync(
+                        null,
+                        BookingInfo.DealerData.SelectedDealer.Id,
+                        BookingInfo.VinHin,
+                        BookingInfo.ModelNameOther,
+                        _userName.Trim(),
+                        _userTel?.RemoveSpaces(),
+                        null,
+                        BookingInfo.ServiceItem,
+                        BookingInfo.Comment ?? string.Empty,
+                        BookingRequestDate);
+                    break;
+                // A changed booking sends only the existing request id, the "Waiting" status and the
+                // new date; the other fields go as null.
+                case Constant.SelectBookingType.ChangeBookingPage:
+                    await BookingHelper.BookServiceAsync(
+                        BookingInfo.DealerData.SelectedServiceBookingItem.RequestId,
+                        null,
+                        null,
+                        null,
+                        null,
+                        null,
+                        "Waiting",
+                        null,
+                        null,
+                        BookingRequestDate);
+                    break;
+            }
         }
         catch (Exception ex)
         {
