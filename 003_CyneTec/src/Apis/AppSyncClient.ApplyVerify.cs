@@ -22,7 +22,7 @@ namespace CyneTec.Apis
         public static async Task<MotorcycleVerifyModel> PostMotorcycleApplyVerify(int requestId, string verifyCd)
         {
             // requestId is an int here but a string in the warranty call.
-            MotorcycleVerifyModel result = await CallQueryAsync<MotorcycleVerifyModel>("ComnMotorcycleApplyVerify", (dynamic)new { CurrntOwnerId, requestId, verifyCd });
+            MotorcycleVerifyModel result = await CallQueryAsync<MotorcycleVerifyModel>("ComnMotorcycleApplyVerify", (dynamic)new { ownerId = CurrntOwnerId, requestId, verifyCd });
             return result;
         }
 
@@ -32,9 +32,8 @@ namespace CyneTec.Apis
         /// <param name="verifyCd">인증 코드</param>
         public static async Task<WarrantyVerifyModel> PostWarrantyApplyVerify(string requestId, string verifyCd)
         {
-            // The warranty call names the owner field explicitly as ownerId and adds serviceType
-            // "2", while the motorcycle call sends CurrntOwnerId under its own name; each
-            // anonymous object's property names become the query's argument names.
+            // The warranty call adds serviceType "2"; each anonymous object's property names
+            // become the query's argument names.
             WarrantyVerifyModel result = await CallQueryAsync<WarrantyVerifyModel>("ComnWarrantyApplyVerify", (dynamic)new { requestId, verifyCd, ownerId = CurrntOwnerId, serviceType="2" });
             return result;
         }
