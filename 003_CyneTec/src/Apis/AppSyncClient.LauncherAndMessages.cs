@@ -88,7 +88,7 @@ public partial class AppSyncClient
     {
         dynamic Request = new
         {
-            ownerId = CurrntOwnerId,
+            ownerId = ownerId,
         };
 
         // The result deserializes straight into a bindable collection, so it can be bound to the
