@@ -19,6 +19,7 @@ public partial class MotorcycleRegistrationPage : ScrollLastPositionBasePage
 	/// </summary>
 	public MotorcycleRegistrationPage(MotorcycleRegistrationViewModel vm, double height) : base(vm)
 	{
+		this._vm = vm;
 		this.InitializeComponent();
 		// Must follow InitializeComponent, which creates the named element this line sets.
 		this.WidthInputScrollView.HeightRequest = height;
