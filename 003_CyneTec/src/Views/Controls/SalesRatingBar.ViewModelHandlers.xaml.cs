@@ -219,11 +219,11 @@ namespace CyneTec.Views.Controls
                     {
                         if (item.ImprovementType == ImprovementType.CleanIn)
                         {
-                            buttonExternalClean.IsVisible = true;
+                            buttonInternalClean.IsVisible = true;
                         }
                         if (item.ImprovementType == ImprovementType.CleanOutSide)
                         {
-                            buttonInternalClean.IsVisible = true;
+                            buttonExternalClean.IsVisible = true;
                         }
                     }
 
