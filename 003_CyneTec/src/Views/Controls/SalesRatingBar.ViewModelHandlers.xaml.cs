@@ -186,7 +186,7 @@ namespace CyneTec.Views.Controls
                     starParameter1.StarParameter = (int)rate;
 
 
-                    stackLayout.Children.Add(new StarView
+                    starParameter1.Children.Add(new StarView
                     {
                         ColorOn = GetThemeColor("ActiveStarColor"),
                         EnableTouchEvents = false,
@@ -196,7 +196,6 @@ namespace CyneTec.Views.Controls
                         WidthRequest = 48
                     });
 
-                    starParameter1.Children.Add(stackLayout);
                     starLayout.Children.Add(starParameter1);
                 }
 
