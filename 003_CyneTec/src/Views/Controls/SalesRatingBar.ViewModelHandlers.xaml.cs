@@ -28,11 +28,6 @@ namespace CyneTec.Views.Controls
         /// </summary>
         public void SetViewModel(double? rate, MessageItemViewModel messageItemViewModel)
         {
-            // This single container is added to each star in turn. Because an element can have
-            // only one parent, it ends up under the last StarStackLayout that receives it.
-            StackLayout stackLayout = new StackLayout();
-            stackLayout.BackgroundColor = Colors.Transparent;
-
             if (rate.HasValue)
             {
                 StarStackLayout starParameter1;
@@ -42,9 +37,6 @@ namespace CyneTec.Views.Controls
                 if (temp == 0)
                 {
                     starLayout.Spacing = 12;
-                    stackLayout.HorizontalOptions = LayoutOptions.Center;
-                    // This is five star slots of 48 each, 240 in total.
-                    stackLayout.WidthRequest = 48 * 5;
                     // Star 1
                     StackLayout tapStar1 = new StackLayout()
                     {
@@ -67,8 +59,7 @@ namespace CyneTec.Views.Controls
                         RatingFillType = StarView.RatingType.Full,
                         WidthRequest = 48
                     });
-                    stackLayout.Children.Add(tapStar1);
-                    starParameter1.Children.Add(stackLayout);
+                    starParameter1.Children.Add(tapStar1);
                     starLayout.Children.Add(starParameter1);
                     // Star 2
                     StackLayout tapStar2 = new StackLayout()
@@ -95,8 +86,7 @@ namespace CyneTec.Views.Controls
                         WidthRequest = 48
 
                     });
-                    stackLayout.Children.Add(tapStar2);
-                    starParameter2.Children.Add(stackLayout);
+                    starParameter2.Children.Add(tapStar2);
                     starLayout.Children.Add(starParameter2);
                     // Star 3
                     StackLayout tapStar3 = new StackLayout()
@@ -121,8 +111,7 @@ namespace CyneTec.Views.Controls
                         RatingFillType = StarView.RatingType.Full,
                         WidthRequest = 48
                     });
-                    stackLayout.Children.Add(tapStar3);
-                    starParameter3.Children.Add(stackLayout);
+                    starParameter3.Children.Add(tapStar3);
                     starLayout.Children.Add(starParameter3);
                     // Star 4
                     StackLayout tapStar4 = new StackLayout()
@@ -147,8 +136,7 @@ namespace CyneTec.Views.Controls
                         RatingFillType = StarView.RatingType.Full,
                         WidthRequest = 48
                     });
-                    stackLayout.Children.Add(tapStar4);
-                    starParameter4.Children.Add(stackLayout);
+                    starParameter4.Children.Add(tapStar4);
                     starLayout.Children.Add(starParameter4);
                     // Star 5
                     StackLayout tapStar5 = new StackLayout()
@@ -173,8 +161,7 @@ namespace CyneTec.Views.Controls
                         RatingFillType = StarView.RatingType.Full,
                         WidthRequest = 48
                     });
-                    stackLayout.Children.Add(tapStar5);
-                    starParameter5.Children.Add(stackLayout);
+                    starParameter5.Children.Add(tapStar5);
                     starLayout.Children.Add(starParameter5);
                 }
                 else
