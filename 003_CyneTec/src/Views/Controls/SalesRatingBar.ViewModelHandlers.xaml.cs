@@ -216,10 +216,12 @@ namespace CyneTec.Views.Controls
                     labelTextRating.IsVisible = true;
                 }
 
-                // The row width is one 48 wide star plus 48 + 12 per StarParameter. In the
-                // whole-number branch StarParameter is 1, giving 108. In the fractional branch a
-                // rate of 3.5 truncates to 3, giving 48 + 3 * 60 = 228.
-                starLayout.WidthRequest = 48 + (starParameter1.StarParameter * (48 + 12));
+                // The row width is one 48 wide star plus 48 + 12 per further star. In the
+                // whole-number branch that counts every star in starLayout: on a first call the
+                // five built ones and the five added here give 48 + 9 * 60 = 588. In the
+                // fractional branch it counts the StarParameter, so 3.5 truncates to 3, giving
+                // 48 + 3 * 60 = 228.
+                starLayout.WidthRequest = 48 + ((temp == 0 ? starLayout.Children.Count - 1 : starParameter1.StarParameter) * (48 + 12));
                 labelRatingMaintenance.Text = GlobalSetting.Instance.Lang.Get("MessageDetailPage_UserFeedback_Rated");
                 labelRatingMaintenance.VerticalOptions = LayoutOptions.Center;
 
