@@ -196,9 +196,6 @@ public class CustomGraphQLHttpClient : GraphQLHttpClient
             AppSyncClient.ShowErrorTimeOutGIGYAVerifyDialog(
                 I18nHelper.Get("Common_Error_TimeOutGIGYAVerify"),
                 I18nHelper.Get("Common_Error_TimeOutGIGYAVerify_Title"), tex);
-            // Lowers the counter here and again in the caller's finally, so a timeout decrements
-            // twice for one increase.
-            App.CurrentViewModel.BusyManager.DecreaseRequest();
             throw;
         }
         catch (GigyaAuthorizeException)
