@@ -67,14 +67,14 @@ namespace CyneTec.Helpers
 							if (!UserPhotoDir.Equals(UserPhotoDirOld))
 							{
 								File.Copy(filename, Path.Combine(UserPhotoDir, Path.GetFileName(filename)), true);
-								File.Delete(file);
+								File.Delete(filename);
 							}
 						}
 					}
 
-					// The whole old folder is removed after migration, including photos of other
-					// VINs that were not moved yet.
-					if (!UserPhotoDir.Equals(UserPhotoDirOld))
+					// The old folder is removed once nothing is left in it; photos of other VINs stay
+					// until their own lookup moves them.
+					if (!UserPhotoDir.Equals(UserPhotoDirOld) && Directory.GetFileSystemEntries(UserPhotoDirOld).Length == 0)
 					{
 						Directory.Delete(UserPhotoDirOld, true);
 					}
