@@ -89,12 +89,7 @@ public static class AppHelpers
 
             // new shell
             var newShell = new AppShell();
-            // With no previous shell there is nothing to tear down, so no Loaded handler is
-            // attached.
-            if (oldShell is not null)
-            {
-                newShell.Loaded += OnNewShellLoaded;
-            }
+            newShell.Loaded += OnNewShellLoaded;
 
             AppHelpers.SetMainPage(newShell);
 
