@@ -82,7 +82,8 @@ public class MainActivity: MauiAppCompatActivity
         base.OnCreate(savedInstanceState);
         Platform.Init(this, savedInstanceState);
         IsPlayServicesAvailable();
-        // Passes the launch intent through the same screen-opening and app-link checks that later intents get.
+        // Passes the launch intent through the same screen-opening and app-link checks that later
+        // intents get.
         OnNewIntent(Intent);
         Application.Current.On<Microsoft.Maui.Controls.PlatformConfiguration.Android>().UseWindowSoftInputModeAdjust(WindowSoftInputModeAdjust.Pan);
 
